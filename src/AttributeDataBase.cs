@@ -1,0 +1,7 @@
+/// <summary>
+/// Shared attribute id for all value records.
+/// </summary>
+public class AttributeDataBase
+{
+	public int Key;
+}

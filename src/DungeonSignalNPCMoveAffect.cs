@@ -1,0 +1,65 @@
+using UnityEngine;
+
+/// <summary>
+/// Walks an NPC to a point by A* pathing. The step completes only when the path callback runs, not
+/// when DoMove returns.
+/// </summary>
+public class DungeonSignalNPCMoveAffect : DungeonSignalAffectHandle
+{
+    private int netId;
+    private Vector3 distPosition = Vector3.zero;
+    private NPCEntity npc;
+    public override void SetParams(params object[] signalParams)
+    {
+        base.SetParams(signalParams);
+        if (ParseParam() == false)
+        {
+            isFree = true;
+        }
+        m_Action = DoMove;
+    }
+
+    public override bool ParseParam()
+    {
+        if (base.ParseParam() == false)
+        {
+            return false;
+        }
+
+        int.TryParse(GetParam<string>(4), out netId);
+        string[] strs = null;
+        // Index 5 holds the target as "x,y,z" text. For example "12,0,3.5" gives (12, 0, 3.5).
+        XmlUtil.ParseString<string>((string)signalParams[5], new char[] { ',' }, ref strs);
+        distPosition.x = float.Parse(strs[0]);
+        distPosition.y = float.Parse(strs[1]);
+        distPosition.z = float.Parse(strs[2]);
+        return true;
+    }
+
+    public void DoMove()
+    {
+        GameLog.LogCtrl.Debug("DungeonSignal Action:NPC移动  m_iNetID = " + netId + " distPosition = " + distPosition);
+        npc = EntityManager.Instance.GetEntity<NPCEntity>(netId);
+        if (null == npc || npc.Equals(null))
+        {
+            GameLog.LogCtrl.Error("npc == null!!!!!!");
+            return;
+        }
+        // Interaction is turned off for the walk and turned back on in callBackComplete.
+        npc.CanInteraction = false;
+        npc.AttachAStarComponent();
+        AStarDungeonMoveEvent evt = new AStarDungeonMoveEvent();
+        evt.Create(npc, distPosition, 0, this.callBackComplete);
+        AIController.Instance.DoMove(evt, npc);
+    }
+
+    /// <summary>
+    /// Called by the move event when the NPC arrives. This is the only place this step completes.
+    /// </summary>
+    void callBackComplete()
+    {
+        if (npc != null)
+            npc.CanInteraction = true;
+        SetComplete();
+    }
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// No behaviour beyond CharacterEntity.
+/// </summary>
+public class MonsterEntity : CharacterEntity
+{
+}

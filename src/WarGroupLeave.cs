@@ -1,0 +1,33 @@
+using UnityEngine;
+
+public  class WarGroupLeave :ButtonFunctionBase
+{
+	protected override bool CanClickButton()
+	{
+		return true;
+	}
+	
+	/// <summary>
+	/// Shown to every member except the chairman.
+	/// </summary>
+	protected override bool CanShowButton()
+	{
+		//军团长不能退出
+		if(Singleton<EntityManager>.Instance.UserId == Singleton<WarGroupManager>.Instance.chairmanId)
+		{
+			return false;
+		}
+		return true;
+	}
+	
+	protected override void OnDoFunction()
+	{
+		base.OnDoFunction();
+		if (null != buttonFunctionParams && buttonFunctionParams.Length != 0) 
+		{
+			long playerId = (long)buttonFunctionParams[0];
+			// It opens the position settings panel with the player ID.
+			UIControlCenter.UIManager.OpenMutexUI (false, EnumUIType.WarGroupPosSettingPanel, false, new object[]{playerId});
+		}
+	}
+}

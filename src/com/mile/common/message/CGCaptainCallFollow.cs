@@ -1,0 +1,75 @@
+using System;
+using com.game.module;
+using com.game.module.fight;
+using com.game.summer.core;
+using com.game.module.effect;
+using com.game.data;
+using com.game.module.fight.arpg;
+using com.game.module.core;
+using com.game.display;
+using com.game.module.map;
+using com.game.module.fight.vo;
+using com.game.manager;
+using com.game.vo;
+using com.game.utils;
+using com.game.module.task;
+
+namespace com.mile.common.message
+{
+    /// <summary>
+    /// Message with no fields. Its encoded size is always 0, and writing it emits no bytes.
+    /// </summary>
+    [System.Serializable]
+    public class CGCaptainCallFollow : PacketDistributed
+    {
+
+        private int memoizedSerializedSize = -1;
+        public CGCaptainCallFollow()
+        {
+        }
+
+        public override int SerializedSize()
+        {
+            // The first computed size is cached here, and -1 means it has not been computed yet.
+            int size = this.memoizedSerializedSize;
+            if (size != -1)
+            {
+                return size;
+            }
+
+            size = 0;
+
+            this.memoizedSerializedSize = size;
+            return size;
+        }
+
+        public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output)
+        {
+            // The size is computed before writing only so that the cache is filled.
+            int size = this.SerializedSize();
+        }
+
+        public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base)
+        {
+            // _base must be a CGCaptainCallFollow, or the cast throws InvalidCastException. Fields
+            // are merged into _base, not into this instance.
+            CGCaptainCallFollow _otherBase = (CGCaptainCallFollow)_base;
+            while (true)
+            {
+                uint tag = input.ReadTag();
+                // A tag of 0 marks the end of input, so the loop reads tags until it sees one.
+                if (tag != 0u)
+                {
+                    continue;
+                }
+                break;
+            }
+            return _otherBase;
+        }
+
+        public override bool IsInitialized()
+        {
+            return true;
+        }
+    }
+}

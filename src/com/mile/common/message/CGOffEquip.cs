@@ -1,0 +1,108 @@
+using System;
+using com.mile.common.message;
+using Google.ProtocolBuffers;
+
+namespace com.mile.common.message
+{
+
+	/// <summary>
+	/// Request to take off an item named by gid and pid; fields left unset are not written.
+	/// </summary>
+	[global::System.SerializableAttribute()]
+	public class CGOffEquip : PacketDistributed {
+		public const int gidFieldNumber = 1;
+		private bool hasGid;
+		private int gid_ = 0;
+		public bool HasGid {
+			get { return hasGid; }
+		}
+		public int Gid {
+			get { return gid_; }
+			set { SetGid(value); }
+		}
+		public void SetGid(int value) {
+			hasGid = true;
+			gid_ = value;
+		}
+		public const int pidFieldNumber = 2;
+		private bool hasPid;
+		private long pid_ = 0L;
+		public bool HasPid {
+			get { return hasPid; }
+		}
+		public long Pid {
+			get { return pid_; }
+			set { SetPid(value); }
+		}
+		public void SetPid(long value) {
+			hasPid = true;
+			pid_ = value;
+		}
+		/// <summary>
+		/// Computed once; later setter calls do not refresh it.
+		/// </summary>
+		int memoizedSerializedSize = -1;
+		public CGOffEquip()
+		{
+
+		}
+		
+		public override int SerializedSize() {
+			int size = memoizedSerializedSize;
+			if (size != -1) return size;
+			
+			size = 0;
+			if (HasGid) {
+				// Field 1 tag byte plus varint, e.g. Gid = 300 costs 1 + 2 = 3 bytes.
+				size += Google.ProtocolBuffers.CodedOutputStream.ComputeInt32Size(1, Gid);
+			}
+			if (HasPid) {
+				size += Google.ProtocolBuffers.CodedOutputStream.ComputeInt64Size(2, Pid);
+			}
+			memoizedSerializedSize = size;
+			return size;
+		}
+		
+
+		public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
+			int size = SerializedSize();
+			if (HasGid) {
+				output.WriteInt32(1, Gid);
+			}
+			if (HasPid) {
+				output.WriteInt64(2, Pid);
+			}
+		}
+
+
+		public override PacketDistributed MergeFrom (
+			Google.ProtocolBuffers.CodedInputStream input,
+			PacketDistributed _base )
+		{
+			CGOffEquip _object = (CGOffEquip) _base;
+
+			// Tags 8 and 16 are fields 1 and 2 as varints; unmatched tags are not consumed. The
+			// loop exits only on tag 0.
+			while (true) {
+				uint tag = input.ReadTag();
+				switch (tag) {
+				case 0:
+					return _object;
+				case 8: {
+					_object.Gid = input.ReadInt32();
+					break;
+				}
+				case 16: {
+					_object.Pid = input.ReadInt64();
+					break;
+				}
+				}
+			}
+		}
+
+		public override bool IsInitialized() {
+			return true;
+		}
+
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using Google.ProtocolBuffers;
+using Google.ProtocolBuffers.Collections;
+using Google.ProtocolBuffers.Descriptors;
+using pb = global::Google.ProtocolBuffers;
+using com.mile.common.message;
+namespace com.mile.common.message {
+  #region Messages  
+  /// <summary>
+  /// Client-to-server quit message with no fields. It serialises to zero bytes and is told apart by
+  /// its packet type.
+  /// </summary>
+  [global::System.Serializable]
+  public class CGQuitGreatWall : PacketDistributed {
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) {
+        return size;
+      }
+      size = 0;
+      memoizedSerializedSize = size;
+      return size;
+    }
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int size = SerializedSize();
+    }
+
+    /// <summary>
+    /// The only tag handled is 0, which ends the read loop.
+    /// </summary>
+    public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
+    CGQuitGreatWall parent = (CGQuitGreatWall)_base;
+      while (true) {
+        uint tag = input.ReadTag();
+        switch (tag) {
+          case 0: {
+            return parent;
+          }
+          default: {
+            break;
+          }
+        }
+      }
+    }
+    public override bool IsInitialized() {
+      return true;
+    }
+    
+  }
+
+  #endregion
+}

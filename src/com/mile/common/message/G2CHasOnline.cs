@@ -1,0 +1,54 @@
+using System;
+using Google.ProtocolBuffers;
+using Google.ProtocolBuffers.Collections;
+using com.mile.common.message;
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
+
+namespace com.mile.common.message {
+  /// <summary>
+  /// Message with no fields; its presence is the whole signal, so it serializes to 0 bytes.
+  /// </summary>
+  [global::System.Serializable]
+  public class G2CHasOnline : PacketDistributed {
+    #region Nested types
+    #endregion
+    #region IPacket Members
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+
+      size = 0;
+      memoizedSerializedSize = size;
+      return size;
+    }
+    #endregion
+    #region Streaming Serialization Methods
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int _ = this.SerializedSize();
+    }
+
+    /// <summary>
+    /// Returns on tag 0; other tags fall to default without their payload being consumed.
+    /// </summary>
+    public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
+      G2CHasOnline _this = (G2CHasOnline) _base;
+      while (true) {
+        uint tag = input.ReadTag();
+        switch (tag) {
+          case 0:
+            return _this;
+          default: {
+            break;
+          }
+        }
+      }
+    }
+    #endregion
+    public override bool IsInitialized() {
+      return true;
+    }
+  }
+}

@@ -1,0 +1,78 @@
+using pb = global::Google.ProtocolBuffers;
+
+namespace com.mile.common.message {
+  #region Messages
+  /// <summary>
+  /// Server-to-client notice that the unit with this guid left battle, mirroring GCAddEnterBattle
+  /// with the same single field 1.
+  /// </summary>
+  [global::System.Serializable]
+  public class GCDelEnterBattle : PacketDistributed {
+    public const int guidFieldNumber = 1;
+    private bool hasGuid;
+    private long guid_;
+
+    public bool HasGuid {
+      get { return hasGuid; }
+    }
+    public long Guid {
+      get { return guid_; }
+      set { SetGuid(value); }
+    }
+
+    public void SetGuid(long value) {
+      hasGuid = true;
+      guid_ = value;
+    }
+
+    /// <summary>
+    /// The cache is not cleared when Guid changes after the first size call.
+    /// </summary>
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+
+      size = 0;
+      if (HasGuid) {
+        size += pb::CodedOutputStream.ComputeInt64Size(1, Guid);
+      }
+      memoizedSerializedSize = size;
+      return size;
+    }
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int size = SerializedSize();
+      if (HasGuid) {
+        output.WriteInt64(1, Guid);
+      }
+    }
+    public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
+      GCDelEnterBattle _value = (GCDelEnterBattle) _base;
+      while (true) {
+        uint tag = input.ReadTag();
+
+        switch (tag) {
+          case 0: {
+            return _value;
+          }
+          default: {
+            break;
+          }
+          // Tag 8 is field 1, varint. Other tags fall to the default case, and the loop ends only
+          // at tag 0.
+          case 8: {
+            _value.Guid = input.ReadInt64();
+            break;
+          }
+        }
+      }
+    }
+
+    public override bool IsInitialized() {
+      return true;
+    }
+  }
+
+  #endregion
+
+}

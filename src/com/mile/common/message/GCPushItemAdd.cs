@@ -1,0 +1,124 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
+namespace com.mile.common.message {
+
+  #region Messages
+  /// <summary>
+  /// Carries repeated BackpackInfo entries as field 1 and an optional Result as field 2.
+  /// </summary>
+  [global::System.SerializableAttribute()]
+  public class GCPushItemAdd : PacketDistributed {
+
+    #region Properties
+    public const int backpackInfoFieldNumber = 1;
+    private pbc::PopsicleList<global::com.mile.common.message.BackpackInfo> backpackInfo_ = new pbc::PopsicleList<global::com.mile.common.message.BackpackInfo>();
+    public scg::IList<global::com.mile.common.message.BackpackInfo> backpackInfoList {
+      // The list is exposed read-only; use AddBackpackInfo to grow it.
+      get { return pbc::Lists.AsReadOnly(backpackInfo_); }
+    }
+    public int backpackInfoCount {
+      get { return backpackInfo_.Count; }
+    }
+    public global::com.mile.common.message.BackpackInfo GetBackpackInfo(int index) {
+      return backpackInfo_[index];
+    }
+    public void AddBackpackInfo(global::com.mile.common.message.BackpackInfo value) {
+      backpackInfo_.Add(value);
+    }
+
+    public const int resultFieldNumber = 2;
+    private bool hasResult;
+    private int result_;
+
+    public bool HasResult {
+      get { return hasResult; }
+    }
+
+    public int Result {
+      get { return result_; }
+      set { SetResult(value); }
+    }
+    #endregion
+
+    public void SetResult(int value) {
+      hasResult = true;
+      result_ = value;
+    }
+
+    private int memoizedSerializedSize = -1;
+
+    public override int SerializedSize() {
+        int size = memoizedSerializedSize;
+        // The first computed size is kept for good, so entries added afterwards are not counted.
+        if (size != -1) return size;
+
+        size = 0;
+        foreach (global::com.mile.common.message.BackpackInfo element in backpackInfoList) {
+          int subsize = element.SerializedSize();
+          // Per entry: tag byte, varint length and body; a 200-byte body takes a 2-byte length
+          // prefix, 203 bytes in all.
+          size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)subsize) + subsize;
+        }
+        if (HasResult) {
+          size += pb::CodedOutputStream.ComputeInt32Size(2, Result);
+        }
+        memoizedSerializedSize = size;
+        return size;
+    }
+
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int size = SerializedSize();
+      foreach (global::com.mile.common.message.BackpackInfo element in backpackInfoList) {
+        output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
+        // The length written must match the bytes element.WriteTo emits next.
+        output.WriteRawVarint32((uint)element.SerializedSize());
+        element.WriteTo(output);
+      }
+      if (HasResult) {
+        output.WriteInt32(2, Result);
+      }
+    }
+
+		public override com.mile.common.message.PacketDistributed MergeFrom(global::Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base)
+		{
+			com.mile.common.message.GCPushItemAdd _b = (com.mile.common.message.GCPushItemAdd)_base;
+			while (true) {
+				uint tag = input.ReadTag();
+				switch (tag) {
+					case 0:
+						return _b;
+					// Tag 10 is field 1, length-delimited; each occurrence adds one more entry.
+					case 10: {
+						com.mile.common.message.BackpackInfo subMessage = new com.mile.common.message.BackpackInfo();
+						input.ReadMessage(subMessage);
+						_b.AddBackpackInfo(subMessage);
+						break;
+					}
+					// Tag 16 is field 2 as a varint; the last occurrence wins.
+					case 16: {
+						_b.Result = input.ReadInt32();
+						break;
+					}
+				}
+			}
+		}
+
+    public override bool IsInitialized() {
+        // Fails if any entry is uninitialized; an empty list counts as initialized.
+        foreach (global::com.mile.common.message.BackpackInfo element in backpackInfoList) {
+          if (!element.IsInitialized()) return false;
+        }
+        return true;
+    }
+  }
+
+  #endregion
+
+}
+
+#endregion Designer generated code

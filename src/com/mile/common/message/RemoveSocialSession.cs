@@ -1,0 +1,87 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
+namespace com.mile.common.message {
+  
+  /// <summary>
+  /// Message naming, by player id, the social session to remove.
+  /// </summary>
+  [global::System.Serializable]
+  public class RemoveSocialSession : PacketDistributed {
+    
+    public const int playerIDFieldNumber = 1;
+    private bool hasPlayerID;
+    private long playerID_;
+    public bool HasPlayerID {
+      get { return hasPlayerID; }
+    }
+    public long PlayerID {
+      get { return playerID_; }
+      set { SetPlayerID(value); }
+    }
+    /// <summary>
+    /// Setting the id marks it present even when it is 0.
+    /// </summary>
+    public void SetPlayerID(long value) {
+      hasPlayerID = true;
+      playerID_ = value;
+    }
+    
+    /// <summary>
+    /// -1 means not yet computed. After the first call the stored size is returned.
+    /// </summary>
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      
+      size = 0;
+      if (HasPlayerID) {
+        size += pb::CodedOutputStream.ComputeInt64Size(1, PlayerID);
+      }
+      // With no id set the size is 0 and WriteTo writes nothing.
+      memoizedSerializedSize = size;
+      return size;
+    }
+    
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int size = SerializedSize();
+      if (HasPlayerID) {
+        output.WriteInt64(1, PlayerID);
+      }
+    }
+    /// <summary>
+    /// _base must be a RemoveSocialSession or the cast throws.
+    /// </summary>
+    public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
+		RemoveSocialSession result = (RemoveSocialSession)_base;
+      while (true) {
+        uint tag = input.ReadTag();
+        switch (tag) {
+          // ReadTag yields 0 at end of input, ending the loop.
+          case 0:
+            {
+              return result;
+            }
+          default: {
+              break;
+            }
+          case 8: {
+            result.PlayerID = input.ReadInt64();
+            break;
+          }
+        }
+      }
+    }
+    public override bool IsInitialized() {
+      return true;
+    }
+  }
+  
+}
+
+#endregion Designer generated code
