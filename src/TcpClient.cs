@@ -194,7 +194,6 @@ public sealed class TcpClient : INetworkSupport
                 GameLog.LogCtrl.Error("停止了未知id的线程");
             }
             
-            _Thread.Abort();
             _Thread = null;
         }
     }

@@ -214,7 +214,7 @@ namespace com.mile.common.message {
     /// Starts as an empty Vector3Info rather than null, so the size and write calls that always
     /// touch the position have an object to work with.
     /// </summary>
-    private global::Vector3Info pos_ = new global::Vector3Info();
+    private global::com.mile.common.message.Vector3Info pos_ = new global::com.mile.common.message.Vector3Info();
     
     private int memoizedSerializedSize = -1;
     #endregion
@@ -243,7 +243,7 @@ namespace com.mile.common.message {
         return hasPos;
       }
     }
-    public global::Vector3Info Pos {
+    public global::com.mile.common.message.Vector3Info Pos {
       get {
         return pos_;
       }
@@ -251,7 +251,7 @@ namespace com.mile.common.message {
         SetPos(value);
       }
     }
-    public void SetPos(global::Vector3Info value) {
+    public void SetPos(global::com.mile.common.message.Vector3Info value) {
       hasPos = true;
       pos_ = value;
     }
@@ -303,7 +303,7 @@ namespace com.mile.common.message {
           case 18: {
             // A fresh Vector3Info is filled and then assigned, so each field 2 read replaces the
             // previous position rather than merging into it.
-            global::Vector3Info _val2_ = new global::Vector3Info();
+            global::com.mile.common.message.Vector3Info _val2_ = new global::com.mile.common.message.Vector3Info();
             // ReadMessage reads the length prefix and stops the nested read at that bound, so the
             // nested message's own tags don't leak into this loop.
             input.ReadMessage(_val2_);

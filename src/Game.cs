@@ -1,0 +1,41 @@
+using UnityEngine;
+
+/// <summary>
+/// The component the host puts on the scene root: it starts the game in its first state and
+/// runs the singletons (network, states, log file ...) every frame.
+/// </summary>
+public class Game : MonoBehaviour
+{
+    public static Game Instance;
+
+    public EnumLanguageType languageType = EnumLanguageType.CN;
+
+    private void Awake()
+    {
+        Instance = this;
+        DontDestroyOnLoad(gameObject);
+    }
+
+    private void Start()
+    {
+        GameLog.LogCtrl.Info("Game start, language " + languageType);
+        Singleton<GameStateManager>.Instance.SetActiveState(GameStateType.Update);
+    }
+
+    private void Update()
+    {
+        SingletonManager.On_Update(Time.deltaTime);
+    }
+
+    private void OnApplicationQuit()
+    {
+        GameLog.LogCtrl.Info("Game quit after " + Time.frameCount + " frames");
+    }
+}
+
+public enum EnumLanguageType
+{
+    CN,
+    EN,
+    HK,
+}

@@ -1,0 +1,14 @@
+namespace GameLog
+{
+    /// <summary>
+    /// LogCtrl's levels; ChangeLogType maps them to Unity's.
+    /// </summary>
+    public enum LogType
+    {
+        Debug,
+        Info,
+        Warn,
+        Error,
+        Assert,
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// Ids of the player-facing texts in the Message table, and the lookup of a text by id.
+/// </summary>
+public static partial class LangStringDefine
+{
+    public const int YearAgo = 301;
+    public const int MonthAgo = 302;
+    public const int WeekAgo = 303;
+    public const int HourAgo = 304;
+    public const int MinuteAgo = 305;
+    public const int Day = 306;
+    public const int Hour = 307;
+    public const int Minute = 308;
+
+    /// <summary>
+    /// Texts by id, filled from the Message table.
+    /// </summary>
+    private static readonly Dictionary<int, string> s_Texts = new Dictionary<int, string>();
+
+    /// <summary>
+    /// The text with that id, formatted with args; the id itself when no text has it.
+    /// </summary>
+    public static string GetString(int id, params object[] args)
+    {
+        string text;
+        if (!s_Texts.TryGetValue(id, out text))
+        {
+            return id.ToString();
+        }
+        return args != null && args.Length > 0 ? string.Format(text, args) : text;
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// Keeps every live singleton: InitFirst makes those the start needs before the design tables
+/// are loaded, InitAll the rest; On_Update runs them all once a frame; Destroy ends all but the
+/// first group, so what was loaded before InitAll survives it.
+/// </summary>
+public static class SingletonManager
+{
+    private static readonly List<ISingleton> s_Live = new List<ISingleton>();
+    private static readonly Dictionary<ISingleton, Action> s_Reset = new Dictionary<ISingleton, Action>();
+    private static readonly HashSet<Type> s_First = new HashSet<Type>();
+
+    public static void InitFirst()
+    {
+        Start(s_First, () => MobileWriteLogFile.Instance, () => TimeManager.Instance, () => NetManager.Instance,
+            () => GameStateManager.Instance);
+    }
+
+    public static void InitAll()
+    {
+        Start(null);
+    }
+
+    private static void Start(HashSet<Type> group, params Func<ISingleton>[] singletons)
+    {
+        foreach (Func<ISingleton> make in singletons)
+        {
+            ISingleton singleton = make();
+            if (group != null)
+            {
+                group.Add(singleton.GetType());
+            }
+        }
+    }
+
+    internal static void Add(ISingleton singleton, Action reset)
+    {
+        lock (s_Live)
+        {
+            s_Live.Add(singleton);
+            s_Reset[singleton] = reset;
+        }
+    }
+
+    internal static void Remove(ISingleton singleton)
+    {
+        Action reset = null;
+        lock (s_Live)
+        {
+            if (s_Reset.TryGetValue(singleton, out reset))
+            {
+                s_Live.Remove(singleton);
+                s_Reset.Remove(singleton);
+            }
+        }
+        if (reset != null)
+        {
+            reset();
+        }
+    }
+
+    private static ISingleton[] Snapshot()
+    {
+        lock (s_Live)
+        {
+            return s_Live.ToArray();
+        }
+    }
+
+    public static void On_Update(float ElapsedSeconds)
+    {
+        foreach (ISingleton singleton in Snapshot())
+        {
+            singleton.On_Update(ElapsedSeconds);
+        }
+    }
+
+    public static void Destroy()
+    {
+        foreach (ISingleton singleton in Snapshot())
+        {
+            if (!s_First.Contains(singleton.GetType()))
+            {
+                singleton.On_Destroy();
+                Remove(singleton);
+            }
+        }
+    }
+}

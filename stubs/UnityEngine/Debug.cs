@@ -1,0 +1,148 @@
+// Stand-in for the Unity engine: Debug, Application and their enums (see Object.cs). Log lines
+// go to standard output and to Application.logMessageReceived; a line logged on another thread
+// reaches that event on the next frame, on the main thread, as in Unity.
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+
+namespace UnityEngine
+{
+    public enum LogType
+    {
+        Error = 0,
+        Assert = 1,
+        Warning = 2,
+        Log = 3,
+        Exception = 4,
+    }
+
+    public enum RuntimePlatform
+    {
+        OSXEditor = 0,
+        OSXPlayer = 1,
+        WindowsPlayer = 2,
+        WindowsEditor = 7,
+        IPhonePlayer = 8,
+        Android = 11,
+        LinuxPlayer = 13,
+        LinuxEditor = 16,
+    }
+
+    public static class Debug
+    {
+        private static readonly ConcurrentQueue<Tuple<string, string, LogType>> s_Pending = new ConcurrentQueue<Tuple<string, string, LogType>>();
+
+        public static void Log(object message)
+        {
+            Write(message, LogType.Log);
+        }
+
+        public static void LogFormat(string format, params object[] args)
+        {
+            Write(string.Format(format, args), LogType.Log);
+        }
+
+        public static void LogWarning(object message)
+        {
+            Write(message, LogType.Warning);
+        }
+
+        public static void LogError(object message)
+        {
+            Write(message, LogType.Error);
+        }
+
+        public static void LogErrorFormat(string format, params object[] args)
+        {
+            Write(string.Format(format, args), LogType.Error);
+        }
+
+        public static void LogException(Exception exception)
+        {
+            Write(exception.GetType().Name + ": " + exception.Message, LogType.Exception, exception.StackTrace);
+        }
+
+        private static void Write(object message, LogType type, string stackTrace = "")
+        {
+            string text = message == null ? "Null" : message.ToString();
+            Console.WriteLine("[" + type + "] " + text);
+            if (EngineLoop.IsMainThread)
+            {
+                Application.Raise(text, stackTrace, type);
+            }
+            else
+            {
+                s_Pending.Enqueue(Tuple.Create(text, stackTrace, type));
+            }
+        }
+
+        internal static void FlushPending()
+        {
+            Tuple<string, string, LogType> item;
+            while (s_Pending.TryDequeue(out item))
+            {
+                Application.Raise(item.Item1, item.Item2, item.Item3);
+            }
+        }
+    }
+
+    public static class Application
+    {
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+
+        public static event LogCallback logMessageReceived;
+
+        internal static void Raise(string condition, string stackTrace, LogType type)
+        {
+            LogCallback handler = logMessageReceived;
+            if (handler != null)
+            {
+                handler(condition, stackTrace, type);
+            }
+        }
+
+        /// <summary>
+        /// The stand-in runs as the Windows player, one of the platforms the game's path code knows.
+        /// </summary>
+        public static RuntimePlatform platform
+        {
+            get { return RuntimePlatform.WindowsPlayer; }
+        }
+
+        public static bool isPlaying
+        {
+            get { return true; }
+        }
+
+        /// <summary>
+        /// The folder the host runs from (GAME_DATA_PATH overrides it).
+        /// </summary>
+        public static string dataPath
+        {
+            get { return Environment.GetEnvironmentVariable("GAME_DATA_PATH") ?? AppContext.BaseDirectory.TrimEnd('/', '\\'); }
+        }
+
+        public static string streamingAssetsPath
+        {
+            get { return dataPath + "/StreamingAssets"; }
+        }
+
+        /// <summary>
+        /// A writable folder (GAME_PERSISTENT_PATH overrides it), made on first use.
+        /// </summary>
+        public static string persistentDataPath
+        {
+            get
+            {
+                string path = Environment.GetEnvironmentVariable("GAME_PERSISTENT_PATH") ?? Path.Combine(AppContext.BaseDirectory, "persistent");
+                Directory.CreateDirectory(path);
+                return path;
+            }
+        }
+
+        public static void Quit()
+        {
+            EngineLoop.Quit();
+        }
+    }
+}

@@ -1,0 +1,326 @@
+// Stand-in for the Unity engine: GameObject, Component, Behaviour, Transform (see Object.cs).
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public sealed class GameObject : Object
+    {
+        internal static readonly List<GameObject> s_All = new List<GameObject>();
+
+        private readonly List<Component> m_Components = new List<Component>();
+        private bool m_ActiveSelf = true;
+
+        public GameObject() : this("New Game Object")
+        {
+        }
+
+        public GameObject(string name)
+        {
+            this.name = name;
+            transform = new Transform();
+            transform.Attach(this);
+            m_Components.Add(transform);
+            s_All.Add(this);
+        }
+
+        public Transform transform { get; private set; }
+
+        public GameObject gameObject
+        {
+            get { return this; }
+        }
+
+        public bool activeSelf
+        {
+            get { return m_ActiveSelf; }
+        }
+
+        public bool activeInHierarchy
+        {
+            get { return m_ActiveSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
+        }
+
+        public void SetActive(bool value)
+        {
+            if (m_ActiveSelf == value)
+            {
+                return;
+            }
+            m_ActiveSelf = value;
+            foreach (MonoBehaviour b in GetComponentsInChildren<MonoBehaviour>(true))
+            {
+                b.RefreshEnabled();
+            }
+        }
+
+        public T AddComponent<T>() where T : Component
+        {
+            return (T)AddComponent(typeof(T));
+        }
+
+        public Component AddComponent(Type type)
+        {
+            Component c = (Component)Activator.CreateInstance(type, true);
+            c.Attach(this);
+            m_Components.Add(c);
+            if (c is MonoBehaviour b)
+            {
+                b.Awaken();
+            }
+            return c;
+        }
+
+        public T GetComponent<T>()
+        {
+            foreach (Component c in m_Components)
+            {
+                if (c is T t)
+                {
+                    return t;
+                }
+            }
+            return default(T);
+        }
+
+        public Component GetComponent(Type type)
+        {
+            return m_Components.Find(c => type.IsInstanceOfType(c));
+        }
+
+        public T[] GetComponents<T>()
+        {
+            List<T> list = new List<T>();
+            foreach (Component c in m_Components)
+            {
+                if (c is T t)
+                {
+                    list.Add(t);
+                }
+            }
+            return list.ToArray();
+        }
+
+        public T GetComponentInChildren<T>()
+        {
+            T[] all = GetComponentsInChildren<T>(false);
+            return all.Length > 0 ? all[0] : default(T);
+        }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false)
+        {
+            List<T> list = new List<T>();
+            Collect(this, list, includeInactive);
+            return list.ToArray();
+        }
+
+        private static void Collect<T>(GameObject go, List<T> list, bool includeInactive)
+        {
+            if (!includeInactive && !go.activeInHierarchy)
+            {
+                return;
+            }
+            list.AddRange(go.GetComponents<T>());
+            foreach (Transform child in go.transform)
+            {
+                Collect(child.gameObject, list, includeInactive);
+            }
+        }
+
+        /// <summary>
+        /// Finds an active object by name, or by a path from a root ("MainGame/UIRoot").
+        /// </summary>
+        public static GameObject Find(string name)
+        {
+            string[] parts = name.TrimStart('/').Split('/');
+            foreach (GameObject go in s_All.ToArray())
+            {
+                if (go.transform.parent == null && go.name == parts[0] && go.activeInHierarchy)
+                {
+                    Transform found = parts.Length == 1 ? go.transform : go.transform.Find(string.Join("/", parts, 1, parts.Length - 1));
+                    if (found != null)
+                    {
+                        return found.gameObject;
+                    }
+                }
+            }
+            if (parts.Length == 1)
+            {
+                return s_All.Find(go => go.name == name && go.activeInHierarchy);
+            }
+            return null;
+        }
+
+        internal List<Component> Components
+        {
+            get { return m_Components; }
+        }
+
+        internal void RemoveComponent(Component c)
+        {
+            if (c is MonoBehaviour b)
+            {
+                b.Kill();
+            }
+            c.m_Destroyed = true;
+            m_Components.Remove(c);
+        }
+
+        internal void DestroyNow()
+        {
+            if (m_Destroyed)
+            {
+                return;
+            }
+            foreach (Transform child in transform)
+            {
+                child.gameObject.DestroyNow();
+            }
+            foreach (Component c in m_Components.ToArray())
+            {
+                RemoveComponent(c);
+            }
+            transform.SetParent(null);
+            m_Destroyed = true;
+            s_All.Remove(this);
+        }
+    }
+
+    public class Component : Object
+    {
+        private GameObject m_GameObject;
+
+        internal void Attach(GameObject go)
+        {
+            m_GameObject = go;
+        }
+
+        public GameObject gameObject
+        {
+            get { return m_GameObject; }
+        }
+
+        public Transform transform
+        {
+            get { return m_GameObject.transform; }
+        }
+
+        public string tag { get; set; }
+
+        public T GetComponent<T>()
+        {
+            return m_GameObject.GetComponent<T>();
+        }
+
+        public T GetComponentInChildren<T>()
+        {
+            return m_GameObject.GetComponentInChildren<T>();
+        }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false)
+        {
+            return m_GameObject.GetComponentsInChildren<T>(includeInactive);
+        }
+    }
+
+    public class Behaviour : Component
+    {
+        private bool m_Enabled = true;
+
+        public bool enabled
+        {
+            get { return m_Enabled; }
+            set
+            {
+                m_Enabled = value;
+                if (this is MonoBehaviour b)
+                {
+                    b.RefreshEnabled();
+                }
+            }
+        }
+
+        public bool isActiveAndEnabled
+        {
+            get { return m_Enabled && gameObject.activeInHierarchy; }
+        }
+    }
+
+    public class Transform : Component, IEnumerable<Transform>
+    {
+        private Transform m_Parent;
+        private readonly List<Transform> m_Children = new List<Transform>();
+
+        public Transform parent
+        {
+            get { return m_Parent; }
+            set { SetParent(value); }
+        }
+
+        public void SetParent(Transform newParent)
+        {
+            if (m_Parent != null)
+            {
+                m_Parent.m_Children.Remove(this);
+            }
+            m_Parent = newParent;
+            if (newParent != null)
+            {
+                newParent.m_Children.Add(this);
+            }
+        }
+
+        public void SetParent(Transform newParent, bool worldPositionStays)
+        {
+            SetParent(newParent);
+        }
+
+        public int childCount
+        {
+            get { return m_Children.Count; }
+        }
+
+        public Transform GetChild(int index)
+        {
+            return m_Children[index];
+        }
+
+        public Transform root
+        {
+            get { return m_Parent == null ? this : m_Parent.root; }
+        }
+
+        /// <summary>
+        /// Finds a descendant by a path of child names ("a/b").
+        /// </summary>
+        public Transform Find(string path)
+        {
+            Transform current = this;
+            foreach (string part in path.Split('/'))
+            {
+                current = current.m_Children.Find(c => c.name == part);
+                if (current == null)
+                {
+                    return null;
+                }
+            }
+            return current;
+        }
+
+        public new string name
+        {
+            get { return gameObject.name; }
+            set { gameObject.name = value; }
+        }
+
+        public IEnumerator<Transform> GetEnumerator()
+        {
+            return new List<Transform>(m_Children).GetEnumerator();
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+}
