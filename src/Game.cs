@@ -33,9 +33,12 @@ public class Game : MonoBehaviour
     }
 }
 
+/// <summary>
+/// The order matches LocalizationConfig's localised bundle names.
+/// </summary>
 public enum EnumLanguageType
 {
     CN,
-    EN,
     HK,
+    EN,
 }

@@ -7,4 +7,38 @@ public static partial class Utilities
     {
         return string.Format(format, args);
     }
+
+    public static string GetFileNameWithoutExtension(string path)
+    {
+        return MelreBex.Blade.FileAPI.FilePathHelper.GetFileNameWithoutExtension(path);
+    }
+}
+
+public static partial class Utilities
+{
+    /// <summary>
+    /// Reads a colour written "rrggbb" or "rrggbbaa" in hex, with or without a leading '#'.
+    /// Returns false and gives white when the text is not such a colour.
+    /// </summary>
+    public static bool TryConvertToColor(string text, out UnityEngine.Color color)
+    {
+        color = UnityEngine.Color.white;
+        if (string.IsNullOrEmpty(text))
+        {
+            return false;
+        }
+        string hex = text.Trim().TrimStart('#');
+        uint value;
+        if ((hex.Length != 6 && hex.Length != 8)
+            || !uint.TryParse(hex, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out value))
+        {
+            return false;
+        }
+        if (hex.Length == 6)
+        {
+            value = (value << 8) | 0xff;
+        }
+        color = new UnityEngine.Color(((value >> 24) & 0xff) / 255f, ((value >> 16) & 0xff) / 255f, ((value >> 8) & 0xff) / 255f, (value & 0xff) / 255f);
+        return true;
+    }
 }

@@ -15,14 +15,25 @@ namespace UnityEngine
         {
         }
 
-        public GameObject(string name)
+        public GameObject(string name) : this(name, false)
+        {
+        }
+
+        /// <param name="asset">a prefab asset: outside the scene, its behaviours never run</param>
+        internal GameObject(string name, bool asset)
         {
             this.name = name;
+            IsAsset = asset;
             transform = new Transform();
             transform.Attach(this);
             m_Components.Add(transform);
-            s_All.Add(this);
+            if (!asset)
+            {
+                s_All.Add(this);
+            }
         }
+
+        internal bool IsAsset { get; private set; }
 
         public Transform transform { get; private set; }
 
@@ -64,7 +75,7 @@ namespace UnityEngine
             Component c = (Component)Activator.CreateInstance(type, true);
             c.Attach(this);
             m_Components.Add(c);
-            if (c is MonoBehaviour b)
+            if (c is MonoBehaviour b && !IsAsset)
             {
                 b.Awaken();
             }
@@ -250,6 +261,62 @@ namespace UnityEngine
     {
         private Transform m_Parent;
         private readonly List<Transform> m_Children = new List<Transform>();
+
+        /// <summary>
+        /// Offsets from the parent; world values add the parents' positions (their rotation and
+        /// scale are not applied).
+        /// </summary>
+        public Vector3 localPosition;
+        public Vector3 localScale = Vector3.one;
+        public Quaternion localRotation = Quaternion.identity;
+
+        public Vector3 position
+        {
+            get { return m_Parent == null ? localPosition : m_Parent.position + localPosition; }
+            set { localPosition = m_Parent == null ? value : value - m_Parent.position; }
+        }
+
+        public Quaternion rotation
+        {
+            get { return localRotation; }
+            set { localRotation = value; }
+        }
+
+        public Vector3 eulerAngles
+        {
+            get { return localRotation.eulerAngles; }
+            set { localRotation = Quaternion.Euler(value); }
+        }
+
+        /// <summary>
+        /// The +z axis from the Euler angles (pitch x, yaw y); setting it turns the object to
+        /// face that way with no roll.
+        /// </summary>
+        public Vector3 forward
+        {
+            get
+            {
+                Vector3 euler = eulerAngles;
+                float pitch = euler.x * Mathf.Deg2Rad;
+                float yaw = euler.y * Mathf.Deg2Rad;
+                return new Vector3(Mathf.Sin(yaw) * Mathf.Cos(pitch), -Mathf.Sin(pitch), Mathf.Cos(yaw) * Mathf.Cos(pitch));
+            }
+            set
+            {
+                if (value.sqrMagnitude < 1E-10f)
+                {
+                    return;
+                }
+                Vector3 v = value.normalized;
+                eulerAngles = new Vector3(-(float)Math.Asin(v.y) * Mathf.Rad2Deg, Mathf.Atan2(v.x, v.z) * Mathf.Rad2Deg, 0f);
+            }
+        }
+
+        public Vector3 localEulerAngles
+        {
+            get { return localRotation.eulerAngles; }
+            set { localRotation = Quaternion.Euler(value); }
+        }
 
         public Transform parent
         {

@@ -55,6 +55,22 @@ public sealed class Frames : IDisposable
         }
     }
 
+    /// <summary>
+    /// A Game component that is not running (its object is inactive), so that what reads
+    /// Game.Instance sees the given language.
+    /// </summary>
+    public static Game UseGame(EnumLanguageType language)
+    {
+        if (Game.Instance == null)
+        {
+            GameObject go = new GameObject("MainGame");
+            go.SetActive(false);
+            Game.Instance = go.AddComponent<Game>();
+        }
+        Game.Instance.languageType = language;
+        return Game.Instance;
+    }
+
     public void Dispose()
     {
         Application.logMessageReceived -= OnLog;

@@ -9,7 +9,7 @@ namespace MelreBex.Common.Load
     /// Maps each registered relative path to whether its file lives in the download folder or the
     /// bundled streaming folder, and builds full load paths from that.
     /// </summary>
-    public class WWWPathManager : MelreBex.Common.Singleton<WWWPathManager>
+    public class WWWPathManager : Singleton<WWWPathManager>
     {
         private const string AssetPath = "/MeData/";
         private Dictionary<string, AssetPathTraceInfo> allAssetPathTraceInfos = new Dictionary<string, AssetPathTraceInfo>();

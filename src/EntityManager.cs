@@ -1,0 +1,10 @@
+/// <summary>
+/// Keeps the entities of the scene; so far only the player's own.
+/// </summary>
+public class EntityManager : Singleton<EntityManager>
+{
+    /// <summary>
+    /// The player's own entity; null before entering the game.
+    /// </summary>
+    public UserEntity User { get; set; }
+}

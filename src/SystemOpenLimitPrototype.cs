@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// One row of the SysOpenLimit table (when a game system opens to the player).
+/// </summary>
+public class SystemOpenLimitPrototype : BasePrototype
+{
+    /// <summary>
+    /// Runs once the tables are loaded; nothing reads a derived lookup yet, so it only reports
+    /// the rows.
+    /// </summary>
+    public static void Organization()
+    {
+        List<SystemOpenLimitPrototype> rows = Singleton<PrototypeManager>.Instance.GetTableList<SystemOpenLimitPrototype>();
+        GameLog.LogCtrl.Debug("SystemOpenLimit rows: " + rows.Count);
+    }
+}
