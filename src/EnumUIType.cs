@@ -4,13 +4,18 @@
 public enum EnumUIType
 {
     None,
+    [UIDefine("AutoFindPathTipPanel", typeof(AutoFindPathTipPanel))]
     AutoFindPathTipPanel,
     BuyMoneyPanel,
+    [UIDefine("DebugPanel", typeof(DebugPanel), true)]
     DebugPanel,
+    [UIDefine("HeadUI", typeof(UIHeadPanel))]
     HeadUI,
     LoginTempUI,
+    [UIDefine("MainUI", typeof(MainUI))]
     MainUI,
     Panel_FriendOperateTipUI,
+    [UIDefine("HelpNoteUI", typeof(HelpNoteUI))]
     Panel_Helpnote,
     Panel_NewSurfaceUI,
     Panel_NovitiateDeleteUI,
@@ -22,7 +27,12 @@ public enum EnumUIType
     RankUI,
     SelectRoleUI,
     ShopUI,
+    [UIDefine("TreasureBoxPanel", typeof(TreasureBoxPanel))]
     TreasureBoxPanel,
     WarGroupPosSettingPanel,
     theMainUI,
+    [UIDefine("MessageBox", typeof(MessageBoxUI))]
+    Panel_MessageBox,
+    [UIDefine("DungeonFinishUI", typeof(DungeonFinishUI))]
+    DungeonFinishUI,
 }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 /// <summary>
 /// Ids of the player-facing texts in the Message table, and the lookup of a text by id.
 /// </summary>
@@ -15,20 +13,16 @@ public static partial class LangStringDefine
     public const int Minute = 308;
 
     /// <summary>
-    /// Texts by id, filled from the Message table.
-    /// </summary>
-    private static readonly Dictionary<int, string> s_Texts = new Dictionary<int, string>();
-
-    /// <summary>
-    /// The text with that id, formatted with args; the id itself when no text has it.
+    /// The Message table's text with that id, formatted with args; the id itself when the table
+    /// has no such row.
     /// </summary>
     public static string GetString(int id, params object[] args)
     {
-        string text;
-        if (!s_Texts.TryGetValue(id, out text))
+        MessagePrototype message = Singleton<PrototypeManager>.Instance.GetPrototype<MessagePrototype>(id);
+        if (message == null)
         {
             return id.ToString();
         }
-        return args != null && args.Length > 0 ? string.Format(text, args) : text;
+        return args != null && args.Length > 0 ? string.Format(message.Text, args) : message.Text;
     }
 }

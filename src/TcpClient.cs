@@ -69,9 +69,9 @@ public sealed class TcpClient : INetworkSupport
         try
         {
             _socket = new Socket(addrFamily, SocketType.Stream, ProtocolType.Tcp);
-            _socket.BeginConnect(ip, port, new AsyncCallback(OnConnected), this);
             _status = ConnectionStatus.TRY_CONNECTING;
             _connectingResultNotified = false;
+            _socket.BeginConnect(ip, port, new AsyncCallback(OnConnected), this);
             GameLog.LogCtrl.Debug("BeginConnect");
         }
         catch (Exception e)

@@ -1,7 +1,7 @@
 /// <summary>
 /// The player's own character.
 /// </summary>
-public class UserEntity
+public class UserEntity : PlayerEntity
 {
     public int level;
 }

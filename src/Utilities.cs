@@ -42,3 +42,58 @@ public static partial class Utilities
         return true;
     }
 }
+
+public static partial class Utilities
+{
+    /// <summary>
+    /// Shows the icon named iconName (a texture of the UI texture bundle) on texture; an empty name
+    /// or a texture the bundle lacks leaves it with no texture.
+    /// </summary>
+    public static void SetItemIcon(UITexture texture, string iconName)
+    {
+        if (texture == null)
+        {
+            return;
+        }
+        texture.mainTexture = string.IsNullOrEmpty(iconName) ? null : AssetBundleManager.Instance.LoadUITexture(iconName);
+    }
+
+    /// <summary>
+    /// Shows the row's icon on texture; a null row leaves it with no texture.
+    /// </summary>
+    public static void SetItemIcon(UITexture texture, BasePrototype prototype)
+    {
+        SetItemIcon(texture, prototype == null ? null : prototype.Icon);
+    }
+
+    /// <summary>
+    /// Puts go and everything under it in the layer.
+    /// </summary>
+    public static void SetModelsInLayer(UnityEngine.GameObject go, int layer)
+    {
+        if (go == null)
+        {
+            return;
+        }
+        go.layer = layer;
+        foreach (UnityEngine.Transform child in go.transform)
+        {
+            SetModelsInLayer(child.gameObject, layer);
+        }
+    }
+}
+
+public static partial class Utilities
+{
+    /// <summary>
+    /// Turns the main camera back on after a screen stopped it drawing the world.
+    /// </summary>
+    public static void ResumeFreezedMainCamera()
+    {
+        UnityEngine.Camera camera = UnityEngine.Camera.main;
+        if (camera != null)
+        {
+            camera.enabled = true;
+        }
+    }
+}

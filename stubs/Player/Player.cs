@@ -29,12 +29,22 @@ public static class Player
     }
 
     /// <summary>
+    /// The scene the game starts in: the root MainGame with the Game component and, under it,
+    /// UIRoot, where the screens go.
+    /// </summary>
+    public static Game BuildScene()
+    {
+        GameObject root = new GameObject("MainGame");
+        new GameObject("UIRoot").transform.SetParent(root.transform);
+        return root.AddComponent<Game>();
+    }
+
+    /// <summary>
     /// Runs the game for frames frames (forever when negative) or until stopped says so.
     /// </summary>
     public static void Run(int frames, Func<bool> stopped)
     {
-        GameObject root = new GameObject("MainGame");
-        root.AddComponent<Game>();
+        BuildScene();
         for (int frame = 0; frames < 0 || frame < frames; frame++)
         {
             if (stopped())

@@ -1,9 +1,10 @@
 // Stand-in for the Unity engine: assets, asset bundles, Resources, Instantiate and JsonUtility
 // (see Object.cs). An asset bundle is a folder named like the bundle, one file per asset, the
 // asset's name being the file name without its extension: .prefab files are views (one line per
-// object, "path: Component, Component", "." for the root), .png/.jpg are textures, .ogg/.wav are
-// audio clips, anything else is a TextAsset. Resources.Load reads the Resources folder under
-// Application.dataPath the same way.
+// object, "path: Component, Component(field=value; field=value)", "." for the root), .png/.jpg are textures, .ogg/.wav are
+// audio clips, .mat files are materials, anything else is a TextAsset. Resources.Load reads the
+// Resources folder under Application.dataPath the same way. Instantiate copies a GameObject the
+// way Unity does (serialized fields copied, Awake/OnEnable once the copy is whole).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -78,6 +79,9 @@ namespace UnityEngine
                 case ".wav":
                     asset = new AudioClip();
                     break;
+                case ".mat":
+                    asset = new Material();
+                    break;
                 default:
                     asset = new TextAsset(File.ReadAllBytes(file));
                     break;
@@ -103,9 +107,11 @@ namespace UnityEngine
                 {
                     continue;
                 }
-                foreach (string component in line.Substring(colon + 1).Split(','))
+                foreach (string component in SplitTopLevel(line.Substring(colon + 1), ','))
                 {
-                    string typeName = component.Trim();
+                    string spec = component.Trim();
+                    int open = spec.IndexOf('(');
+                    string typeName = (open < 0 ? spec : spec.Substring(0, open)).Trim();
                     if (typeName.Length > 0)
                     {
                         Type type = FindType(typeName);
@@ -114,11 +120,96 @@ namespace UnityEngine
                             Debug.LogError("prefab " + name + ": no component type " + typeName);
                             continue;
                         }
-                        go.AddComponent(type);
+                        Component added = go.GetComponent(type) ?? go.AddComponent(type);
+                        if (open >= 0)
+                        {
+                            SetFields(added, spec.Substring(open + 1, spec.LastIndexOf(')') - open - 1));
+                        }
                     }
                 }
             }
             return root;
+        }
+
+        private static IEnumerable<string> SplitTopLevel(string text, char separator)
+        {
+            int depth = 0;
+            int start = 0;
+            for (int i = 0; i < text.Length; i++)
+            {
+                if (text[i] == '(')
+                {
+                    depth++;
+                }
+                else if (text[i] == ')')
+                {
+                    depth--;
+                }
+                else if (text[i] == separator && depth == 0)
+                {
+                    yield return text.Substring(start, i - start);
+                    start = i + 1;
+                }
+            }
+            yield return text.Substring(start);
+        }
+
+        /// <summary>
+        /// Sets the component's serialized values from "field=value; field=value" (numbers,
+        /// text, true/false, enum names, "x,y,z" vectors; an asset field takes the asset's name).
+        /// </summary>
+        private static void SetFields(Component component, string assignments)
+        {
+            foreach (string assignment in assignments.Split(';'))
+            {
+                int equals = assignment.IndexOf('=');
+                if (equals < 0)
+                {
+                    continue;
+                }
+                string field = assignment.Substring(0, equals).Trim();
+                string text = assignment.Substring(equals + 1).Trim();
+                for (Type type = component.GetType(); type != null; type = type.BaseType)
+                {
+                    const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly;
+                    System.Reflection.FieldInfo fieldInfo = type.GetField(field, flags);
+                    if (fieldInfo != null)
+                    {
+                        fieldInfo.SetValue(component, Convert(text, fieldInfo.FieldType));
+                        break;
+                    }
+                    System.Reflection.PropertyInfo property = type.GetProperty(field, flags);
+                    if (property != null && property.CanWrite)
+                    {
+                        property.SetValue(component, Convert(text, property.PropertyType));
+                        break;
+                    }
+                }
+            }
+        }
+
+        private static object Convert(string text, Type type)
+        {
+            if (type == typeof(string))
+            {
+                return text;
+            }
+            if (type.IsEnum)
+            {
+                return Enum.Parse(type, text);
+            }
+            if (type == typeof(Vector3))
+            {
+                string[] parts = text.Split(',');
+                return new Vector3(float.Parse(parts[0], System.Globalization.CultureInfo.InvariantCulture), float.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture), parts.Length > 2 ? float.Parse(parts[2], System.Globalization.CultureInfo.InvariantCulture) : 0f);
+            }
+            if (typeof(Object).IsAssignableFrom(type))
+            {
+                Object asset = type.IsAssignableFrom(typeof(Texture2D)) ? new Texture2D(1, 1) : (Object)Activator.CreateInstance(type, true);
+                asset.name = text;
+                return asset;
+            }
+            return System.Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         private static GameObject Child(GameObject root, string path)
@@ -151,32 +242,157 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// A scene copy of original and its children, with components of the same types.
+        /// A scene copy of original and its children, not yet woken: the same components, with
+        /// the values of their serialized fields (public or [SerializeField], of the kinds Unity
+        /// saves) copied, and references into original's hierarchy pointed at the copy's
+        /// counterparts. map receives each original object and component with its copy.
         /// </summary>
-        public static GameObject Clone(GameObject original, Transform parent)
+        public static GameObject Clone(GameObject original, Transform parent, Dictionary<Object, Object> map)
+        {
+            GameObject copy = CopyTree(original, parent, map);
+            foreach (KeyValuePair<Object, Object> pair in map)
+            {
+                if (pair.Key is Component c && !(c is Transform))
+                {
+                    CopyFields(c, pair.Value, c.GetType(), map, 0);
+                }
+            }
+            return copy;
+        }
+
+        private static GameObject CopyTree(GameObject original, Transform parent, Dictionary<Object, Object> map)
         {
             GameObject copy = new GameObject(original.name, false);
+            map[original] = copy;
+            map[original.transform] = copy.transform;
             copy.transform.SetParent(parent);
+            copy.SetActiveQuiet(original.activeSelf);
+            copy.layer = original.layer;
+            copy.tag = original.tag;
             copy.transform.localPosition = original.transform.localPosition;
             copy.transform.localRotation = original.transform.localRotation;
             copy.transform.localScale = original.transform.localScale;
-            bool active = original.activeSelf;
-            if (!active)
-            {
-                copy.SetActive(false);
-            }
             foreach (Component c in original.Components)
             {
                 if (!(c is Transform))
                 {
-                    copy.AddComponent(c.GetType());
+                    // A component that a RequireComponent attribute already added is taken as is.
+                    Component added = copy.Components.Find(x => x.GetType() == c.GetType() && !map.ContainsValue(x));
+                    map[c] = added ?? copy.AddComponentAsleep(c.GetType());
                 }
             }
             foreach (Transform child in original.transform)
             {
-                Clone(child.gameObject, copy.transform);
+                CopyTree(child.gameObject, copy.transform, map);
             }
             return copy;
+        }
+
+        /// <summary>
+        /// Awake and OnEnable for every behaviour of a new copy that is active, parents first.
+        /// </summary>
+        public static void Wake(GameObject copy)
+        {
+            foreach (MonoBehaviour b in copy.GetComponentsInChildren<MonoBehaviour>(true))
+            {
+                b.Awaken();
+            }
+        }
+
+        private static void CopyFields(object from, object to, Type type, Dictionary<Object, Object> map, int depth)
+        {
+            const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly;
+            for (Type t = type; t != null && t != typeof(Object); t = t.BaseType)
+            {
+                foreach (System.Reflection.FieldInfo f in t.GetFields(flags))
+                {
+                    if (f.IsInitOnly || f.IsDefined(typeof(NonSerializedAttribute), false) || !(f.IsPublic || f.IsDefined(typeof(SerializeField), false)))
+                    {
+                        continue;
+                    }
+                    object value;
+                    if (TryCopyValue(f.GetValue(from), f.FieldType, map, depth, out value))
+                    {
+                        f.SetValue(to, value);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The copy of a serialized value of type type, or false for a kind Unity does not save.
+        /// </summary>
+        private static bool TryCopyValue(object value, Type type, Dictionary<Object, Object> map, int depth, out object copy)
+        {
+            copy = null;
+            if (type.IsValueType || type == typeof(string))
+            {
+                copy = value;
+                return true;
+            }
+            if (typeof(Object).IsAssignableFrom(type))
+            {
+                Object mapped;
+                copy = value is Object o && map.TryGetValue(o, out mapped) ? mapped : value;
+                return true;
+            }
+            if (depth > 7 || typeof(Delegate).IsAssignableFrom(type))
+            {
+                return false;
+            }
+            if (type.IsArray && type.GetArrayRank() == 1)
+            {
+                Type element = type.GetElementType();
+                if (value == null)
+                {
+                    copy = Array.CreateInstance(element, 0);
+                    return true;
+                }
+                Array source = (Array)value;
+                Array array = Array.CreateInstance(element, source.Length);
+                for (int i = 0; i < source.Length; i++)
+                {
+                    object item;
+                    if (!TryCopyValue(source.GetValue(i), element, map, depth + 1, out item))
+                    {
+                        return false;
+                    }
+                    array.SetValue(item, i);
+                }
+                copy = array;
+                return true;
+            }
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+            {
+                Type element = type.GetGenericArguments()[0];
+                System.Collections.IList list = (System.Collections.IList)Activator.CreateInstance(type);
+                if (value != null)
+                {
+                    foreach (object entry in (System.Collections.IList)value)
+                    {
+                        object item;
+                        if (!TryCopyValue(entry, element, map, depth + 1, out item))
+                        {
+                            return false;
+                        }
+                        list.Add(item);
+                    }
+                }
+                copy = list;
+                return true;
+            }
+            // A [Serializable] class of the game's own (not a .NET one such as a Dictionary).
+            if (type.IsClass && !type.IsAbstract && type.Assembly != typeof(object).Assembly && type.IsDefined(typeof(SerializableAttribute), false) && type.GetConstructor(Type.EmptyTypes) != null)
+            {
+                if (value == null)
+                {
+                    return true;
+                }
+                copy = Activator.CreateInstance(type);
+                CopyFields(value, copy, type, map, depth + 1);
+                return true;
+            }
+            return false;
         }
     }
 
@@ -187,30 +403,41 @@ namespace UnityEngine
             return Instantiate(original, null);
         }
 
+        /// <summary>
+        /// Copies a GameObject (or a component's whole object, answering the copy's component)
+        /// under parent, named "name(Clone)"; once the whole copy is built, its behaviours get Awake
+        /// and OnEnable where active. Other objects are answered as they are.
+        /// </summary>
         public static Object Instantiate(Object original, Transform parent)
         {
-            if (original is GameObject go)
-            {
-                GameObject copy = AssetFiles.Clone(go, parent);
-                copy.name = go.name + "(Clone)";
-                return copy;
-            }
-            if (original is Component c)
-            {
-                return ((GameObject)Instantiate(c.gameObject, parent)).GetComponent(c.GetType());
-            }
-            return original;
+            return Instantiate(original, parent, null);
         }
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
-            Object copy = Instantiate(original, null);
-            if (copy is GameObject go)
+            return Instantiate(original, null, copy =>
             {
-                go.transform.position = position;
-                go.transform.rotation = rotation;
+                copy.transform.position = position;
+                copy.transform.rotation = rotation;
+            });
+        }
+
+        private static Object Instantiate(Object original, Transform parent, Action<GameObject> place)
+        {
+            GameObject go = original as GameObject ?? (original is Component c ? c.gameObject : null);
+            if (go == null)
+            {
+                return original;
             }
-            return copy;
+            Dictionary<Object, Object> map = new Dictionary<Object, Object>();
+            GameObject copy = AssetFiles.Clone(go, parent, map);
+            copy.name = go.name + "(Clone)";
+            if (place != null)
+            {
+                place(copy);
+            }
+            AssetFiles.Wake(copy);
+            return map[original];
         }
 
         public static T Instantiate<T>(T original) where T : Object

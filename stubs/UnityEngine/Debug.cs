@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: Debug, Application and their enums (see Object.cs). Log lines
+// Stand-in for the Unity engine: Debug, Application, PlayerPrefs and their enums (see Object.cs). Log lines
 // go to standard output and to Application.logMessageReceived; a line logged on another thread
 // reaches that event on the next frame, on the main thread, as in Unity.
 using System;
@@ -26,6 +26,13 @@ namespace UnityEngine
         Android = 11,
         LinuxPlayer = 13,
         LinuxEditor = 16,
+    }
+
+    public enum NetworkReachability
+    {
+        NotReachable = 0,
+        ReachableViaCarrierDataNetwork = 1,
+        ReachableViaLocalAreaNetwork = 2,
     }
 
     public static class Debug
@@ -109,6 +116,14 @@ namespace UnityEngine
             get { return RuntimePlatform.WindowsPlayer; }
         }
 
+        /// <summary>
+        /// The stand-in runs on a computer on a local network.
+        /// </summary>
+        public static NetworkReachability internetReachability
+        {
+            get { return NetworkReachability.ReachableViaLocalAreaNetwork; }
+        }
+
         public static bool isPlaying
         {
             get { return true; }
@@ -143,6 +158,17 @@ namespace UnityEngine
         public static void Quit()
         {
             EngineLoop.Quit();
+        }
+    }
+
+    /// <summary>
+    /// Nothing has been saved on this machine: every key reads empty.
+    /// </summary>
+    public static class PlayerPrefs
+    {
+        public static string GetString(string key)
+        {
+            return string.Empty;
         }
     }
 }

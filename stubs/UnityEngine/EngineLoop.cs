@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's player loop (not a Unity API): the host calls Step once a frame,
-// which advances Time, runs Start/Update/coroutines/Invoke/LateUpdate on every live MonoBehaviour
-// and delivers log messages raised on other threads, as the engine does on its main thread.
+// which advances Time, runs Start/Update/coroutines/Invoke/LateUpdate and then the coroutines
+// waiting for the end of the frame on every live MonoBehaviour, and delivers log messages raised
+// on other threads, as the engine does on its main thread.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -49,6 +50,10 @@ namespace UnityEngine
             {
                 b.LateTick();
             }
+            foreach (MonoBehaviour b in s_Behaviours.ToArray())
+            {
+                b.EndOfFrame();
+            }
             for (int i = 0; i < s_Timers.Count; i++)
             {
                 if (s_Timers[i].Key <= Time.time)
@@ -67,7 +72,7 @@ namespace UnityEngine
         {
             foreach (MonoBehaviour b in s_Behaviours.ToArray())
             {
-                b.SendMessage("OnApplicationQuit");
+                b.Message("OnApplicationQuit");
             }
             foreach (GameObject go in GameObject.s_All.ToArray())
             {

@@ -11,6 +11,13 @@ namespace UnityEngine
         private readonly List<Component> m_Components = new List<Component>();
         private bool m_ActiveSelf = true;
 
+        /// <summary>
+        /// The object's layer (see LayerMask for the names).
+        /// </summary>
+        public int layer { get; set; }
+
+        public string tag { get; set; } = "Untagged";
+
         public GameObject() : this("New Game Object")
         {
         }
@@ -52,6 +59,10 @@ namespace UnityEngine
             get { return m_ActiveSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
         }
 
+        /// <summary>
+        /// Activating wakes the behaviours not yet awake and enables the others (OnEnable);
+        /// deactivating disables them (OnDisable), in this object and its children.
+        /// </summary>
         public void SetActive(bool value)
         {
             if (m_ActiveSelf == value)
@@ -59,6 +70,19 @@ namespace UnityEngine
                 return;
             }
             m_ActiveSelf = value;
+            RefreshBehaviours();
+        }
+
+        /// <summary>
+        /// Sets activeSelf without running any behaviour (for a copy not yet woken).
+        /// </summary>
+        internal void SetActiveQuiet(bool value)
+        {
+            m_ActiveSelf = value;
+        }
+
+        internal void RefreshBehaviours()
+        {
             foreach (MonoBehaviour b in GetComponentsInChildren<MonoBehaviour>(true))
             {
                 b.RefreshEnabled();
@@ -70,16 +94,63 @@ namespace UnityEngine
             return (T)AddComponent(typeof(T));
         }
 
+        /// <summary>
+        /// Adds a component (and first the components its RequireComponent attributes name, when
+        /// missing); a behaviour gets Awake and OnEnable at once when the object is active.
+        /// </summary>
         public Component AddComponent(Type type)
         {
+            int first = m_Components.Count;
+            Component c = AddComponentAsleep(type);
+            foreach (Component added in m_Components.GetRange(first, m_Components.Count - first))
+            {
+                if (added is MonoBehaviour b)
+                {
+                    b.Awaken();
+                }
+            }
+            return c;
+        }
+
+        /// <summary>
+        /// Adds a component without waking it (Instantiate wakes the whole copy once it is built).
+        /// </summary>
+        internal Component AddComponentAsleep(Type type)
+        {
+            foreach (RequireComponent require in type.GetCustomAttributes(typeof(RequireComponent), true))
+            {
+                if (GetComponent(require.m_Type0) == null)
+                {
+                    AddComponentAsleep(require.m_Type0);
+                }
+            }
             Component c = (Component)Activator.CreateInstance(type, true);
             c.Attach(this);
             m_Components.Add(c);
-            if (c is MonoBehaviour b && !IsAsset)
-            {
-                b.Awaken();
-            }
             return c;
+        }
+
+        /// <summary>
+        /// Calls the method methodName on every MonoBehaviour of this object that has one.
+        /// </summary>
+        public void SendMessage(string methodName)
+        {
+            foreach (MonoBehaviour b in GetComponents<MonoBehaviour>())
+            {
+                b.Message(methodName);
+            }
+        }
+
+        /// <summary>
+        /// Calls the method methodName on every MonoBehaviour of this object that has one, with value
+        /// when it takes one parameter of a type value fits, else without it.
+        /// </summary>
+        public void SendMessage(string methodName, object value)
+        {
+            foreach (MonoBehaviour b in GetComponents<MonoBehaviour>())
+            {
+                b.Message(methodName, value);
+            }
         }
 
         public T GetComponent<T>()
@@ -216,7 +287,11 @@ namespace UnityEngine
             get { return m_GameObject.transform; }
         }
 
-        public string tag { get; set; }
+        public string tag
+        {
+            get { return m_GameObject.tag; }
+            set { m_GameObject.tag = value; }
+        }
 
         public T GetComponent<T>()
         {
@@ -232,10 +307,16 @@ namespace UnityEngine
         {
             return m_GameObject.GetComponentsInChildren<T>(includeInactive);
         }
+
+        public void SendMessage(string methodName)
+        {
+            m_GameObject.SendMessage(methodName);
+        }
     }
 
     public class Behaviour : Component
     {
+        [SerializeField]
         private bool m_Enabled = true;
 
         public bool enabled
@@ -324,8 +405,12 @@ namespace UnityEngine
             set { SetParent(value); }
         }
 
+        /// <summary>
+        /// Moving under a parent of another activity enables or disables the object's behaviours.
+        /// </summary>
         public void SetParent(Transform newParent)
         {
+            bool wasActive = gameObject.activeInHierarchy;
             if (m_Parent != null)
             {
                 m_Parent.m_Children.Remove(this);
@@ -335,11 +420,23 @@ namespace UnityEngine
             {
                 newParent.m_Children.Add(this);
             }
+            if (gameObject.activeInHierarchy != wasActive)
+            {
+                gameObject.RefreshBehaviours();
+            }
         }
 
         public void SetParent(Transform newParent, bool worldPositionStays)
         {
             SetParent(newParent);
+        }
+
+        /// <summary>
+        /// A world point in this transform's space (only positions apply, as in position).
+        /// </summary>
+        public Vector3 InverseTransformPoint(Vector3 position)
+        {
+            return position - this.position;
         }
 
         public int childCount
@@ -372,12 +469,6 @@ namespace UnityEngine
                 }
             }
             return current;
-        }
-
-        public new string name
-        {
-            get { return gameObject.name; }
-            set { gameObject.name = value; }
         }
 
         public IEnumerator<Transform> GetEnumerator()

@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine: vectors, rotations, colours and Mathf (see Object.cs).
+// Stand-in for the Unity engine: vectors, rotations, colours, bounds, Mathf and Random (see
+// Object.cs).
 using System;
 
 namespace UnityEngine
@@ -195,5 +196,71 @@ namespace UnityEngine
         public static int Clamp(int value, int min, int max) { return value < min ? min : value > max ? max : value; }
         public static float Clamp01(float value) { return Clamp(value, 0f, 1f); }
         public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
+    }
+
+    /// <summary>
+    /// An axis-aligned box: its centre and its size.
+    /// </summary>
+    public struct Bounds
+    {
+        public Vector3 center;
+        public Vector3 size;
+
+        public Bounds(Vector3 center, Vector3 size)
+        {
+            this.center = center;
+            this.size = size;
+        }
+
+        public Vector3 extents
+        {
+            get { return size * 0.5f; }
+        }
+
+        public Vector3 min
+        {
+            get { return center - extents; }
+        }
+
+        public Vector3 max
+        {
+            get { return center + extents; }
+        }
+
+        /// <summary>
+        /// Grows the box to hold point.
+        /// </summary>
+        public void Encapsulate(Vector3 point)
+        {
+            Vector3 lo = min;
+            Vector3 hi = max;
+            lo = new Vector3(Math.Min(lo.x, point.x), Math.Min(lo.y, point.y), Math.Min(lo.z, point.z));
+            hi = new Vector3(Math.Max(hi.x, point.x), Math.Max(hi.y, point.y), Math.Max(hi.z, point.z));
+            center = (lo + hi) * 0.5f;
+            size = hi - lo;
+        }
+
+        public override string ToString() { return "Center: " + center + ", Extents: " + extents; }
+    }
+
+    public static class Random
+    {
+        private static readonly System.Random s_Random = new System.Random();
+
+        /// <summary>
+        /// A float from min to max, both included.
+        /// </summary>
+        public static float Range(float min, float max)
+        {
+            return min + (float)s_Random.NextDouble() * (max - min);
+        }
+
+        /// <summary>
+        /// An int from min included to max excluded (min when they are equal).
+        /// </summary>
+        public static int Range(int min, int max)
+        {
+            return max > min ? s_Random.Next(min, max) : min;
+        }
     }
 }

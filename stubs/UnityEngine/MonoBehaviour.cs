@@ -1,5 +1,7 @@
 // Stand-in for the Unity engine: MonoBehaviour with its message methods, coroutines and Invoke
-// (see Object.cs). EngineLoop drives them frame by frame.
+// (see Object.cs). EngineLoop drives them frame by frame. Message methods (Awake, Start, Update,
+// OnClick ...) are found by name through the whole class hierarchy, public or not; when several
+// classes of the hierarchy declare one, only the most derived runs, as in Unity.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,21 +11,33 @@ namespace UnityEngine
 {
     public class MonoBehaviour : Behaviour
     {
+        private static readonly Dictionary<Tuple<Type, string, bool>, MethodInfo> s_Messages = new Dictionary<Tuple<Type, string, bool>, MethodInfo>();
+
         private bool m_Awake;
         private bool m_Started;
         private bool m_EnabledCalled;
         private readonly List<Coroutine> m_Coroutines = new List<Coroutine>();
-        private readonly List<KeyValuePair<string, float>> m_Invokes = new List<KeyValuePair<string, float>>();
+        private readonly List<Invocation> m_Invokes = new List<Invocation>();
 
+        private sealed class Invocation
+        {
+            public string Method;
+            public float Time;
+            public float RepeatRate;
+        }
+
+        /// <summary>
+        /// Awake then OnEnable, once, when the object is active (not for prefab assets).
+        /// </summary>
         internal void Awaken()
         {
-            if (!gameObject.activeInHierarchy)
+            if (m_Awake || m_Destroyed || gameObject.IsAsset || !gameObject.activeInHierarchy)
             {
                 return;
             }
             m_Awake = true;
-            SendMessage("Awake");
             EngineLoop.Register(this);
+            Message("Awake");
             RefreshEnabled();
         }
 
@@ -42,12 +56,12 @@ namespace UnityEngine
             if (on && !m_EnabledCalled)
             {
                 m_EnabledCalled = true;
-                SendMessage("OnEnable");
+                Message("OnEnable");
             }
             else if (!on && m_EnabledCalled)
             {
                 m_EnabledCalled = false;
-                SendMessage("OnDisable");
+                Message("OnDisable");
                 if (!gameObject.activeInHierarchy)
                 {
                     StopAllCoroutines();
@@ -60,11 +74,11 @@ namespace UnityEngine
             if (m_EnabledCalled)
             {
                 m_EnabledCalled = false;
-                SendMessage("OnDisable");
+                Message("OnDisable");
             }
             if (m_Awake)
             {
-                SendMessage("OnDestroy");
+                Message("OnDestroy");
             }
             StopAllCoroutines();
             m_Invokes.Clear();
@@ -83,25 +97,29 @@ namespace UnityEngine
             if (!m_Started)
             {
                 m_Started = true;
-                SendMessage("Start");
+                Message("Start");
             }
-            SendMessage("Update");
-            foreach (Coroutine c in m_Coroutines.ToArray())
+            Message("Update");
+            StepCoroutines(false);
+            foreach (Invocation invoke in m_Invokes.ToArray())
             {
-                if (!m_Destroyed)
+                if (m_Destroyed || !isActiveAndEnabled)
                 {
-                    c.Step();
+                    return;
                 }
-            }
-            m_Coroutines.RemoveAll(c => c.IsDone);
-            for (int i = 0; i < m_Invokes.Count; i++)
-            {
-                if (m_Invokes[i].Value <= Time.time)
+                if (invoke.Time > Time.time || !m_Invokes.Contains(invoke))
                 {
-                    string method = m_Invokes[i].Key;
-                    m_Invokes.RemoveAt(i--);
-                    SendMessage(method);
+                    continue;
                 }
+                if (invoke.RepeatRate > 0f)
+                {
+                    invoke.Time += invoke.RepeatRate;
+                }
+                else
+                {
+                    m_Invokes.Remove(invoke);
+                }
+                Message(invoke.Method);
             }
         }
 
@@ -109,20 +127,96 @@ namespace UnityEngine
         {
             if (!m_Destroyed && isActiveAndEnabled && m_Started)
             {
-                SendMessage("LateUpdate");
+                Message("LateUpdate");
             }
         }
 
-        public void SendMessage(string methodName)
+        /// <summary>
+        /// Resumes the coroutines waiting for the end of the frame.
+        /// </summary>
+        internal void EndOfFrame()
         {
-            MethodInfo m = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-            if (m == null)
+            if (!m_Destroyed && gameObject.activeInHierarchy)
             {
-                return;
+                StepCoroutines(true);
+            }
+        }
+
+        private void StepCoroutines(bool endOfFrame)
+        {
+            foreach (Coroutine c in m_Coroutines.ToArray())
+            {
+                if (!m_Destroyed && c.WaitsForEndOfFrame == endOfFrame)
+                {
+                    c.Step();
+                }
+            }
+            m_Coroutines.RemoveAll(c => c.IsDone);
+        }
+
+        /// <summary>
+        /// The message method called name on type or its base classes: the most derived one, with
+        /// no parameter or (when argument is true) one parameter.
+        /// </summary>
+        internal static MethodInfo FindMessage(Type type, string name, bool argument)
+        {
+            Tuple<Type, string, bool> key = Tuple.Create(type, name, argument);
+            MethodInfo found;
+            if (s_Messages.TryGetValue(key, out found))
+            {
+                return found;
+            }
+            for (Type t = type; t != null && found == null; t = t.BaseType)
+            {
+                foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (m.Name == name && !m.IsGenericMethodDefinition && m.GetParameters().Length == (argument ? 1 : 0))
+                    {
+                        found = m;
+                        break;
+                    }
+                }
+            }
+            s_Messages[key] = found;
+            return found;
+        }
+
+        /// <summary>
+        /// Calls the message method name on this behaviour if it has one; a method returning an
+        /// enumerator starts as a coroutine. Returns whether there was one.
+        /// </summary>
+        internal bool Message(string name)
+        {
+            return Call(FindMessage(GetType(), name, false), null);
+        }
+
+        /// <summary>
+        /// Calls name with value when this behaviour has a one-parameter method of that name that
+        /// takes it, else without it.
+        /// </summary>
+        internal bool Message(string name, object value)
+        {
+            MethodInfo m = FindMessage(GetType(), name, true);
+            if (m != null)
+            {
+                Type p = m.GetParameters()[0].ParameterType;
+                if (value == null ? !p.IsValueType || Nullable.GetUnderlyingType(p) != null : p.IsInstanceOfType(value))
+                {
+                    return Call(m, new object[] { value });
+                }
+            }
+            return Call(FindMessage(GetType(), name, false), null);
+        }
+
+        private bool Call(MethodInfo m, object[] args)
+        {
+            if (m == null || m_Destroyed)
+            {
+                return false;
             }
             try
             {
-                object result = m.Invoke(this, null);
+                object result = m.Invoke(this, args);
                 if (result is IEnumerator routine)
                 {
                     StartCoroutine(routine);
@@ -132,6 +226,7 @@ namespace UnityEngine
             {
                 Debug.LogException(e.InnerException);
             }
+            return true;
         }
 
         public Coroutine StartCoroutine(IEnumerator routine)
@@ -144,7 +239,7 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(string methodName)
         {
-            MethodInfo m = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            MethodInfo m = FindMessage(GetType(), methodName, false);
             return StartCoroutine((IEnumerator)m.Invoke(this, null));
         }
 
@@ -178,7 +273,15 @@ namespace UnityEngine
 
         public void Invoke(string methodName, float time)
         {
-            m_Invokes.Add(new KeyValuePair<string, float>(methodName, Time.time + time));
+            m_Invokes.Add(new Invocation { Method = methodName, Time = Time.time + time });
+        }
+
+        /// <summary>
+        /// Calls methodName after time seconds, then every repeatRate seconds until CancelInvoke.
+        /// </summary>
+        public void InvokeRepeating(string methodName, float time, float repeatRate)
+        {
+            m_Invokes.Add(new Invocation { Method = methodName, Time = Time.time + time, RepeatRate = repeatRate });
         }
 
         public void CancelInvoke()
@@ -188,12 +291,12 @@ namespace UnityEngine
 
         public void CancelInvoke(string methodName)
         {
-            m_Invokes.RemoveAll(i => i.Key == methodName);
+            m_Invokes.RemoveAll(i => i.Method == methodName);
         }
 
         public bool IsInvoking(string methodName)
         {
-            return m_Invokes.Exists(i => i.Key == methodName);
+            return m_Invokes.Exists(i => i.Method == methodName);
         }
 
         public static void print(object message)
@@ -241,14 +344,19 @@ namespace UnityEngine
 
     /// <summary>
     /// A running coroutine: a stack of enumerators, resumed once a frame until what it yielded is
-    /// done (null: next frame; WaitForSeconds: the game time; a coroutine, an enumerator or an
-    /// AsyncOperation: until it has finished).
+    /// done (null: next frame; WaitForSeconds: the game time; WaitForEndOfFrame: the end of the
+    /// frame; a coroutine, an enumerator or an AsyncOperation: until it has finished).
     /// </summary>
     public sealed class Coroutine : YieldInstruction
     {
         private readonly Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
         private float m_ResumeAt;
         private object m_WaitFor;
+
+        /// <summary>
+        /// The routine yielded WaitForEndOfFrame: it resumes in the frame's end-of-frame pass.
+        /// </summary>
+        internal bool WaitsForEndOfFrame { get; private set; }
 
         internal Coroutine(IEnumerator routine)
         {
@@ -279,6 +387,7 @@ namespace UnityEngine
                 return;
             }
             m_WaitFor = null;
+            WaitsForEndOfFrame = false;
             while (m_Stack.Count > 0)
             {
                 IEnumerator top = m_Stack.Peek();
@@ -311,6 +420,10 @@ namespace UnityEngine
                 else if (current is Coroutine || current is AsyncOperation)
                 {
                     m_WaitFor = current;
+                }
+                else if (current is WaitForEndOfFrame)
+                {
+                    WaitsForEndOfFrame = true;
                 }
                 return;
             }

@@ -11,10 +11,23 @@ namespace UnityEngine
         private string m_Name;
         internal bool m_Destroyed;
 
+        /// <summary>
+        /// A component's name is its object's.
+        /// </summary>
         public string name
         {
-            get { return m_Name; }
-            set { m_Name = value; }
+            get { return this is Component c && c.gameObject != null ? c.gameObject.name : m_Name; }
+            set
+            {
+                if (this is Component c && c.gameObject != null)
+                {
+                    c.gameObject.name = value;
+                }
+                else
+                {
+                    m_Name = value;
+                }
+            }
         }
 
         public override string ToString()

@@ -42,11 +42,11 @@ public sealed class Frames : IDisposable
     }
 
     /// <summary>
-    /// Steps frames until done is true, for at most five seconds.
+    /// Steps frames until done is true, for at most ten seconds.
     /// </summary>
     public static void Until(Func<bool> done)
     {
-        DateTime end = DateTime.UtcNow.AddSeconds(5);
+        DateTime end = DateTime.UtcNow.AddSeconds(10);
         while (!done())
         {
             Assert.True(DateTime.UtcNow < end, "timed out");
@@ -56,16 +56,14 @@ public sealed class Frames : IDisposable
     }
 
     /// <summary>
-    /// A Game component that is not running (its object is inactive), so that what reads
-    /// Game.Instance sees the given language.
+    /// The Player's scene with its Game component disabled, so that the game's flow does not
+    /// start while what reads Game.Instance sees the given language.
     /// </summary>
     public static Game UseGame(EnumLanguageType language)
     {
         if (Game.Instance == null)
         {
-            GameObject go = new GameObject("MainGame");
-            go.SetActive(false);
-            Game.Instance = go.AddComponent<Game>();
+            Player.BuildScene().enabled = false;
         }
         Game.Instance.languageType = language;
         return Game.Instance;

@@ -9,29 +9,26 @@ using Xunit;
 
 public class NetworkTests : IDisposable
 {
-    private readonly StringWriter m_ServerOutput = new StringWriter();
+    private readonly TestServer m_Test = new TestServer();
     private readonly GameServer m_Server;
+    private readonly StringWriter m_ServerOutput;
     private readonly Frames m_Frames = new Frames();
 
     public NetworkTests()
     {
-        m_Server = new GameServer(0, m_ServerOutput);
-        m_Server.Start();
+        m_Server = m_Test.Server;
+        m_ServerOutput = m_Test.Output;
     }
 
     public void Dispose()
     {
-        NetManager.Instance.DisConnect();
-        m_Server.Stop();
+        m_Test.Dispose();
         m_Frames.Dispose();
     }
 
     private void Connect()
     {
-        bool? connected = null;
-        Singleton<NetManager>.Instance.Connect("127.0.0.1", m_Server.Port, ok => connected = ok);
-        Frames.Until(() => connected.HasValue && m_Server.ClientCount == 1);
-        Assert.True(connected.Value);
+        m_Test.Connect();
     }
 
     private static GCBuyGoodsResult Result(int result)

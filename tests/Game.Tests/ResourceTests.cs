@@ -15,19 +15,22 @@ public class ResourceTests
     public void BundleLoadsWithDependenciesAndCountsReferences()
     {
         Frames.UseGame(EnumLanguageType.CN);
+        // Other screens may hold the shared atlas already; counts are taken against that.
+        LoadedAssetBundle atlas = Bundles.GetLoadedAssetBundle("pkg_atlas_common.slr");
+        int held = atlas == null ? 0 : atlas.ReferenceCount;
         Bundles.LoadAssetBundle("pkg_ui_panel.slr");
         Bundles.LoadAssetBundle("pkg_ui_control.slr");
         Assert.True(Bundles.IsContainsAssetBundle("pkg_font.slr"));
-        Assert.Equal(2, Bundles.GetLoadedAssetBundle("pkg_atlas_common.slr").ReferenceCount);
+        Assert.Equal(held + 2, Bundles.GetLoadedAssetBundle("pkg_atlas_common.slr").ReferenceCount);
         Assert.IsType<GameObject>(Bundles.LoadUI("HelpNoteUI"));
         Assert.NotNull(((GameObject)Bundles.LoadUIControl("ItemNormal")).transform.Find("Icon"));
 
         Bundles.UnloadAssetBundle("pkg_ui_panel.slr");
         Assert.False(Bundles.IsContainsAssetBundle("pkg_ui_panel.slr"));
         Assert.False(Bundles.IsContainsAssetBundle("pkg_font.slr"));
-        Assert.Equal(1, Bundles.GetLoadedAssetBundle("pkg_atlas_common.slr").ReferenceCount);
+        Assert.Equal(held + 1, Bundles.GetLoadedAssetBundle("pkg_atlas_common.slr").ReferenceCount);
         Bundles.UnloadAssetBundle("pkg_ui_control.slr");
-        Assert.False(Bundles.IsContainsAssetBundle("pkg_atlas_common.slr"));
+        Assert.Equal(held > 0, Bundles.IsContainsAssetBundle("pkg_atlas_common.slr"));
     }
 
     [Fact]

@@ -1,0 +1,40 @@
+using UnityEngine;
+
+/// <summary>
+/// The head bar screen (HP and name over the player).
+/// </summary>
+public class UIHeadPanel : BaseUI
+{
+}
+
+/// <summary>
+/// The tip shown while the player walks to a target on their own.
+/// </summary>
+public class AutoFindPathTipPanel : BaseUI
+{
+}
+
+/// <summary>
+/// The main screen of the game; its HUD part hides while a full screen is open.
+/// </summary>
+public class MainUI : BaseUI
+{
+    public void HideHudPanel()
+    {
+        SetHudPanel(false);
+    }
+
+    public void ShowHudPanel()
+    {
+        SetHudPanel(true);
+    }
+
+    private void SetHudPanel(bool show)
+    {
+        GameObject hud = ObjectCommon.GetChild(gameObject, "HudPanel", false);
+        if (hud != null)
+        {
+            hud.SetActive(show);
+        }
+    }
+}

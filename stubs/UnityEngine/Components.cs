@@ -1,0 +1,146 @@
+// Stand-in for the Unity engine: cameras, renderers, colliders, sound sources, layers, the screen
+// and input (see Object.cs). Nothing is drawn, heard or touched: these keep what the game sets and
+// answer what it reads back. The screen is 1280x720 and there is no input.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    /// <summary>
+    /// A camera showing one world unit per screen pixel, its position at the screen's centre.
+    /// </summary>
+    public class Camera : Behaviour
+    {
+        /// <summary>
+        /// The first enabled camera on an active object tagged "MainCamera", or null.
+        /// </summary>
+        public static Camera main
+        {
+            get
+            {
+                foreach (GameObject go in GameObject.s_All)
+                {
+                    if (go.tag == "MainCamera" && go.activeInHierarchy)
+                    {
+                        Camera camera = go.GetComponent<Camera>();
+                        if (camera != null && camera.enabled)
+                        {
+                            return camera;
+                        }
+                    }
+                }
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The world point at a screen point (pixels from the bottom left) and z units in front.
+        /// </summary>
+        public Vector3 ScreenToWorldPoint(Vector3 position)
+        {
+            return transform.position + new Vector3(position.x - Screen.width / 2f, position.y - Screen.height / 2f, position.z);
+        }
+    }
+
+    public class Material : Object
+    {
+        public int renderQueue { get; set; }
+    }
+
+    public class Renderer : Component
+    {
+        [field: SerializeField]
+        public Material[] materials { get; set; } = new Material[0];
+
+        [field: SerializeField]
+        public int sortingOrder { get; set; }
+    }
+
+    public class ParticleSystem : Component
+    {
+    }
+
+    public class Collider : Component
+    {
+    }
+
+    public class BoxCollider : Collider
+    {
+        [field: SerializeField]
+        public Vector3 center { get; set; }
+
+        [field: SerializeField]
+        public Vector3 size { get; set; } = Vector3.one;
+    }
+
+    public class AudioSource : Behaviour
+    {
+    }
+
+    /// <summary>
+    /// The layers the game names: Unity's built-in ones and the project's "None" (layer 8), which
+    /// no camera draws.
+    /// </summary>
+    public struct LayerMask
+    {
+        private static readonly Dictionary<string, int> s_Layers = new Dictionary<string, int>
+        {
+            { "Default", 0 },
+            { "TransparentFX", 1 },
+            { "Ignore Raycast", 2 },
+            { "Water", 4 },
+            { "UI", 5 },
+            { "None", 8 },
+        };
+
+        /// <summary>
+        /// The layer of a name, or -1 for a name with no layer.
+        /// </summary>
+        public static int NameToLayer(string layerName)
+        {
+            int layer;
+            return layerName != null && s_Layers.TryGetValue(layerName, out layer) ? layer : -1;
+        }
+
+        public static string LayerToName(int layer)
+        {
+            foreach (KeyValuePair<string, int> pair in s_Layers)
+            {
+                if (pair.Value == layer)
+                {
+                    return pair.Key;
+                }
+            }
+            return string.Empty;
+        }
+    }
+
+    public static class Screen
+    {
+        public static int width
+        {
+            get { return 1280; }
+        }
+
+        public static int height
+        {
+            get { return 720; }
+        }
+    }
+
+    /// <summary>
+    /// No mouse, keys or touches: nothing is ever pressed.
+    /// </summary>
+    public static class Input
+    {
+        public static Vector3 mousePosition
+        {
+            get { return Vector3.zero; }
+        }
+
+        public static bool GetMouseButtonDown(int button)
+        {
+            return false;
+        }
+    }
+}
