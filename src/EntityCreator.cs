@@ -7,6 +7,11 @@ using MelreBex.Common.Load;
 /// </summary>
 public class EntityCreator
 {
+    /// <summary>
+    /// Kind of instance a creator builds; named by the Lua bridge (XLua/DelegateBridge.8.cs).
+    /// </summary>
+    public enum EInstanceType { }
+
     protected string _rootPath = string.Empty;
     protected GameObject mEntityObj;
 

@@ -32,6 +32,7 @@ namespace PMGLib { }
 namespace MuGame { }
 namespace JaldeLio.Table { }
 namespace MelreBex.Common { }
+namespace UnityEngine.UI { }
 // Protocol-buffer runtime namespaces the message files import but take nothing from.
 namespace Google.ProtocolBuffers.Descriptors { }
 namespace Google.ProtocolBuffers.DescriptorProtos { }

@@ -14,4 +14,10 @@ public class SystemOpenLimitPrototype : BasePrototype
         List<SystemOpenLimitPrototype> rows = Singleton<PrototypeManager>.Instance.GetTableList<SystemOpenLimitPrototype>();
         GameLog.LogCtrl.Debug("SystemOpenLimit rows: " + rows.Count);
     }
+
+    // Named by the Lua bridge (XLua/DelegateBridge.6.cs, .7.cs); no row reads them yet.
+    public enum EnumBtnType { }
+    public enum EnumLimitType { }
+    public enum EnumPosition { }
+    public enum EnumShowType { }
 }

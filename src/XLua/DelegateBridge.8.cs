@@ -68,7 +68,7 @@ namespace XLua
         /// Same shape as the URL loader adapter, but the first payload is an AssetBundleBatch
         /// pushed with the typed Push instead of PushAny.
         /// </summary>
-        public Loader __Gen_Delegate_Imp1446(object _self, MelreBex.Common.Load.AssetBundleBatch abb, bool isAsync, bool isHash, bool isVersion, object completeFunc1, object completeFunc2, object completeFunc3, int priority, MelreBex.Common.Load.EResType resType, object[] args)
+        public Loader __Gen_Delegate_Imp1446(object _self, AssetBundleBatch abb, bool isAsync, bool isHash, bool isVersion, object completeFunc1, object completeFunc2, object completeFunc3, int priority, MelreBex.Common.Load.EResType resType, object[] args)
         {
             lock (luaEnv.luaEnvLock)
             {

@@ -3,6 +3,7 @@ namespace XLua
     using System;
 	using System.Collections.Generic;
     using LuaAPI = XLua.LuaDLL.Lua;
+    using MelreBex.Common.Load;
 
     public partial class DelegateBridge : DelegateBridgeBase
     {

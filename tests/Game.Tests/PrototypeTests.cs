@@ -42,7 +42,7 @@ public class PrototypeTests
         string download = WWWPathManager.DownLoadPath;
         CopyFolder(WWWPathManager.StreamPath, download);
         string config = Path.Combine(download, "pkg_config.slr");
-        File.WriteAllText(Path.Combine(config, "Buff.xml"), "<?xml version=\"1.0\"?>\n<Table type=\"BuffPrototype\"><Row id=\"1\"/></Table>");
+        File.WriteAllText(Path.Combine(config, "Buff.xml"), "<?xml version=\"1.0\"?>\n<Table type=\"NewTablePrototype\"><Row id=\"1\"/></Table>");
         File.WriteAllText(Path.Combine(config, "Loading.xml"), "<?xml version=\"1.0\"?>\n<Table type=\"AudioPrototype\"><Row id=\"1\"");
         string audio = File.ReadAllText(Path.Combine(config, "Audio.xml"));
         File.WriteAllText(Path.Combine(config, "Audio.xml"), audio.Replace("</Table>", "<Row id=\"2002\" name=\"again\" audioName=\"ui_click2\" soundTrackMark=\"2\"/></Table>"));

@@ -1,0 +1,236 @@
+/// <summary>
+/// Game types that the Lua bridge (XLua/DelegateBridge*.cs) names in its signatures and that this
+/// fragment does not hold: the plainest declaration of each, with no members (a delegate has the
+/// signature of the bridge method GetDelegateByType gives for it). Sorted by name, so that each can
+/// be dropped when the real type joins the build.
+/// </summary>
+public class ActivityInfo { }
+public class ActivityNotifyData { }
+public class ActivityPrototype
+{
+    public class ActivityOpenDesc
+    {
+        public class OpenTime { }
+    }
+    public enum EGroup { }
+    public enum EType { }
+}
+public class AStarController
+{
+    public delegate void FindWaySuccess();
+    public delegate void MoveArrived(bool p0);
+}
+public class AStarFindEventData { }
+public class AStarMapPathShow { }
+public class BaseEntity { }
+public class BaseObject { }
+public class BaseUI { }
+public delegate void BatchComplete(System.Collections.Generic.Dictionary<string, UnityEngine.Object> p0, object[] p1);
+public class Buff { }
+public class BuffItemUI { }
+public class BuffPrototype { }
+public class ButtonScript { }
+public class CostMoneyHelper
+{
+    public delegate void CloseMoneyReplaceConfirmHandler(EnumAttributeType p0, bool p1);
+}
+public class CumulativeLoginPrototype { }
+public class CumulativeRegisterPrototype { }
+public class CustomManager
+{
+    public delegate void MoveEndHandler();
+    public delegate void MoveHandler(UnityEngine.Vector3 p0);
+    public delegate void MoveStartHandler();
+    public delegate void MoveToPosHandle(UnityEngine.Vector3 p0);
+    public delegate void SpeedModiferHandle(float p0);
+    public delegate void UserPositionToUIHandle(UnityEngine.Vector3 p0);
+}
+public class DownLoaderManager
+{
+    public enum EnumUpdateStatus { }
+}
+public enum EnumBID { }
+public enum EnumBuffEffectState { }
+public enum EnumCheckPlayerTeamStatusType { }
+public enum EnumEquipOperateUIType { }
+public enum EnumIconColor { }
+public enum EnumIdentityType { }
+public enum EnumItemViewType { }
+public enum EnumLeaveTeamDoNext { }
+public enum EnumMessageBoxCountDownType { }
+public enum EnumMessageBoxType { }
+public enum EnumSystemOpen { }
+public enum EnumTeamMemberType { }
+public class EquipDecomposeData { }
+public class EquipOperateUIData { }
+public enum ESkillSelectType { }
+public enum EWarGroupBuildType { }
+public enum EWarGroupMemberPrivilege { }
+public class FollowComponent { }
+public class FortressPrototype { }
+public class GameReward { }
+public class GiftModule { }
+public class GloryPrototypeGroup
+{
+    public class GloryData { }
+}
+public class GridView
+{
+    public delegate ListItemBase GetItem(GridView p0, int p1);
+    public delegate int NumOfRows(GridView p0);
+}
+public delegate void InstanceLoadedCallBack();
+public class ItemDataInfo { }
+public class ItemPrototype { }
+public class LevelGiftPrototype { }
+public class ListItemBase { }
+public delegate void LoaderComplete(MelreBex.Common.Load.Loader p0);
+public class LogicStateManager
+{
+    public delegate void LogicStatePlayAnimationHandler(string p0, float p1);
+}
+public class MarketStallSimpleBag { }
+public class MessageBox { }
+public class MessageBoxCountDown { }
+public class ModuleManager { }
+public delegate void MoneyExchageConfirmHandler(EnumAttributeType p0, bool p1, bool p2);
+public class MoneyTemplateUI { }
+public class MountModule { }
+public class MountPrototype { }
+public delegate void MyAction();
+public delegate void MyThreadEventDelegate();
+public class Notification { }
+public enum NumeralChangeType { }
+public class OnlineRewardPrototype { }
+public delegate void OnMovieTexturePlayComplete();
+public delegate void OnTouchButtonHandler(ButtonScript p0, object p1, object p2, object p3);
+public class PackageItem { }
+public class ParticleInstance
+{
+    public delegate void ParticleLoadedComplete(ParticleInstance p0);
+}
+public class PathManager
+{
+    public delegate void FindFailed();
+    public delegate void FindTheWay(UnityEngine.Vector3[] p0);
+}
+public class PlayFrameAnimation
+{
+    public delegate void Finished();
+}
+public class RegisterPrototype { }
+public class ReturnRewardPrototype { }
+public class RewardPackagePrototype { }
+public class RewardRecoveryPrototype { }
+public class ShopPrototype { }
+public class ShrineItem { }
+public class ShrineRankItem { }
+public class SimpleWorld
+{
+    public enum E_LayerType { }
+}
+public class SkillLogicPrototype { }
+public class SkillMissiles { }
+public class SoundInfo { }
+public delegate void StateChangedHandler(object p0, EnumObjectState p1, EnumObjectState p2);
+public delegate bool TargetFilterHandler(BaseEntity p0);
+public class TargetManager
+{
+    public delegate bool DelegateSelectTargetFilter(BaseEntity p0);
+}
+public class TeamTargetPrototype { }
+public class TPCamera
+{
+    public delegate void CameraExtraMovementDelegate(TPCamera p0);
+}
+public class TrajectoryManager
+{
+    public delegate void VoidDelegate();
+}
+public class TransformersColorData { }
+public class TransformersColorItem { }
+public class TransformersCostItem { }
+public class TransformersItemData { }
+public class TransformersLimitItem { }
+public class TransformersModule { }
+public class TransformersPrototype { }
+public class TransformersTimeData { }
+public class TransformersTimeItem { }
+public class TransformersUI { }
+public class UIItemNormalScr
+{
+    public enum EItemInfoType { }
+    public class UIItemMemberInfo { }
+}
+public class UIListView
+{
+    public delegate int ItemSizeDelegate(int p0);
+    public delegate void SelectIndexDelegate(int p0);
+}
+public class UITab
+{
+    public delegate bool GetFuncOpenState();
+}
+public class UITabGroup
+{
+    public delegate void TabDelegate(int p0);
+}
+public class vp_Timer_UnScaleTime
+{
+    public delegate void ArgCallback(object p0);
+    public delegate void Callback();
+    public struct Stats { }
+}
+public class WarGroupAnswerTemplate { }
+public class WarGroupBuildLevelUpCondition { }
+public class WarGroupBuildSetSkillTemplate { }
+public class WarGroupHistoryItem { }
+public class WarGroupLearnSkillUI
+{
+    public class SkillAttrTemplate { }
+}
+public class WarGroupModule
+{
+    public enum EGetWargroupInfoType { }
+    public enum ELearnSkillType { }
+}
+public class WarGroupPosItem { }
+public class WarGroupPosSettingPosTemplate { }
+public class WarGroupSacrificeBoxUI { }
+public class WarGroupSacrificeItemUI { }
+public class WarGroupWealItem { }
+public class WarGroupWealPrototype { }
+public class WeekActivityData { }
+public class WingsModule { }
+public class WingsPrototype { }
+
+namespace MelreBex.Common
+{
+    public class CustomEvent
+    {
+        public delegate void CustomEventHandle(ECustomEvent p0);
+    }
+    public enum ECustomEvent { }
+    public class MouseInput
+    {
+        public delegate void MouseButtonUp();
+    }
+}
+
+namespace MelreBex.Common.Load
+{
+    public enum EResType { }
+    public class Loader { }
+    public class LoaderBatch { }
+}
+
+namespace MelreBex.Common.Resource
+{
+    public delegate void SceneDelegate(string p0, bool p1, object[] p2);
+}
+
+namespace SR.Follow
+{
+    public enum EnumCommondType { }
+    public interface ICommand { }
+}

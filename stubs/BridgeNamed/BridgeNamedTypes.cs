@@ -1,0 +1,233 @@
+// Stand-ins for plug-in and engine types (Unity engine, NGUI, EasyTouch, iTween, vp_Timer, Bugly,
+// UQuadtree, SimplePath) that the Lua bridge (src/XLua/DelegateBridge*.cs) only names: plain
+// declarations with no members (a delegate has the signature of its bridge method), sorted by
+// name, to be replaced by real stand-ins where the game comes to use them.
+public class BetterList<T> { }
+public class BuglyAgent
+{
+    public delegate void LogCallbackDelegate(string p0, string p1, UnityEngine.LogType p2);
+}
+public class EasyButton
+{
+    public delegate void ButtonDownHandler(string p0);
+    public delegate void ButtonPressHandler(string p0);
+    public delegate void ButtonUpHandler(string p0);
+}
+public class EasyJoystick
+{
+    public delegate void JoystickDoubleTapHandler(MovingJoystick p0);
+    public delegate void JoystickMoveEndHandler(MovingJoystick p0);
+    public delegate void JoystickMoveHandler(MovingJoystick p0);
+    public delegate void JoystickMoveStartHandler(MovingJoystick p0);
+    public delegate void JoystickTapHandler(MovingJoystick p0);
+    public delegate void JoystickTouchStartHandler(MovingJoystick p0);
+    public delegate void JoystickTouchUpHandler(MovingJoystick p0);
+}
+public class EasyTouch
+{
+    public delegate void Cancel2FingersHandler(Gesture p0);
+    public delegate void DoubleTap2FingersHandler(Gesture p0);
+    public delegate void DoubleTapHandler(Gesture p0);
+    public delegate void Drag2FingersHandler(Gesture p0);
+    public delegate void DragEnd2FingersHandler(Gesture p0);
+    public delegate void DragEndHandler(Gesture p0);
+    public delegate void DragHandler(Gesture p0);
+    public delegate void DragStart2FingersHandler(Gesture p0);
+    public delegate void DragStartHandler(Gesture p0);
+    public delegate void EasyTouchIsReadyHandler();
+    public delegate void LongTap2FingersHandler(Gesture p0);
+    public delegate void LongTapEnd2FingersHandler(Gesture p0);
+    public delegate void LongTapEndHandler(Gesture p0);
+    public delegate void LongTapHandler(Gesture p0);
+    public delegate void LongTapStart2FingersHandler(Gesture p0);
+    public delegate void LongTapStartHandler(Gesture p0);
+    public delegate void PinchEndHandler(Gesture p0);
+    public delegate void PinchInHandler(Gesture p0);
+    public delegate void PinchOutHandler(Gesture p0);
+    public delegate void SimpleTap2FingersHandler(Gesture p0);
+    public delegate void SimpleTapHandler(Gesture p0);
+    public delegate void Swipe2FingersHandler(Gesture p0);
+    public delegate void SwipeEnd2FingersHandler(Gesture p0);
+    public delegate void SwipeEndHandler(Gesture p0);
+    public delegate void SwipeHandler(Gesture p0);
+    public delegate void SwipeStart2FingersHandler(Gesture p0);
+    public delegate void SwipeStartHandler(Gesture p0);
+    public delegate void TouchCancelHandler(Gesture p0);
+    public delegate void TouchDown2FingersHandler(Gesture p0);
+    public delegate void TouchDownHandler(Gesture p0);
+    public delegate void TouchStart2FingersHandler(Gesture p0);
+    public delegate void TouchStartHandler(Gesture p0);
+    public delegate void TouchUp2FingersHandler(Gesture p0);
+    public delegate void TouchUpHandler(Gesture p0);
+    public delegate void TwistEndHandler(Gesture p0);
+    public delegate void TwistHandler(Gesture p0);
+}
+public class EventDelegate
+{
+    public delegate void Callback();
+}
+public class Gesture { }
+public class iTween
+{
+    public delegate void CompleteMethod();
+    public delegate void CompleteObjMethod(object p0);
+    public delegate void UpdateMethod();
+    public delegate void UpdateObjMethod(object p0);
+}
+public class Localization
+{
+    public delegate byte[] LoadFunction(string p0);
+    public delegate void OnLocalizeNotification();
+}
+public class MovingJoystick { }
+public class NavigationAgentComponent
+{
+    public delegate void FindPathSuccessed(UnityEngine.Vector3[] p0, SimpleAI.Navigation.IPathTerrain p1);
+}
+public class SpringPanel
+{
+    public delegate void OnFinished();
+}
+public class SpringPosition
+{
+    public delegate void OnFinished();
+}
+public class UICamera
+{
+    public delegate void BoolDelegate(UnityEngine.GameObject p0, bool p1);
+    public delegate void FloatDelegate(UnityEngine.GameObject p0, float p1);
+    public delegate bool GetAnyKeyFunc();
+    public delegate float GetAxisFunc(string p0);
+    public delegate bool GetKeyStateFunc(UnityEngine.KeyCode p0);
+    public delegate MouseOrTouch GetMouseDelegate(int p0);
+    public delegate Touch GetTouchCallback(int p0);
+    public delegate int GetTouchCountCallback();
+    public delegate MouseOrTouch GetTouchDelegate(int p0, bool p1);
+    public delegate void KeyCodeDelegate(UnityEngine.GameObject p0, UnityEngine.KeyCode p1);
+    public class MouseOrTouch { }
+    public delegate void MoveDelegate(UnityEngine.Vector2 p0);
+    public delegate void ObjectDelegate(UnityEngine.GameObject p0, UnityEngine.GameObject p1);
+    public delegate void OnCustomInput();
+    public delegate void OnSchemeChange();
+    public delegate void OnScreenResize();
+    public delegate void RemoveTouchDelegate(int p0);
+    public class Touch { }
+    public delegate void VectorDelegate(UnityEngine.GameObject p0, UnityEngine.Vector2 p1);
+    public delegate void VoidDelegate(UnityEngine.GameObject p0);
+}
+public class UICenterOnChild
+{
+    public delegate void OnCenterCallback(UnityEngine.GameObject p0);
+}
+public class UIDrawCall
+{
+    public delegate void OnCreateDrawCall(UIDrawCall p0, UnityEngine.MeshFilter p1, UnityEngine.MeshRenderer p2);
+    public delegate void OnRenderCallback(UnityEngine.Material p0);
+}
+public class UIEventListener
+{
+    public delegate void BoolDelegate(UnityEngine.GameObject p0, bool p1);
+    public delegate void FloatDelegate(UnityEngine.GameObject p0, float p1);
+    public delegate void KeyCodeDelegate(UnityEngine.GameObject p0, UnityEngine.KeyCode p1);
+    public delegate void ObjectDelegate(UnityEngine.GameObject p0, UnityEngine.GameObject p1);
+    public delegate void VectorDelegate(UnityEngine.GameObject p0, UnityEngine.Vector2 p1);
+    public delegate void VoidDelegate(UnityEngine.GameObject p0);
+}
+public class UIGeometry
+{
+    public delegate void OnCustomWrite(BetterList<UnityEngine.Vector3> p0, BetterList<UnityEngine.Vector2> p1, BetterList<UnityEngine.Color> p2, BetterList<UnityEngine.Vector3> p3, BetterList<UnityEngine.Vector4> p4);
+}
+public class UIGrid
+{
+    public delegate void OnReposition();
+}
+public class UIInput
+{
+    public delegate char OnValidate(string p0, int p1, char p2);
+}
+public class UILabel
+{
+    public delegate string ModifierFunc(string p0);
+}
+public class UIPanel
+{
+    public delegate void OnClippingMoved(UIPanel p0);
+    public delegate UnityEngine.Material OnCreateMaterial(UIWidget p0, UnityEngine.Material p1);
+    public delegate void OnGeometryUpdated();
+}
+public class UIPopupList
+{
+    public delegate void LegacyEvent(string p0);
+}
+public class UIProgressBar
+{
+    public delegate void OnDragFinished();
+}
+public class UIScrollView
+{
+    public enum Movement { }
+    public delegate void OnDragNotification();
+}
+public class UITable
+{
+    public delegate void OnReposition();
+}
+public class UIToggle
+{
+    public delegate bool Validate(bool p0);
+}
+public class UIWidget
+{
+    public delegate bool HitCheck(UnityEngine.Vector3 p0);
+    public delegate void OnDimensionsChanged();
+    public delegate void OnPostFillCallback(UIWidget p0, int p1, BetterList<UnityEngine.Vector3> p2, BetterList<UnityEngine.Vector2> p3, BetterList<UnityEngine.Color> p4);
+}
+public class UIWrapContent
+{
+    public delegate void OnInitializeItem(UnityEngine.GameObject p0, int p1, int p2);
+}
+public delegate void UQtCellChanged(UQtLeaf p0, UQtLeaf p1);
+public delegate void UQtCellSwapIn(UQtLeaf p0);
+public delegate void UQtCellSwapOut(UQtLeaf p0);
+public delegate UQtNode UQtCreateNode(UnityEngine.Rect p0);
+public delegate void UQtForeachLeaf(UQtLeaf p0);
+public class UQtLeaf { }
+public class UQtNode { }
+public class VirtualScreen
+{
+    public delegate void On_ScreenResizeHandler();
+}
+public class vp_Timer
+{
+    public delegate void ArgCallback(object p0);
+    public delegate void Callback(float p0);
+    public delegate void FinalCallback();
+}
+
+namespace SimpleAI.Navigation
+{
+    public interface IPathTerrain { }
+}
+
+namespace SimpleAI.Planning
+{
+    public class PathNode
+    {
+        public enum eBlockType { }
+    }
+}
+
+namespace UnityEngine
+{
+    public enum KeyCode { }
+    public class Material { }
+    public class MeshFilter { }
+    public class MeshRenderer { }
+    public struct Rect { }
+    public struct Vector4 { }
+}
+
+namespace UnityEngine.Events
+{
+    public delegate void UnityAction();
+}
