@@ -31,7 +31,6 @@ namespace com.mile.common.Observe { }
 namespace PMGLib { }
 namespace MuGame { }
 namespace JaldeLio.Table { }
-namespace MelreBex.Common { }
 namespace UnityEngine.UI { }
 // Protocol-buffer runtime namespaces the message files import but take nothing from.
 namespace Google.ProtocolBuffers.Descriptors { }

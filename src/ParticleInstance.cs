@@ -11,6 +11,7 @@ using MelreBex.Common.Utility;
 /// </summary>
 public class ParticleInstance
 {
+    public delegate void ParticleLoadedComplete(ParticleInstance p0);
     private bool m_Loop;
     private float m_Duration;
     private bool m_Playing;

@@ -11,6 +11,7 @@ using UnityEngine;
 /// </summary>
 public class UIItemNormalScr : MonoBehaviour
 {
+    public class UIItemMemberInfo { }
     /// <summary>
     /// The parts of a cell; each member names the child that shows it.
     /// </summary>

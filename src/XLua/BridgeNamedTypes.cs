@@ -24,12 +24,10 @@ public class AStarFindEventData { }
 public class AStarMapPathShow { }
 public class BaseEntity { }
 public class BaseObject { }
-public class BaseUI { }
 public delegate void BatchComplete(System.Collections.Generic.Dictionary<string, UnityEngine.Object> p0, object[] p1);
 public class Buff { }
 public class BuffItemUI { }
 public class BuffPrototype { }
-public class ButtonScript { }
 public class CostMoneyHelper
 {
     public delegate void CloseMoneyReplaceConfirmHandler(EnumAttributeType p0, bool p1);
@@ -49,13 +47,10 @@ public class DownLoaderManager
 {
     public enum EnumUpdateStatus { }
 }
-public enum EnumBID { }
 public enum EnumBuffEffectState { }
 public enum EnumCheckPlayerTeamStatusType { }
 public enum EnumEquipOperateUIType { }
-public enum EnumIconColor { }
 public enum EnumIdentityType { }
-public enum EnumItemViewType { }
 public enum EnumLeaveTeamDoNext { }
 public enum EnumMessageBoxCountDownType { }
 public enum EnumMessageBoxType { }
@@ -68,7 +63,6 @@ public enum EWarGroupBuildType { }
 public enum EWarGroupMemberPrivilege { }
 public class FollowComponent { }
 public class FortressPrototype { }
-public class GameReward { }
 public class GiftModule { }
 public class GloryPrototypeGroup
 {
@@ -81,7 +75,6 @@ public class GridView
 }
 public delegate void InstanceLoadedCallBack();
 public class ItemDataInfo { }
-public class ItemPrototype { }
 public class LevelGiftPrototype { }
 public class ListItemBase { }
 public delegate void LoaderComplete(MelreBex.Common.Load.Loader p0);
@@ -92,23 +85,15 @@ public class LogicStateManager
 public class MarketStallSimpleBag { }
 public class MessageBox { }
 public class MessageBoxCountDown { }
-public class ModuleManager { }
 public delegate void MoneyExchageConfirmHandler(EnumAttributeType p0, bool p1, bool p2);
 public class MoneyTemplateUI { }
 public class MountModule { }
 public class MountPrototype { }
 public delegate void MyAction();
 public delegate void MyThreadEventDelegate();
-public class Notification { }
 public enum NumeralChangeType { }
 public class OnlineRewardPrototype { }
 public delegate void OnMovieTexturePlayComplete();
-public delegate void OnTouchButtonHandler(ButtonScript p0, object p1, object p2, object p3);
-public class PackageItem { }
-public class ParticleInstance
-{
-    public delegate void ParticleLoadedComplete(ParticleInstance p0);
-}
 public class PathManager
 {
     public delegate void FindFailed();
@@ -129,10 +114,8 @@ public class SimpleWorld
 {
     public enum E_LayerType { }
 }
-public class SkillLogicPrototype { }
 public class SkillMissiles { }
 public class SoundInfo { }
-public delegate void StateChangedHandler(object p0, EnumObjectState p1, EnumObjectState p2);
 public delegate bool TargetFilterHandler(BaseEntity p0);
 public class TargetManager
 {
@@ -157,11 +140,6 @@ public class TransformersPrototype { }
 public class TransformersTimeData { }
 public class TransformersTimeItem { }
 public class TransformersUI { }
-public class UIItemNormalScr
-{
-    public enum EItemInfoType { }
-    public class UIItemMemberInfo { }
-}
 public class UIListView
 {
     public delegate int ItemSizeDelegate(int p0);

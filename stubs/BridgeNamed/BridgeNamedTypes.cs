@@ -62,10 +62,6 @@ public class EasyTouch
     public delegate void TwistEndHandler(Gesture p0);
     public delegate void TwistHandler(Gesture p0);
 }
-public class EventDelegate
-{
-    public delegate void Callback();
-}
 public class Gesture { }
 public class iTween
 {
@@ -92,29 +88,6 @@ public class SpringPosition
 {
     public delegate void OnFinished();
 }
-public class UICamera
-{
-    public delegate void BoolDelegate(UnityEngine.GameObject p0, bool p1);
-    public delegate void FloatDelegate(UnityEngine.GameObject p0, float p1);
-    public delegate bool GetAnyKeyFunc();
-    public delegate float GetAxisFunc(string p0);
-    public delegate bool GetKeyStateFunc(UnityEngine.KeyCode p0);
-    public delegate MouseOrTouch GetMouseDelegate(int p0);
-    public delegate Touch GetTouchCallback(int p0);
-    public delegate int GetTouchCountCallback();
-    public delegate MouseOrTouch GetTouchDelegate(int p0, bool p1);
-    public delegate void KeyCodeDelegate(UnityEngine.GameObject p0, UnityEngine.KeyCode p1);
-    public class MouseOrTouch { }
-    public delegate void MoveDelegate(UnityEngine.Vector2 p0);
-    public delegate void ObjectDelegate(UnityEngine.GameObject p0, UnityEngine.GameObject p1);
-    public delegate void OnCustomInput();
-    public delegate void OnSchemeChange();
-    public delegate void OnScreenResize();
-    public delegate void RemoveTouchDelegate(int p0);
-    public class Touch { }
-    public delegate void VectorDelegate(UnityEngine.GameObject p0, UnityEngine.Vector2 p1);
-    public delegate void VoidDelegate(UnityEngine.GameObject p0);
-}
 public class UICenterOnChild
 {
     public delegate void OnCenterCallback(UnityEngine.GameObject p0);
@@ -124,36 +97,13 @@ public class UIDrawCall
     public delegate void OnCreateDrawCall(UIDrawCall p0, UnityEngine.MeshFilter p1, UnityEngine.MeshRenderer p2);
     public delegate void OnRenderCallback(UnityEngine.Material p0);
 }
-public class UIEventListener
-{
-    public delegate void BoolDelegate(UnityEngine.GameObject p0, bool p1);
-    public delegate void FloatDelegate(UnityEngine.GameObject p0, float p1);
-    public delegate void KeyCodeDelegate(UnityEngine.GameObject p0, UnityEngine.KeyCode p1);
-    public delegate void ObjectDelegate(UnityEngine.GameObject p0, UnityEngine.GameObject p1);
-    public delegate void VectorDelegate(UnityEngine.GameObject p0, UnityEngine.Vector2 p1);
-    public delegate void VoidDelegate(UnityEngine.GameObject p0);
-}
 public class UIGeometry
 {
     public delegate void OnCustomWrite(BetterList<UnityEngine.Vector3> p0, BetterList<UnityEngine.Vector2> p1, BetterList<UnityEngine.Color> p2, BetterList<UnityEngine.Vector3> p3, BetterList<UnityEngine.Vector4> p4);
 }
-public class UIGrid
-{
-    public delegate void OnReposition();
-}
 public class UIInput
 {
     public delegate char OnValidate(string p0, int p1, char p2);
-}
-public class UILabel
-{
-    public delegate string ModifierFunc(string p0);
-}
-public class UIPanel
-{
-    public delegate void OnClippingMoved(UIPanel p0);
-    public delegate UnityEngine.Material OnCreateMaterial(UIWidget p0, UnityEngine.Material p1);
-    public delegate void OnGeometryUpdated();
 }
 public class UIPopupList
 {
@@ -162,25 +112,6 @@ public class UIPopupList
 public class UIProgressBar
 {
     public delegate void OnDragFinished();
-}
-public class UIScrollView
-{
-    public enum Movement { }
-    public delegate void OnDragNotification();
-}
-public class UITable
-{
-    public delegate void OnReposition();
-}
-public class UIToggle
-{
-    public delegate bool Validate(bool p0);
-}
-public class UIWidget
-{
-    public delegate bool HitCheck(UnityEngine.Vector3 p0);
-    public delegate void OnDimensionsChanged();
-    public delegate void OnPostFillCallback(UIWidget p0, int p1, BetterList<UnityEngine.Vector3> p2, BetterList<UnityEngine.Vector2> p3, BetterList<UnityEngine.Color> p4);
 }
 public class UIWrapContent
 {
@@ -220,7 +151,6 @@ namespace SimpleAI.Planning
 namespace UnityEngine
 {
     public enum KeyCode { }
-    public class Material { }
     public class MeshFilter { }
     public class MeshRenderer { }
     public struct Rect { }

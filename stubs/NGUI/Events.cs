@@ -87,6 +87,27 @@ public class EventDelegate
 [RequireComponent(typeof(Camera))]
 public class UICamera : MonoBehaviour
 {
+    public delegate void BoolDelegate(UnityEngine.GameObject p0, bool p1);
+    public delegate void FloatDelegate(UnityEngine.GameObject p0, float p1);
+    public delegate bool GetAnyKeyFunc();
+    public delegate float GetAxisFunc(string p0);
+    public delegate bool GetKeyStateFunc(UnityEngine.KeyCode p0);
+    public delegate MouseOrTouch GetMouseDelegate(int p0);
+    public delegate Touch GetTouchCallback(int p0);
+    public delegate int GetTouchCountCallback();
+    public delegate MouseOrTouch GetTouchDelegate(int p0, bool p1);
+    public delegate void KeyCodeDelegate(UnityEngine.GameObject p0, UnityEngine.KeyCode p1);
+    public class MouseOrTouch { }
+    public delegate void MoveDelegate(UnityEngine.Vector2 p0);
+    public delegate void ObjectDelegate(UnityEngine.GameObject p0, UnityEngine.GameObject p1);
+    public delegate void OnCustomInput();
+    public delegate void OnSchemeChange();
+    public delegate void OnScreenResize();
+    public delegate void RemoveTouchDelegate(int p0);
+    public class Touch { }
+    public delegate void VectorDelegate(UnityEngine.GameObject p0, UnityEngine.Vector2 p1);
+    public delegate void VoidDelegate(UnityEngine.GameObject p0);
+
     private static readonly List<UICamera> s_Enabled = new List<UICamera>();
 
     public static Camera mainCamera
@@ -123,6 +144,8 @@ public class UICamera : MonoBehaviour
 /// </summary>
 public class UIEventListener : MonoBehaviour
 {
+    public delegate void KeyCodeDelegate(UnityEngine.GameObject p0, UnityEngine.KeyCode p1);
+
     public delegate void VoidDelegate(GameObject go);
     public delegate void BoolDelegate(GameObject go, bool state);
     public delegate void FloatDelegate(GameObject go, float delta);
@@ -246,6 +269,8 @@ public class UIButton : MonoBehaviour
 /// </summary>
 public class UIToggle : MonoBehaviour
 {
+    public delegate bool Validate(bool p0);
+
     private static readonly List<UIToggle> s_Enabled = new List<UIToggle>();
 
     public static UIToggle current;

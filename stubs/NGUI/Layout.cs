@@ -11,6 +11,8 @@ using UnityEngine;
 /// </summary>
 public class UIGrid : MonoBehaviour
 {
+    public delegate void OnReposition();
+
     public enum Arrangement
     {
         Horizontal,
@@ -84,6 +86,8 @@ public class UIGrid : MonoBehaviour
 /// </summary>
 public class UITable : MonoBehaviour
 {
+    public delegate void OnReposition();
+
     public int columns;
     public Vector2 padding = Vector2.zero;
     public bool hideInactive = true;
@@ -148,6 +152,9 @@ public class UITable : MonoBehaviour
 [RequireComponent(typeof(UIPanel))]
 public class UIScrollView : MonoBehaviour
 {
+    public enum Movement { }
+    public delegate void OnDragNotification();
+
     /// <summary>
     /// Scrolls back to the start: the content is there already.
     /// </summary>

@@ -18,6 +18,10 @@ public abstract class UIRect : MonoBehaviour
 /// </summary>
 public class UIWidget : UIRect
 {
+    public delegate bool HitCheck(UnityEngine.Vector3 p0);
+    public delegate void OnDimensionsChanged();
+    public delegate void OnPostFillCallback(UIWidget p0, int p1, BetterList<UnityEngine.Vector3> p2, BetterList<UnityEngine.Vector2> p3, BetterList<UnityEngine.Color> p4);
+
     [SerializeField]
     protected Color mColor = Color.white;
     [SerializeField]
@@ -90,6 +94,8 @@ public class UIWidget : UIRect
 /// </summary>
 public class UILabel : UIWidget
 {
+    public delegate string ModifierFunc(string p0);
+
     public enum Overflow
     {
         ShrinkContent,
@@ -229,6 +235,10 @@ public class UITexture : UIWidget
 /// </summary>
 public class UIPanel : UIRect
 {
+    public delegate void OnClippingMoved(UIPanel p0);
+    public delegate UnityEngine.Material OnCreateMaterial(UIWidget p0, UnityEngine.Material p1);
+    public delegate void OnGeometryUpdated();
+
     private static readonly List<UIPanel> s_Enabled = new List<UIPanel>();
 
     [SerializeField]
