@@ -471,11 +471,11 @@ public class AudioManager : Singleton<AudioManager>
 
         for (int i = 0; i < audioSourceList.Count; i++)
         {
-            Destroy(audioSourceList[i]);
+            GameObject.Destroy(audioSourceList[i]);
         }
 
         // Throws if the template is null at this point.
-        Destroy(skillAudioTemplate.gameObject);
+        GameObject.Destroy(skillAudioTemplate.gameObject);
         skillAudioTemplate = null;
 
         base.On_Destroy();

@@ -11,6 +11,7 @@ public enum EnumUIType
     DebugPanel,
     [UIDefine("HeadUI", typeof(UIHeadPanel))]
     HeadUI,
+    [UIDefine("LoginTempUI", typeof(LoginUITemp))]
     LoginTempUI,
     [UIDefine("MainUI", typeof(MainUI))]
     MainUI,
@@ -25,6 +26,7 @@ public enum EnumUIType
     Panel_SocialUI,
     Panel_SurfaceUI,
     RankUI,
+    [UIDefine("SelectRoleUI", typeof(SelectRoleUI), true)]
     SelectRoleUI,
     ShopUI,
     [UIDefine("TreasureBoxPanel", typeof(TreasureBoxPanel))]

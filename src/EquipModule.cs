@@ -4,7 +4,7 @@ using com.mile.common.message;
 /// <summary>
 /// The equipment the player wears, one piece per part.
 /// </summary>
-public class EquipModule
+public class EquipModule : BaseObject
 {
     /// <summary>
     /// The worn piece of each part; a part with nothing worn has no entry.

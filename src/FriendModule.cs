@@ -3,7 +3,7 @@ using com.mile.common.message;
 /// <summary>
 /// Texts shown for the player's friends.
 /// </summary>
-public class FriendModule
+public class FriendModule : BaseObject
 {
     /// <summary>
     /// The intimacy shown on a friend's cell: the friend's Friendly value.

@@ -10,9 +10,12 @@ public class Game : MonoBehaviour
 
     public EnumLanguageType languageType = EnumLanguageType.CN;
 
+    public PlatformTools PlatformTools { get; private set; }
+
     private void Awake()
     {
         Instance = this;
+        PlatformTools = new PlatformTools();
         DontDestroyOnLoad(gameObject);
     }
 

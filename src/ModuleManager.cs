@@ -2,25 +2,49 @@ using System;
 using System.Collections.Generic;
 
 /// <summary>
-/// Holds the game's data modules (package, equipment ...), one of each class, made on first use.
-/// Destroying the singleton (re-selecting a player) drops them, so the next player starts with
-/// empty modules.
+/// Holds the game's modules, one of each class: RegisterAllModule makes and loads them and has
+/// those that handle server messages register their handlers; UnRegisterAllModule releases them.
 /// </summary>
 public class ModuleManager : Singleton<ModuleManager>
 {
-    private readonly Dictionary<Type, object> m_Modules = new Dictionary<Type, object>();
+    private readonly Dictionary<Type, BaseObject> m_Modules = new Dictionary<Type, BaseObject>();
+
+    public static void RegisterAllModule()
+    {
+        ModuleManager manager = Instance;
+        manager.Register(new LoginModule());
+        manager.Register(new PackageModule());
+        manager.Register(new EquipModule());
+        manager.Register(new FriendModule());
+    }
+
+    private void Register(BaseObject module)
+    {
+        m_Modules[module.GetType()] = module;
+        module.Load();
+        IServerMessage handler = module as IServerMessage;
+        if (handler != null)
+        {
+            handler.RegisterMessageHandler();
+        }
+    }
+
+    public void UnRegisterAllModule()
+    {
+        foreach (BaseObject module in m_Modules.Values)
+        {
+            module.Release();
+        }
+        m_Modules.Clear();
+    }
 
     /// <summary>
-    /// The module of class T, made empty the first time it is asked for.
+    /// The registered module of class T, or null when there is none.
     /// </summary>
-    public T GetModule<T>() where T : class, new()
+    public T GetModule<T>() where T : BaseObject
     {
-        object module;
-        if (!m_Modules.TryGetValue(typeof(T), out module))
-        {
-            module = new T();
-            m_Modules.Add(typeof(T), module);
-        }
-        return (T)module;
+        BaseObject module;
+        m_Modules.TryGetValue(typeof(T), out module);
+        return module as T;
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// The player's package: the stacks the server reported.
 /// </summary>
-public class PackageModule
+public class PackageModule : BaseObject
 {
     /// <summary>
     /// Every stack of the package, in the order the server listed them.

@@ -3,8 +3,9 @@ using System.Collections.Generic;
 
 /// <summary>
 /// Keeps every live singleton: InitFirst makes those the start needs before the design tables
-/// are loaded, InitAll the rest; On_Update runs them all once a frame; Destroy ends all but the
-/// first group, so what was loaded before InitAll survives it.
+/// are loaded (the tables, modules, network and states among them), InitAll the rest; On_Update
+/// runs them all once a frame; Destroy ends all but the first group, so the tables loaded before
+/// InitAll, the modules and the connection survive it.
 /// </summary>
 public static class SingletonManager
 {
@@ -15,12 +16,15 @@ public static class SingletonManager
     public static void InitFirst()
     {
         Start(s_First, () => MobileWriteLogFile.Instance, () => TimeManager.Instance, () => NetManager.Instance,
-            () => GameStateManager.Instance);
+            () => GameStateManager.Instance, () => PrototypeManager.Instance, () => ModuleManager.Instance,
+            () => LuaManager.Instance);
     }
 
     public static void InitAll()
     {
-        Start(null);
+        Start(null, () => MessageController.Instance, () => UIControlCenter.Instance, () => AudioManager.Instance,
+            () => MessageTipsManager.Instance, () => TipsManager.Instance, () => ParticleManager.Instance,
+            () => EntityManager.Instance);
     }
 
     private static void Start(HashSet<Type> group, params Func<ISingleton>[] singletons)

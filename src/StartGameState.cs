@@ -28,23 +28,23 @@ public class StartGameState : GameState
 		ModuleManager.RegisterAllModule();
 
 		//load a standard assetbundle
-		MelreBex.Common.Utility.MonoBehaviourSingleton<MelreBex.Common.Utility.AssetBundleManager>.Instance.LoadAssetBundle(
-			MelreBex.Common.Resource.ResourceAssetbundleDefine.PKG_LUA_HOTFIX);
+		MelreBex.Common.Utility.MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAssetBundle(
+			ResourceAssetbundleDefine.PKG_LUA_HOTFIX);
 		// The hotfix bundle loads first, and the atlas loads after all the bundles, before
 		// DoHotFix runs.
-		MelreBex.Common.Utility.MonoBehaviourSingleton<MelreBex.Common.Utility.AssetBundleManager>.Instance.LoadAssetBundle(
-			MelreBex.Common.Resource.ResourceAssetbundleDefine.PKG_SHADER);
-		MelreBex.Common.Utility.MonoBehaviourSingleton<MelreBex.Common.Utility.AssetBundleManager>.Instance.LoadAssetBundle(
-			MelreBex.Common.Resource.ResourceAssetbundleDefine.PKG_AUDIO_BGM);
-		MelreBex.Common.Utility.MonoBehaviourSingleton<MelreBex.Common.Utility.AssetBundleManager>.Instance.LoadAssetBundle(
-			MelreBex.Common.Resource.ResourceAssetbundleDefine.PKG_AUDIO_EFFECT);
-        MelreBex.Common.Utility.MonoBehaviourSingleton<MelreBex.Common.Utility.AssetBundleManager>.Instance.LoadAssetBundle(
-            MelreBex.Common.Resource.ResourceAssetbundleDefine.PKG_AUDIO_UI);
-        MelreBex.Common.Utility.MonoBehaviourSingleton<MelreBex.Common.Utility.AssetBundleManager>.Instance.LoadAssetBundle(
-            MelreBex.Common.Resource.ResourceAssetbundleDefine.PKG_FONT);
+		MelreBex.Common.Utility.MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAssetBundle(
+			ResourceAssetbundleDefine.PKG_SHADER);
+		MelreBex.Common.Utility.MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAssetBundle(
+			ResourceAssetbundleDefine.PKG_AUDIO_BGM);
+		MelreBex.Common.Utility.MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAssetBundle(
+			ResourceAssetbundleDefine.PKG_AUDIO_EFFECT);
+        MelreBex.Common.Utility.MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAssetBundle(
+            ResourceAssetbundleDefine.PKG_AUDIO_UI);
+        MelreBex.Common.Utility.MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAssetBundle(
+            ResourceAssetbundleDefine.PKG_FONT);
 
 
-		MelreBex.Common.Utility.MonoBehaviourSingleton<MelreBex.Common.Utility.AssetBundleManager>.Instance.LoadAtlas();
+		MelreBex.Common.Utility.MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAtlas();
 
 		Singleton<LuaManager>.Instance.DoHotFix();
 

@@ -46,7 +46,7 @@ public class UIManager
         }
     }
 
-    public void OpenMutexUI(bool isCloseOthers, EnumUIType uiType, bool isLua, params object[] uiObjParams)
+    public void OpenMutexUI(bool isCloseOthers, EnumUIType uiType, bool isLua = false, params object[] uiObjParams)
     {
         if (isCloseOthers)
         {

@@ -23,7 +23,6 @@ public class AStarController
 public class AStarFindEventData { }
 public class AStarMapPathShow { }
 public class BaseEntity { }
-public class BaseObject { }
 public delegate void BatchComplete(System.Collections.Generic.Dictionary<string, UnityEngine.Object> p0, object[] p1);
 public class Buff { }
 public class BuffItemUI { }
@@ -115,17 +114,12 @@ public class SimpleWorld
     public enum E_LayerType { }
 }
 public class SkillMissiles { }
-public class SoundInfo { }
 public delegate bool TargetFilterHandler(BaseEntity p0);
 public class TargetManager
 {
     public delegate bool DelegateSelectTargetFilter(BaseEntity p0);
 }
 public class TeamTargetPrototype { }
-public class TPCamera
-{
-    public delegate void CameraExtraMovementDelegate(TPCamera p0);
-}
 public class TrajectoryManager
 {
     public delegate void VoidDelegate();
@@ -204,7 +198,6 @@ namespace MelreBex.Common.Load
 
 namespace MelreBex.Common.Resource
 {
-    public delegate void SceneDelegate(string p0, bool p1, object[] p2);
 }
 
 namespace SR.Follow

@@ -2,7 +2,7 @@
 // the port given on its command line, cuts the client's stream into packets with the project's
 // own Packet class, decodes each with its message class and prints one line per message
 // (id, name, fields). Push sends a message to the connected clients; Answer registers a reply
-// built from a request.
+// built from a request (LoginService.cs: sign-in, roles, create-role, gate).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -28,6 +28,7 @@ public class GameServer
     {
         m_Listener = new TcpListener(IPAddress.Loopback, port);
         m_Output = TextWriter.Synchronized(output);
+        new LoginService(this);
     }
 
     public int Port

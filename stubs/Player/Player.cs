@@ -30,12 +30,22 @@ public static class Player
 
     /// <summary>
     /// The scene the game starts in: the root MainGame with the Game component and, under it,
-    /// UIRoot, where the screens go.
+    /// the main camera (with the game's TPCamera) and UIRoot, where the screens go, with the UI
+    /// camera.
     /// </summary>
     public static Game BuildScene()
     {
         GameObject root = new GameObject("MainGame");
-        new GameObject("UIRoot").transform.SetParent(root.transform);
+        GameObject camera = new GameObject("MainCamera");
+        camera.tag = "MainCamera";
+        camera.transform.SetParent(root.transform);
+        camera.AddComponent<Camera>();
+        camera.AddComponent<TPCamera>();
+        GameObject uiRoot = new GameObject("UIRoot");
+        uiRoot.transform.SetParent(root.transform);
+        GameObject uiCamera = new GameObject("Camera");
+        uiCamera.transform.SetParent(uiRoot.transform);
+        uiCamera.AddComponent<UICamera>();
         return root.AddComponent<Game>();
     }
 

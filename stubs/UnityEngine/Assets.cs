@@ -54,7 +54,10 @@ namespace UnityEngine
 
     public class AudioClip : Object
     {
-        public float length { get; set; }
+        /// <summary>
+        /// In seconds; the placeholder clip files are blank, so every clip lasts one second.
+        /// </summary>
+        public float length { get; set; } = 1f;
     }
 
     /// <summary>

@@ -73,8 +73,67 @@ namespace UnityEngine
         public Vector3 size { get; set; } = Vector3.one;
     }
 
+    /// <summary>
+    /// Nothing is heard: a source plays from Play until Stop, or, when it does not loop, until its
+    /// clip's length has passed (in unscaled time, as sound is not slowed by Time.timeScale).
+    /// </summary>
     public class AudioSource : Behaviour
     {
+        private bool m_Playing;
+        private float m_StartTime;
+
+        [field: SerializeField]
+        public AudioClip clip { get; set; }
+
+        [SerializeField]
+        private float m_Volume = 1f;
+
+        /// <summary>
+        /// Between 0 and 1, as in Unity.
+        /// </summary>
+        public float volume
+        {
+            get { return m_Volume; }
+            set { m_Volume = Mathf.Clamp01(value); }
+        }
+
+        [field: SerializeField]
+        public bool loop { get; set; }
+
+        [field: SerializeField]
+        public bool mute { get; set; }
+
+        /// <summary>
+        /// 0 for a sound heard the same everywhere, 1 for one placed in the world.
+        /// </summary>
+        [field: SerializeField]
+        public float spatialBlend { get; set; }
+
+        public bool isPlaying
+        {
+            get
+            {
+                if (!m_Playing || clip == null)
+                {
+                    return false;
+                }
+                return loop || Time.unscaledTime - m_StartTime < clip.length;
+            }
+        }
+
+        /// <summary>
+        /// Plays the clip from its start.
+        /// </summary>
+        public void Play()
+        {
+            m_Playing = true;
+            m_StartTime = Time.unscaledTime;
+        }
+
+        public void Stop()
+        {
+            m_Playing = false;
+        }
     }
 
     /// <summary>

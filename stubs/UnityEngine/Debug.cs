@@ -2,6 +2,7 @@
 // go to standard output and to Application.logMessageReceived; a line logged on another thread
 // reaches that event on the next frame, on the main thread, as in Unity.
 using System;
+using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.IO;
 
@@ -72,7 +73,7 @@ namespace UnityEngine
         private static void Write(object message, LogType type, string stackTrace = "")
         {
             string text = message == null ? "Null" : message.ToString();
-            Console.WriteLine("[" + type + "] " + text);
+            Console.WriteLine("[" + type + "] " + text + (type == LogType.Exception ? Environment.NewLine + stackTrace : string.Empty));
             if (EngineLoop.IsMainThread)
             {
                 Application.Raise(text, stackTrace, type);
@@ -164,11 +165,80 @@ namespace UnityEngine
     /// <summary>
     /// Nothing has been saved on this machine: every key reads empty.
     /// </summary>
+    public static class SystemInfo
+    {
+        /// <summary>
+        /// This machine's name stands for the device's id.
+        /// </summary>
+        public static string deviceUniqueIdentifier
+        {
+            get { return Environment.MachineName; }
+        }
+    }
+
+    /// <summary>
+    /// Small settings kept between runs, in PlayerPrefs.json in the persistent data folder.
+    /// </summary>
     public static class PlayerPrefs
     {
-        public static string GetString(string key)
+        private static Dictionary<string, string> s_Values;
+
+        private static string FilePath
         {
-            return string.Empty;
+            get { return Path.Combine(Application.persistentDataPath, "PlayerPrefs.json"); }
+        }
+
+        private static Dictionary<string, string> Values
+        {
+            get
+            {
+                if (s_Values == null)
+                {
+                    s_Values = File.Exists(FilePath)
+                        ? System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath))
+                        : new Dictionary<string, string>();
+                }
+                return s_Values;
+            }
+        }
+
+        public static string GetString(string key, string defaultValue = "")
+        {
+            string value;
+            return Values.TryGetValue(key, out value) ? value : defaultValue;
+        }
+
+        public static int GetInt(string key, int defaultValue = 0)
+        {
+            string value;
+            return Values.TryGetValue(key, out value) ? int.Parse(value) : defaultValue;
+        }
+
+        public static void SetString(string key, string value)
+        {
+            Values[key] = value;
+            Save();
+        }
+
+        public static void SetInt(string key, int value)
+        {
+            SetString(key, value.ToString());
+        }
+
+        public static bool HasKey(string key)
+        {
+            return Values.ContainsKey(key);
+        }
+
+        public static void DeleteKey(string key)
+        {
+            Values.Remove(key);
+            Save();
+        }
+
+        public static void Save()
+        {
+            File.WriteAllText(FilePath, System.Text.Json.JsonSerializer.Serialize(Values));
         }
     }
 }

@@ -42,6 +42,8 @@ namespace UnityEngine
 
         internal bool IsAsset { get; private set; }
 
+        internal bool m_KeepOnLoad;
+
         public Transform transform { get; private set; }
 
         public GameObject gameObject

@@ -90,20 +90,24 @@ namespace UnityEngine
         /// </summary>
         internal void Tick()
         {
-            if (m_Destroyed || !isActiveAndEnabled)
+            if (m_Destroyed)
             {
                 return;
             }
-            if (!m_Started)
+            if (isActiveAndEnabled)
             {
-                m_Started = true;
-                Message("Start");
+                if (!m_Started)
+                {
+                    m_Started = true;
+                    Message("Start");
+                }
+                Message("Update");
+                StepCoroutines(false);
             }
-            Message("Update");
-            StepCoroutines(false);
+            // As in Unity, Invoke goes on while the object is inactive or the behaviour disabled.
             foreach (Invocation invoke in m_Invokes.ToArray())
             {
-                if (m_Destroyed || !isActiveAndEnabled)
+                if (m_Destroyed)
                 {
                     return;
                 }

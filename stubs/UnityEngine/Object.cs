@@ -104,8 +104,16 @@ namespace UnityEngine
             Destroy(obj);
         }
 
+        /// <summary>
+        /// Keeps the target's root object when another scene is loaded.
+        /// </summary>
         public static void DontDestroyOnLoad(Object target)
         {
+            GameObject go = target is Component c ? c.gameObject : target as GameObject;
+            if (go != null)
+            {
+                go.transform.root.gameObject.m_KeepOnLoad = true;
+            }
         }
     }
 }

@@ -35,10 +35,16 @@ public sealed class Frames : IDisposable
         }
     }
 
+    /// <summary>
+    /// One frame; the singletons' update is made here when no running Game makes it.
+    /// </summary>
     public static void Step()
     {
         EngineLoop.Step(1f / 30f);
-        SingletonManager.On_Update(Time.deltaTime);
+        if (Game.Instance == null || !Game.Instance.isActiveAndEnabled)
+        {
+            SingletonManager.On_Update(Time.deltaTime);
+        }
     }
 
     /// <summary>

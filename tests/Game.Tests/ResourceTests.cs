@@ -18,6 +18,7 @@ public class ResourceTests
         // Other screens may hold the shared atlas already; counts are taken against that.
         LoadedAssetBundle atlas = Bundles.GetLoadedAssetBundle("pkg_atlas_common.slr");
         int held = atlas == null ? 0 : atlas.ReferenceCount;
+        bool fontHeld = Bundles.IsContainsAssetBundle("pkg_font.slr");
         Bundles.LoadAssetBundle("pkg_ui_panel.slr");
         Bundles.LoadAssetBundle("pkg_ui_control.slr");
         Assert.True(Bundles.IsContainsAssetBundle("pkg_font.slr"));
@@ -27,7 +28,7 @@ public class ResourceTests
 
         Bundles.UnloadAssetBundle("pkg_ui_panel.slr");
         Assert.False(Bundles.IsContainsAssetBundle("pkg_ui_panel.slr"));
-        Assert.False(Bundles.IsContainsAssetBundle("pkg_font.slr"));
+        Assert.Equal(fontHeld, Bundles.IsContainsAssetBundle("pkg_font.slr"));
         Assert.Equal(held + 1, Bundles.GetLoadedAssetBundle("pkg_atlas_common.slr").ReferenceCount);
         Bundles.UnloadAssetBundle("pkg_ui_control.slr");
         Assert.Equal(held > 0, Bundles.IsContainsAssetBundle("pkg_atlas_common.slr"));

@@ -24,9 +24,26 @@ public sealed class TestServer : IDisposable
         Assert.True(connected.Value);
     }
 
+    /// <summary>
+    /// Points the shipped server list at this server until Dispose.
+    /// </summary>
+    public void UseAsServerList()
+    {
+        m_ServerList = Path.Combine(UnityEngine.Application.streamingAssetsPath, ServerListSetting.FileName);
+        m_ShippedList = File.ReadAllText(m_ServerList);
+        File.WriteAllText(m_ServerList, "{\"Servers\":[{\"Id\":1,\"Name\":\"test\",\"Host\":\"127.0.0.1\",\"Port\":" + Server.Port + "}]}");
+    }
+
     public void Dispose()
     {
         NetManager.Instance.DisConnect();
         Server.Stop();
+        if (m_ServerList != null)
+        {
+            File.WriteAllText(m_ServerList, m_ShippedList);
+        }
     }
+
+    private string m_ServerList;
+    private string m_ShippedList;
 }

@@ -12,6 +12,11 @@ public class UITests : System.IDisposable
     {
         PrototypeTests.LoadTables();
         MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAtlas();
+        UIControlCenter.UIManager.CloseAllUI();
+        if (ModuleManager.Instance.GetModule<PackageModule>() == null)
+        {
+            ModuleManager.RegisterAllModule();
+        }
     }
 
     public void Dispose()

@@ -1,0 +1,25 @@
+using UnityEngine;
+
+/// <summary>
+/// The game's third-person camera, a component on the scene's camera object. The object that has
+/// it woken last is the one reached through instance; AudioManager adds its sources to it.
+/// </summary>
+public class TPCamera : MonoBehaviour
+{
+    public static TPCamera instance;
+
+    public delegate void CameraExtraMovementDelegate(TPCamera camera);
+
+    void Awake()
+    {
+        instance = this;
+    }
+
+    void OnDestroy()
+    {
+        if (instance == this)
+        {
+            instance = null;
+        }
+    }
+}

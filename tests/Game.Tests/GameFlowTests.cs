@@ -1,0 +1,91 @@
+using MelreBex.Common.Utility;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+/// <summary>
+/// The program's flow from its start to the role list and back, against the server stand-in.
+/// </summary>
+public class GameFlowTests
+{
+    private static GameState Active
+    {
+        get { return Singleton<GameStateManager>.Instance.ActiveState; }
+    }
+
+    [Fact]
+    public void StartSignInRolesAndChangeCharacter()
+    {
+        using (TestServer test = new TestServer())
+        using (Frames frames = new Frames())
+        {
+            test.UseAsServerList();
+            Game game = Frames.UseGame(EnumLanguageType.CN);
+            game.enabled = true;
+            try
+            {
+                // Start-up: the update screen and its version check, then the start state.
+                Frames.Step();
+                Assert.IsType<UpdateState>(Active);
+                Frames.Until(() => Active is StartGameState);
+                UILabel tips = GameObject.Find("MainGame/UIRoot/UpdateUI/tips").GetComponent<UILabel>();
+                Assert.Equal(MonoBehaviourSingleton<ResourcesManager>.Instance.GetUpdateTips(ResourceStringDefine.LOADING_ASSETS), tips.text);
+                Assert.True(Singleton<PrototypeManager>.Instance.GetTableCount<AudioPrototype>() > 0);
+                Assert.NotNull(ModuleManager.Instance.GetModule<LoginModule>());
+                Assert.True(frames.Logged("LUA: hotfix applied"));
+                float started = Time.time;
+                Frames.Until(() => !(Active is StartGameState));
+                Assert.InRange(Time.time - started, 0.9f, 1.5f);
+                Assert.True(frames.Logged("enter SDKLoginState"));
+                Assert.Equal("Scene_DengLu", SceneManager.GetActiveScene().name);
+
+                // Sign-in through the SDK stand-in, the server from the list, the role list.
+                Frames.Until(() => Active is SelectRolesState);
+                Assert.True(GameObject.Find("MainGame/UIRoot/UpdateUI") == null);
+                Assert.Contains("recv 1001 C2LLogin {AccountID=", test.Output.ToString());
+                LoginModule login = ModuleManager.Instance.GetModule<LoginModule>();
+                Assert.Empty(login.PlayerInfos);
+                Assert.NotNull(UIControlCenter.UIManager.GetUIObject(EnumUIType.SelectRoleUI));
+
+                // No role of career 201: one is made with the saved name, then the gate request.
+                PlayerPrefs.SetString(LoginUITemp.key, "Tester");
+                Singleton<GameStateManager>.Instance.SetActiveState(GameStateType.BrinobexAlphaTest);
+                Assert.Null(UIControlCenter.UIManager.GetUIObject(EnumUIType.SelectRoleUI));
+                Frames.Until(() => test.Output.ToString().Contains("C2LGate"));
+                Assert.Contains("recv 1005 C2LCreateRole {Career=201, RoleName=\"Tester\"}", test.Output.ToString());
+                Assert.Contains("recv 1006 C2LGate {RoleID=100001}", test.Output.ToString());
+                // With the role there, the gate request goes at once.
+                Singleton<GameStateManager>.Instance.SetActiveState(GameStateType.BrinobexAlphaTest);
+                Frames.Until(() => test.Output.ToString().Split("C2LGate").Length == 3);
+                Assert.Single(login.PlayerInfos);
+
+                // Change character: everything but the tables, modules' server and connection
+                // target is made anew, and the client signs in again to the last server.
+                PrototypeManager tables = Singleton<PrototypeManager>.Instance;
+                UIControlCenter oldCenter = Singleton<UIControlCenter>.Instance;
+                int signIns = test.Output.ToString().Split("C2LLogin").Length;
+                Singleton<GameStateManager>.Instance.SetActiveState(GameStateType.ReSelectPlayer);
+                Frames.Until(() => test.Output.ToString().Split("C2LLogin").Length > signIns);
+                Assert.Same(tables, Singleton<PrototypeManager>.Instance);
+                Assert.True(tables.GetTableCount<AudioPrototype>() > 0);
+                Assert.NotSame(oldCenter, Singleton<UIControlCenter>.Instance);
+                Assert.NotSame(login, ModuleManager.Instance.GetModule<LoginModule>());
+                Assert.Equal(1, ModuleManager.Instance.GetModule<LoginModule>().CurrentServerId);
+                Assert.Equal("test", ModuleManager.Instance.GetModule<LoginModule>().CurrentServerName);
+                Assert.NotNull(UIControlCenter.UIManager.GetUIObject(EnumUIType.HeadUI));
+                Assert.Equal("Scene_DengLu", SceneManager.GetActiveScene().name);
+
+                // Without a LoginModule the test state falls back to the Login state.
+                ModuleManager.Instance.UnRegisterAllModule();
+                Singleton<GameStateManager>.Instance.SetActiveState(GameStateType.BrinobexAlphaTest);
+                Assert.IsType<LoginState>(Active);
+            }
+            finally
+            {
+                game.enabled = false;
+                ModuleManager.Instance.UnRegisterAllModule();
+                ModuleManager.RegisterAllModule();
+            }
+        }
+    }
+}
