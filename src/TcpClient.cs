@@ -141,6 +141,10 @@ public sealed class TcpClient : INetworkSupport
 
     void OnConnected(IAsyncResult result)
     {   
+        // Unity logs an exception thrown on a socket callback, where .NET would end the process
+        // (a connect still in flight when its socket is closed ends in one).
+        try
+        {
         if (_socket.Connected)
         {
             _socket.EndConnect(result);
@@ -151,6 +155,11 @@ public sealed class TcpClient : INetworkSupport
         else
         {
             _status = ConnectionStatus.CONNECT_FAILED;
+        }
+        }
+        catch (Exception e)
+        {
+            Debug.LogError(e);
         }
     }
 
@@ -200,6 +209,19 @@ public sealed class TcpClient : INetworkSupport
 
     int currentReceiveThreadId;
     void Receive(object data) 
+    {
+        // As on OnConnected: a socket closed under this thread is logged, as Unity does.
+        try
+        {
+            ReceiveLoop(data);
+        }
+        catch (Exception e)
+        {
+            Debug.LogError(e.Message);
+        }
+    }
+
+    void ReceiveLoop(object data)
     {
         int currentId = (int)data;
         bool end = false;
