@@ -7,4 +7,9 @@ public class EntityManager : Singleton<EntityManager>
     /// The player's own entity; null before entering the game.
     /// </summary>
     public UserEntity User { get; set; }
+
+    /// <summary>
+    /// The player's own id; 0 before entering the game.
+    /// </summary>
+    public long UserId { get; set; }
 }

@@ -15,6 +15,7 @@ public enum EnumUIType
     LoginTempUI,
     [UIDefine("MainUI", typeof(MainUI))]
     MainUI,
+    [UIDefine("FriendOperateTipUI", typeof(FriendOperateTipUI))]
     Panel_FriendOperateTipUI,
     [UIDefine("HelpNoteUI", typeof(HelpNoteUI))]
     Panel_Helpnote,
@@ -31,6 +32,7 @@ public enum EnumUIType
     ShopUI,
     [UIDefine("TreasureBoxPanel", typeof(TreasureBoxPanel))]
     TreasureBoxPanel,
+    [UIDefine("WarGroupPosSettingPanel", typeof(WarGroupPosSettingPanel))]
     WarGroupPosSettingPanel,
     theMainUI,
     [UIDefine("MessageBox", typeof(MessageBoxUI))]

@@ -16,6 +16,9 @@ public class ModuleManager : Singleton<ModuleManager>
         manager.Register(new PackageModule());
         manager.Register(new EquipModule());
         manager.Register(new FriendModule());
+        manager.Register(new ChatModule());
+        manager.Register(new TeamModule());
+        manager.Register(new WarGroupModule());
     }
 
     private void Register(BaseObject module)

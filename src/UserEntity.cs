@@ -4,4 +4,9 @@
 public class UserEntity : PlayerEntity
 {
     public int level;
+
+    /// <summary>
+    /// The player's war group; 0 without one.
+    /// </summary>
+    public long warGroupId;
 }

@@ -16,9 +16,19 @@ public class WarGroupPowerPrototype : BasePrototype
     /// </summary>
     public bool IsLeader { get; private set; }
 
+    /// <summary>
+    /// What the position allows, from the "privileges" attribute ('|' separated values).
+    /// </summary>
+    public List<EWarGroupMemberPrivilege> Privileges { get; private set; }
+
     protected override void OnLoadData(XmlNode data)
     {
         IsLeader = XmlUtil.GetAttribute<bool>(data, "isLeader");
+        Privileges = new List<EWarGroupMemberPrivilege>();
+        foreach (int privilege in XmlUtil.ParseString<int>(XmlUtil.GetAttribute<string>(data, "privileges"), '|'))
+        {
+            Privileges.Add((EWarGroupMemberPrivilege)privilege);
+        }
     }
 
     /// <summary>

@@ -59,7 +59,6 @@ public class EquipDecomposeData { }
 public class EquipOperateUIData { }
 public enum ESkillSelectType { }
 public enum EWarGroupBuildType { }
-public enum EWarGroupMemberPrivilege { }
 public class FollowComponent { }
 public class FortressPrototype { }
 public class GiftModule { }
@@ -160,11 +159,6 @@ public class WarGroupHistoryItem { }
 public class WarGroupLearnSkillUI
 {
     public class SkillAttrTemplate { }
-}
-public class WarGroupModule
-{
-    public enum EGetWargroupInfoType { }
-    public enum ELearnSkillType { }
 }
 public class WarGroupPosItem { }
 public class WarGroupPosSettingPosTemplate { }

@@ -2,7 +2,8 @@
 // the port given on its command line, cuts the client's stream into packets with the project's
 // own Packet class, decodes each with its message class and prints one line per message
 // (id, name, fields). Push sends a message to the connected clients; Answer registers a reply
-// built from a request (LoginService.cs: sign-in, roles, create-role, gate).
+// built from a request (LoginService.cs: sign-in, roles, create-role, gate; TeamService.cs: the
+// team and the war group).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,11 +25,17 @@ public class GameServer
         new Dictionary<MessageID, Func<PacketDistributed, IEnumerable<PacketDistributed>>>();
     private volatile bool m_Running;
 
+    /// <summary>
+    /// The team and war group the server gives the client (TeamService.cs).
+    /// </summary>
+    public readonly TeamService Team;
+
     public GameServer(int port, TextWriter output)
     {
         m_Listener = new TcpListener(IPAddress.Loopback, port);
         m_Output = TextWriter.Synchronized(output);
         new LoginService(this);
+        Team = new TeamService(this);
     }
 
     public int Port

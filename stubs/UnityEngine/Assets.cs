@@ -1,7 +1,9 @@
 // Stand-in for the Unity engine: assets, asset bundles, Resources, Instantiate and JsonUtility
 // (see Object.cs). An asset bundle is a folder named like the bundle, one file per asset, the
 // asset's name being the file name without its extension: .prefab files are views (one line per
-// object, "path: Component, Component(field=value; field=value)", "." for the root), .png/.jpg are textures, .ogg/.wav are
+// object, "path: Component, Component(field=value; field=value)", "." for the root; a field of a
+// GameObject or component type takes "@path" for that object of the view, or its component, which
+// an earlier line must have added), .png/.jpg are textures, .ogg/.wav are
 // audio clips, .mat files are materials, anything else is a TextAsset. Resources.Load reads the
 // Resources folder under Application.dataPath the same way. Instantiate copies a GameObject the
 // way Unity does (serialized fields copied, Awake/OnEnable once the copy is whole).
@@ -126,7 +128,7 @@ namespace UnityEngine
                         Component added = go.GetComponent(type) ?? go.AddComponent(type);
                         if (open >= 0)
                         {
-                            SetFields(added, spec.Substring(open + 1, spec.LastIndexOf(')') - open - 1));
+                            SetFields(added, spec.Substring(open + 1, spec.LastIndexOf(')') - open - 1), root);
                         }
                     }
                 }
@@ -161,7 +163,7 @@ namespace UnityEngine
         /// Sets the component's serialized values from "field=value; field=value" (numbers,
         /// text, true/false, enum names, "x,y,z" vectors; an asset field takes the asset's name).
         /// </summary>
-        private static void SetFields(Component component, string assignments)
+        private static void SetFields(Component component, string assignments, GameObject root)
         {
             foreach (string assignment in assignments.Split(';'))
             {
@@ -178,7 +180,7 @@ namespace UnityEngine
                     System.Reflection.FieldInfo fieldInfo = type.GetField(field, flags);
                     if (fieldInfo != null)
                     {
-                        fieldInfo.SetValue(component, Convert(text, fieldInfo.FieldType));
+                        fieldInfo.SetValue(component, text.StartsWith("@") ? Reference(root, text.Substring(1), fieldInfo.FieldType) : Convert(text, fieldInfo.FieldType));
                         break;
                     }
                     System.Reflection.PropertyInfo property = type.GetProperty(field, flags);
@@ -189,6 +191,15 @@ namespace UnityEngine
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// The view's object at path ("." for the root), or its component of the field's type.
+        /// </summary>
+        private static object Reference(GameObject root, string path, Type type)
+        {
+            GameObject target = path == "." ? root : Child(root, path);
+            return type == typeof(GameObject) ? (object)target : target.GetComponent(type);
         }
 
         private static object Convert(string text, Type type)

@@ -188,18 +188,30 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// No mouse, keys or touches: nothing is ever pressed.
+    /// No keys or touches. The mouse is pressed only when the host presses it (PressMouseButton):
+    /// the press shows during the next frame, at the position given.
     /// </summary>
     public static class Input
     {
-        public static Vector3 mousePosition
-        {
-            get { return Vector3.zero; }
-        }
+        private static int s_PressedButton = -1;
+        private static int s_PressFrame = -1;
+
+        public static Vector3 mousePosition { get; private set; }
 
         public static bool GetMouseButtonDown(int button)
         {
-            return false;
+            return button == s_PressedButton && Time.frameCount == s_PressFrame;
+        }
+
+        /// <summary>
+        /// The host's mouse press: the button goes down at position (screen pixels) in the next
+        /// frame.
+        /// </summary>
+        public static void PressMouseButton(int button, Vector3 position)
+        {
+            s_PressedButton = button;
+            s_PressFrame = Time.frameCount + 1;
+            mousePosition = position;
         }
     }
 }

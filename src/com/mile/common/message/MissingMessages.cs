@@ -1,4 +1,6 @@
 using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using scg = global::System.Collections.Generic;
 
 namespace com.mile.common.message {
   // Message classes that other files use but that had no declaration. Field numbers are chosen
@@ -96,12 +98,59 @@ namespace com.mile.common.message {
   }
 
   /// <summary>
-  /// A team carried inside team replies. No caller reads a field of it yet, so it declares none.
+  /// A team carried inside team replies: its id, its captain and its members (the captain among
+  /// them).
   /// </summary>
   [global::System.Serializable]
   public class TeamInfo : PacketDistributed {
-    public override int SerializedSize() { return 0; }
-    public override void WriteTo(pb::CodedOutputStream output) { }
+    public const int teamIdFieldNumber = 1;
+    private bool hasTeamId;
+    private long teamId_;
+    public bool HasTeamId => hasTeamId;
+    public long TeamId { get => teamId_; set => SetTeamId(value); }
+    public void SetTeamId(long value) { hasTeamId = true; teamId_ = value; }
+
+    public const int captainIdFieldNumber = 2;
+    private bool hasCaptainId;
+    private long captainId_;
+    public bool HasCaptainId => hasCaptainId;
+    public long CaptainId { get => captainId_; set => SetCaptainId(value); }
+    public void SetCaptainId(long value) { hasCaptainId = true; captainId_ = value; }
+
+    public const int membersFieldNumber = 3;
+    private pbc::PopsicleList<TeamMember> members_ = new pbc::PopsicleList<TeamMember>();
+    public scg::IList<TeamMember> membersList => pbc::Lists.AsReadOnly(members_);
+    public int membersCount => members_.Count;
+    public TeamMember GetMembers(int index) { return members_[index]; }
+    public void AddMembers(TeamMember value) { members_.Add(value); }
+
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+
+      size = 0;
+      if (HasTeamId) size += pb::CodedOutputStream.ComputeInt64Size(1, TeamId);
+      if (HasCaptainId) size += pb::CodedOutputStream.ComputeInt64Size(2, CaptainId);
+      foreach (TeamMember element in membersList) {
+        int messageSize = element.SerializedSize();
+        size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) messageSize) + messageSize;
+      }
+      memoizedSerializedSize = size;
+      return size;
+    }
+
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int size = SerializedSize();
+      if (HasTeamId) output.WriteInt64(1, TeamId);
+      if (HasCaptainId) output.WriteInt64(2, CaptainId);
+      foreach (TeamMember element in membersList) {
+        output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) element.SerializedSize());
+        element.WriteTo(output);
+      }
+    }
+
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       TeamInfo result = (TeamInfo)_base;
       while (true) {
@@ -109,6 +158,14 @@ namespace com.mile.common.message {
         switch (tag) {
           case 0:
             return result;
+          case 8: result.TeamId = input.ReadInt64(); break;
+          case 16: result.CaptainId = input.ReadInt64(); break;
+          case 26: {
+            TeamMember subBuilder = new TeamMember();
+            input.ReadMessage(subBuilder);
+            result.AddMembers(subBuilder);
+            break;
+          }
           default: {
             break;
           }

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using MelreBex.Common.Utility;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The pop-up player menu: one button per function of its ViewList row, shown and enabled as the
+/// functions say, a click running the function, a press outside hiding it. The team and
+/// war-group tests use its helpers.
+/// </summary>
+public class PopMenuTests : IDisposable
+{
+    public const long User = 1001;
+    public const long Other = 2002;
+
+    private readonly TestServer m_Server = new TestServer();
+
+    public PopMenuTests()
+    {
+        SetUp(m_Server);
+    }
+
+    public void Dispose()
+    {
+        TearDown(m_Server);
+    }
+
+    /// <summary>
+    /// Tables, the scene, fresh modules listening on a connection to the server stand-in, the
+    /// user's id, and no menu or screen left by other tests.
+    /// </summary>
+    internal static void SetUp(TestServer server)
+    {
+        PrototypeTests.LoadTables();
+        MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAtlas();
+        UIControlCenter.UIManager.CloseAllUI();
+        PopMenu.Init();
+        ModuleManager.Instance.UnRegisterAllModule();
+        ModuleManager.RegisterAllModule();
+        Singleton<EntityManager>.Instance.UserId = User;
+        Singleton<EntityManager>.Instance.User = new UserEntity();
+        server.Connect();
+    }
+
+    internal static void TearDown(TestServer server)
+    {
+        UIControlCenter.UIManager.CloseAllUI();
+        UIControlCenter.UIPanelManager.CloseAllTopUI();
+        PopMenu.Init();
+        server.Dispose();
+    }
+
+    /// <summary>
+    /// The menu's buttons, in order.
+    /// </summary>
+    internal static List<UIButton> Buttons()
+    {
+        List<UIButton> buttons = new List<UIButton>();
+        Transform grid = PopMenu.currentPopMenu.transform.Find("Grid");
+        for (int i = 0; i < grid.childCount; i++)
+        {
+            buttons.Add(grid.GetChild(i).GetComponent<UIButton>());
+        }
+        return buttons;
+    }
+
+    internal static UIButton Button(string name)
+    {
+        return Buttons().Find(b => b.transform.Find("Label").GetComponent<UILabel>().text == name);
+    }
+
+    /// <summary>
+    /// Shows the menu with every function given the same parameter, and clicks the named button.
+    /// </summary>
+    internal static void ShowAndClick(int viewList, object param, string name)
+    {
+        PopMenu.Show(viewList, new Vector3(100, 400, 0), AllParams(viewList, param));
+        UIButton button = Button(name);
+        Assert.True(button.gameObject.activeSelf && button.isEnabled, name + " can be clicked");
+        UICamera.Notify(button.gameObject, "OnClick", null);
+        Assert.False(PopMenu.currentPopMenu.gameObject.activeSelf);
+    }
+
+    internal static Dictionary<EnumButtonFunction, object> AllParams(int viewList, object param)
+    {
+        Dictionary<EnumButtonFunction, object> all = new Dictionary<EnumButtonFunction, object>();
+        foreach (int id in Singleton<PrototypeManager>.Instance.GetPrototype<ViewListPrototype>(viewList).Viewlist)
+        {
+            all[(EnumButtonFunction)id] = param;
+        }
+        return all;
+    }
+
+    internal static void Received(TestServer server, string line)
+    {
+        Frames.Until(() => server.Output.ToString().Contains(line));
+    }
+
+    [Fact]
+    public void MenuBuildsShowsRunsAndHidesItsButtons()
+    {
+        m_Server.Server.Team.SetTeam(500, Other, User);
+        TeamModule team = ModuleManager.Instance.GetModule<TeamModule>();
+        Frames.Until(() => team.IsInTeam);
+
+        PopMenu.Show(3, new Vector3(100, 400, 0), AllParams(3, Other));
+        List<UIButton> buttons = Buttons();
+        Assert.Equal(new[] { "转移队长", "踢出队伍", "申请队长", "离开队伍" },
+            buttons.ConvertAll(b => b.transform.Find("Label").GetComponent<UILabel>().text));
+        // A member sees neither the captain's functions nor can use them.
+        Assert.False(buttons[0].gameObject.activeSelf || buttons[0].isEnabled);
+        Assert.False(buttons[1].gameObject.activeSelf || buttons[1].isEnabled);
+        Assert.True(buttons[2].gameObject.activeSelf && buttons[2].isEnabled);
+
+        UICamera.Notify(buttons[2].gameObject, "OnClick", null);
+        Received(m_Server, "CGApplyCaptain");
+        Assert.False(PopMenu.currentPopMenu.gameObject.activeSelf);
+
+        // A press inside keeps the menu, one outside hides it.
+        PopMenu.Show(3, new Vector3(100, 400, 0), AllParams(3, Other));
+        Input.PressMouseButton(0, new Vector3(110, 390, 0));
+        Frames.Step();
+        Assert.True(PopMenu.currentPopMenu.gameObject.activeSelf);
+        Input.PressMouseButton(1, new Vector3(900, 100, 0));
+        Frames.Step();
+        Assert.False(PopMenu.currentPopMenu.gameObject.activeSelf);
+    }
+}
