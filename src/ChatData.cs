@@ -45,8 +45,9 @@ public enum EnumChatData
 
 /// <summary>
 /// One piece of a chat message and its fields. String: [text]; Icon/Animation: [sender, -, emoji
-/// id]; Item/Pet: [sender, -, name, quality, link]; Team/GangCreate: [sender, -, text, link];
-/// UI: [sender, -, name]; Audio: [sender, -, "file id|seconds"].
+/// id]; Item/Pet: [sender, -, name, quality, link]; Team/GangCreate: [sender, -, text, link
+/// (the team's id)]; UI: [sender, -, name]; Audio: [sender, -, "file id|seconds"]; "-" is a
+/// field left empty.
 /// </summary>
 public class ChatData
 {

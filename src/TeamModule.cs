@@ -186,7 +186,7 @@ public class TeamModule : BaseObject, IServerMessage
             return;
         }
         long userId = Singleton<EntityManager>.Instance.UserId;
-        ChatData call = new ChatData(EnumChatData.Team, userId.ToString(),
+        ChatData call = new ChatData(EnumChatData.Team, userId.ToString(), string.Empty,
             LangStringDefine.GetString(LangStringDefine.Team_OneKeyCall), m_Team.TeamId.ToString());
         ModuleManager.Instance.GetModule<ChatModule>().SendChatMessage(channel, new List<ChatData> { call });
     }

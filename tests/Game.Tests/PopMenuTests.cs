@@ -73,9 +73,14 @@ public class PopMenuTests : IDisposable
     /// <summary>
     /// Shows the menu with every function given the same parameter, and clicks the named button.
     /// </summary>
-    internal static void ShowAndClick(int viewList, object param, string name)
+    internal static void Show(int viewList, object param)
     {
         PopMenu.Show(viewList, new Vector3(100, 400, 0), AllParams(viewList, param));
+    }
+
+    internal static void ShowAndClick(int viewList, object param, string name)
+    {
+        Show(viewList, param);
         UIButton button = Button(name);
         Assert.True(button.gameObject.activeSelf && button.isEnabled, name + " can be clicked");
         UICamera.Notify(button.gameObject, "OnClick", null);
@@ -94,7 +99,40 @@ public class PopMenuTests : IDisposable
 
     internal static void Received(TestServer server, string line)
     {
-        Frames.Until(() => server.Output.ToString().Contains(line));
+        DateTime end = DateTime.UtcNow.AddSeconds(10);
+        while (!server.Output.ToString().Contains(line) && DateTime.UtcNow < end)
+        {
+            Frames.Step();
+            System.Threading.Thread.Sleep(5);
+        }
+        Assert.True(server.Output.ToString().Contains(line), line + " not in:\n" + server.Output);
+    }
+
+    /// <summary>
+    /// Whether a tip with that text is shown.
+    /// </summary>
+    internal static bool TipShown(string text)
+    {
+        Transform parent = UIControlCenter.UIParent.transform;
+        for (int i = 0; i < parent.childCount; i++)
+        {
+            Transform child = parent.GetChild(i);
+            if (child.name == "MessageTips" && child.GetComponent<UILabel>().text == text)
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Checks the open confirm box's text and confirms.
+    /// </summary>
+    internal static void Confirm(string text)
+    {
+        MessageBoxUI box = UIControlCenter.UIParent.GetComponentInChildren<MessageBoxUI>();
+        Assert.Equal(text, box.transform.Find("content").GetComponent<UILabel>().text);
+        UICamera.Notify(box.transform.Find("btnConfirm").gameObject, "OnClick", null);
     }
 
     [Fact]
