@@ -1,0 +1,76 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The war-group functions of the pop-up menu: each shows only under the rights it checks, and
+/// its request or screen carries the player the menu was shown for.
+/// </summary>
+public class WarGroupTests : IDisposable
+{
+    private const long User = PopMenuTests.User;
+    private const long Other = PopMenuTests.Other;
+    private const long Elder = 3003;
+
+    private readonly TestServer m_Server = new TestServer();
+
+    public WarGroupTests()
+    {
+        PopMenuTests.SetUp(m_Server);
+    }
+
+    public void Dispose()
+    {
+        PopMenuTests.TearDown(m_Server);
+    }
+
+    private static bool Shown(string name)
+    {
+        return PopMenuTests.Button(name).gameObject.activeSelf;
+    }
+
+    /// <summary>
+    /// The position screen opened with the player's id; closed again.
+    /// </summary>
+    private static void PositionScreenOpenedFor(long playerId)
+    {
+        Frames.Step();
+        GameObject screen = UIControlCenter.UIManager.GetUIObject(EnumUIType.WarGroupPosSettingPanel);
+        Assert.Equal(playerId, screen.GetComponent<WarGroupPosSettingPanel>().PlayerId);
+        UIControlCenter.UIManager.CloseMutexUI(EnumUIType.WarGroupPosSettingPanel);
+    }
+
+    [Fact]
+    public void LeaderAndMemberSeeTheirFunctions()
+    {
+        m_Server.Server.Team.SetTeam(500, User, Other);
+        m_Server.Server.Team.SetWarGroup("青龙帮", User, (User, "me", 1), (Other, "other", 4), (Elder, "elder", 3));
+        Frames.Until(() => Singleton<WarGroupManager>.Instance.chairmanId == User
+            && ModuleManager.Instance.GetModule<TeamModule>().IsCaptain);
+
+        PopMenuTests.Show(7, Other);
+        Assert.True(Shown("转让帮主") && Shown("职位调整") && Shown("踢出帮派"));
+        Assert.False(Shown("退出帮派"));
+        PopMenuTests.ShowAndClick(7, Other, "职位调整");
+        PositionScreenOpenedFor(Other);
+
+        PopMenuTests.ShowAndClick(7, Elder, "踢出帮派");
+        PopMenuTests.Received(m_Server, "CGKickMemberMsg {PlayerGuid=" + Elder + "}");
+
+        Singleton<EntityManager>.Instance.User.warGroupId = 9;
+        PopMenuTests.ShowAndClick(6, null, "帮派召集");
+        PopMenuTests.Received(m_Server, "CGSendChatMsg {Channel=" + (int)EnumChatChannel.Gang + ", contentList=[\"6\u00011001\u0001\u0001队伍召集中，点击加入\u0001500\"]}");
+
+        PopMenuTests.ShowAndClick(7, Other, "转让帮主");
+        Assert.DoesNotContain("CGChangePositionMsg", m_Server.Output.ToString());
+        PopMenuTests.Confirm("确定要把青龙帮的帮主转让给other吗？");
+        PopMenuTests.Received(m_Server, "CGChangePositionMsg {PlayerGuid=" + Other + ", Position=1}");
+        Frames.Until(() => Singleton<WarGroupManager>.Instance.chairmanId == Other);
+
+        // Now a plain member: only leaving is left, through the position screen.
+        PopMenuTests.Show(7, Other);
+        Assert.False(Shown("转让帮主") || Shown("职位调整") || Shown("踢出帮派"));
+        PopMenuTests.ShowAndClick(7, Other, "退出帮派");
+        PositionScreenOpenedFor(Other);
+    }
+}
