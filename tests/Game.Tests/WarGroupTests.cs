@@ -61,6 +61,10 @@ public class WarGroupTests : IDisposable
         PopMenuTests.ShowAndClick(6, null, "帮派召集");
         PopMenuTests.Received(m_Server, "CGSendChatMsg {Channel=" + (int)EnumChatChannel.Gang + ", contentList=[\"6\u00011001\u0001\u0001队伍召集中，点击加入\u0001500\"]}");
 
+        // No confirm box for one who is no member.
+        PopMenuTests.ShowAndClick(7, 4004L, "转让帮主");
+        Assert.Null(UIControlCenter.UIParent.GetComponentInChildren<MessageBoxUI>());
+
         PopMenuTests.ShowAndClick(7, Other, "转让帮主");
         Assert.DoesNotContain("CGChangePositionMsg", m_Server.Output.ToString());
         PopMenuTests.Confirm("确定要把青龙帮的帮主转让给other吗？");
