@@ -25,9 +25,11 @@ public enum EnumUIType
     Panel_SmallProgress,
     Panel_SocialUI,
     Panel_SurfaceUI,
+    [UIDefine("RankUI", typeof(RankUI), true)]
     RankUI,
     [UIDefine("SelectRoleUI", typeof(SelectRoleUI), true)]
     SelectRoleUI,
+    [UIDefine("ShopUI", typeof(ShopUI), true)]
     ShopUI,
     [UIDefine("TreasureBoxPanel", typeof(TreasureBoxPanel))]
     TreasureBoxPanel,
@@ -37,4 +39,6 @@ public enum EnumUIType
     Panel_MessageBox,
     [UIDefine("DungeonFinishUI", typeof(DungeonFinishUI))]
     DungeonFinishUI,
+    [UIDefine("NumberKeyboard", typeof(NumberKeyboardUI))]
+    NumberKeyboard,
 }

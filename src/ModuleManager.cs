@@ -16,6 +16,12 @@ public class ModuleManager : Singleton<ModuleManager>
         manager.Register(new PackageModule());
         manager.Register(new EquipModule());
         manager.Register(new FriendModule());
+        manager.Register(new ShopModule());
+        manager.Register(new GiftOnlineModule());
+        manager.Register(new GiftNodeMoneyTreeModule());
+        manager.Register(new PreferenceModule());
+        manager.Register(new RechargeWelfareModule());
+        manager.Register(new DailyGiftModule());
     }
 
     private void Register(BaseObject module)

@@ -5,6 +5,7 @@
 public class PlatformTools
 {
     private readonly SignInSdk m_Sdk = new SignInSdk();
+    private readonly PaySdk m_PaySdk = new PaySdk();
 
     public void Login(string param)
     {
@@ -26,5 +27,13 @@ public class PlatformTools
     public void SetLanguage(EnumLanguageType language)
     {
         m_Sdk.SetLanguage(language.ToString());
+    }
+
+    /// <summary>
+    /// Has the platform take the payment of an order; callback tells whether it was paid.
+    /// </summary>
+    public void Pay(string orderId, int price, string productName, System.Action<bool> callback)
+    {
+        m_PaySdk.Pay(orderId, price, productName, callback);
     }
 }

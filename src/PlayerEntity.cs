@@ -34,4 +34,17 @@ public class PlayerEntity
     {
         m_IntAttributes[type] = value;
     }
+
+    /// <summary>
+    /// The attributes as the screens read them (GetIntValue): the same values as GetIntAttribute.
+    /// </summary>
+    public PlayerEntity EntityAttribute
+    {
+        get { return this; }
+    }
+
+    public int GetIntValue(EnumAttributeType type)
+    {
+        return GetIntAttribute(type);
+    }
 }

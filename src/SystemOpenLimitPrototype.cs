@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Xml;
 
 /// <summary>
 /// One row of the SysOpenLimit table (when a game system opens to the player).
@@ -13,6 +14,24 @@ public class SystemOpenLimitPrototype : BasePrototype
     {
         List<SystemOpenLimitPrototype> rows = Singleton<PrototypeManager>.Instance.GetTableList<SystemOpenLimitPrototype>();
         GameLog.LogCtrl.Debug("SystemOpenLimit rows: " + rows.Count);
+    }
+
+    /// <summary>
+    /// The system the row is for, from the "ui" column; None when absent.
+    /// </summary>
+    public EnumSystemOpen UI { get; private set; }
+
+    protected override void OnLoadData(XmlNode data)
+    {
+        UI = (EnumSystemOpen)XmlUtil.GetAttribute<int>(data, "ui");
+    }
+
+    /// <summary>
+    /// The row of the system; null when the table has none.
+    /// </summary>
+    public static SystemOpenLimitPrototype GetPrototypeByUI(EnumSystemOpen ui)
+    {
+        return Singleton<PrototypeManager>.Instance.GetTableList<SystemOpenLimitPrototype>().Find(p => p.UI == ui);
     }
 
     // Named by the Lua bridge (XLua/DelegateBridge.6.cs, .7.cs); no row reads them yet.

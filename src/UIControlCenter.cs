@@ -158,4 +158,12 @@ public class UIPanelManager
     {
         return (MessageBoxUI)OpenTopUI(EnumUIType.Panel_MessageBox, TopDepth, 0, content, onConfirm, onCancel);
     }
+
+    /// <summary>
+    /// The same box; callers pass a last flag the box does not need here.
+    /// </summary>
+    public MessageBoxUI OpenDoubleMessageBox(string content, OnTouchButtonHandler onConfirm, OnTouchButtonHandler onCancel, bool flag)
+    {
+        return OpenDoubleMessageBox(content, onConfirm, onCancel);
+    }
 }

@@ -108,6 +108,21 @@ public static class XmlUtil
         return true;
     }
 
+    /// <summary>
+    /// Sets array to the values in text. Returns false and leaves the array unchanged when a part
+    /// does not convert.
+    /// </summary>
+    public static bool ParseString<T>(string text, char[] separators, ref T[] array)
+    {
+        T[] values = ParseString<T>(text, separators);
+        if (values == null)
+        {
+            return false;
+        }
+        array = values;
+        return true;
+    }
+
     private static T Convert<T>(string text)
     {
         Type type = typeof(T);

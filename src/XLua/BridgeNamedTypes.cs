@@ -27,10 +27,6 @@ public delegate void BatchComplete(System.Collections.Generic.Dictionary<string,
 public class Buff { }
 public class BuffItemUI { }
 public class BuffPrototype { }
-public class CostMoneyHelper
-{
-    public delegate void CloseMoneyReplaceConfirmHandler(EnumAttributeType p0, bool p1);
-}
 public class CumulativeLoginPrototype { }
 public class CumulativeRegisterPrototype { }
 public class CustomManager
@@ -53,7 +49,6 @@ public enum EnumIdentityType { }
 public enum EnumLeaveTeamDoNext { }
 public enum EnumMessageBoxCountDownType { }
 public enum EnumMessageBoxType { }
-public enum EnumSystemOpen { }
 public enum EnumTeamMemberType { }
 public class EquipDecomposeData { }
 public class EquipOperateUIData { }
@@ -74,7 +69,6 @@ public class GridView
 }
 public delegate void InstanceLoadedCallBack();
 public class ItemDataInfo { }
-public class LevelGiftPrototype { }
 public class ListItemBase { }
 public delegate void LoaderComplete(MelreBex.Common.Load.Loader p0);
 public class LogicStateManager
@@ -91,7 +85,6 @@ public class MountPrototype { }
 public delegate void MyAction();
 public delegate void MyThreadEventDelegate();
 public enum NumeralChangeType { }
-public class OnlineRewardPrototype { }
 public delegate void OnMovieTexturePlayComplete();
 public class PathManager
 {
@@ -106,7 +99,6 @@ public class RegisterPrototype { }
 public class ReturnRewardPrototype { }
 public class RewardPackagePrototype { }
 public class RewardRecoveryPrototype { }
-public class ShopPrototype { }
 public class ShrineItem { }
 public class ShrineRankItem { }
 public class SimpleWorld

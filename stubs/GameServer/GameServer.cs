@@ -29,6 +29,8 @@ public class GameServer
         m_Listener = new TcpListener(IPAddress.Loopback, port);
         m_Output = TextWriter.Synchronized(output);
         new LoginService(this);
+        new ShopService(this);
+        new GiftService(this);
     }
 
     public int Port
