@@ -223,11 +223,12 @@ public class TimeManager : Singleton<TimeManager>
         // The argument is added as milliseconds from now. Hours are dropped and fields padded, so
         // 125,000 gives "02:05". Past times give "00 : 00", which has spaces unlike the normal
         // output.
-        DateTime residue = currenTime.AddMilliseconds(seconds);
-        if (residue < currenTime)
+        DateTime now = currenTime;
+        DateTime residue = now.AddMilliseconds(seconds);
+        if (residue < now)
             return "00 : 00";
 
-        TimeSpan temp = residue - currenTime;
+        TimeSpan temp = residue - now;
         return string.Format("{0}:{1}", temp.Minutes.ToString("00"), temp.Seconds.ToString("00"));
     }
 

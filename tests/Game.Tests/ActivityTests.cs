@@ -1,0 +1,139 @@
+using System.Collections.Generic;
+using com.mile.common.message;
+using MelreBex.Common.Utility;
+using UnityEngine;
+using Xunit;
+
+public class ActivityTests : System.IDisposable
+{
+    private readonly Frames m_Frames = new Frames();
+
+    public ActivityTests()
+    {
+        PrototypeTests.LoadTables();
+        UIControlCenter.UIManager.CloseAllUI();
+        if (ModuleManager.Instance.GetModule<PreferenceModule>() == null)
+        {
+            ModuleManager.Instance.UnRegisterAllModule();
+            ModuleManager.RegisterAllModule();
+        }
+        Singleton<EntityManager>.Instance.User = new UserEntity { level = 20 };
+    }
+
+    public void Dispose()
+    {
+        UIControlCenter.UIManager.CloseAllUI();
+        UIControlCenter.UIPanelManager.CloseAllTopUI();
+        m_Frames.Dispose();
+    }
+
+    [Fact]
+    public void PushedRankingsFillTheActivitiesAndTheirEndRemovesThem()
+    {
+        using (TestServer server = new TestServer())
+        {
+            server.Connect();
+            List<object[]> status = new List<object[]>();
+            Singleton<MessageController>.Instance.AddNotification("preference_refresh_status", n => status.Add(n.Args));
+            OperateInfo times = new OperateInfo();
+            times.Sid = 101;
+            times.EndTime = Singleton<TimeManager>.Instance.GetUnixMilliseconds() + 3 * 3600 * 1000L + 90000;
+            GCPushOperateInfo push = new GCPushOperateInfo();
+            push.AddOperateInfos(times);
+            server.Server.Push(push);
+            OperateRankInfo rank = new OperateRankInfo();
+            rank.Id = 1;
+            rank.Type = 101;
+            rank.Name = "rank";
+            GCOperateRankAllTableMsg ranks = new GCOperateRankAllTableMsg();
+            ranks.AddOperateRank(rank);
+            server.Server.Push(ranks);
+            PreferenceManager manager = Singleton<PreferenceManager>.Instance;
+            Frames.Until(() => manager.ContainType(101));
+            Assert.Equal(new[] { PreferenceManager.MonthCard, PreferenceManager.DayGift, 101 }, manager.GetShowTypes());
+            Assert.Equal("冲级排行", manager.GetTypeName(101));
+            Assert.Equal("月卡", manager.GetTypeName(PreferenceManager.MonthCard));
+            Assert.Equal("3小时1分", manager.GetEndTimeString(101));
+            Assert.Equal(EnumOperateType.Addition, status[status.Count - 1][0]);
+
+            GCOperateEnd end = new GCOperateEnd();
+            end.Sid = 101;
+            server.Server.Push(end);
+            Frames.Until(() => !manager.ContainType(101));
+            Assert.Equal(new object[] { EnumOperateType.Delete, 101 }, status[status.Count - 1]);
+        }
+    }
+
+    [Fact]
+    public void MonthCardAndDailyGiftRedDotsFollowTheirStates()
+    {
+        using (TestServer server = new TestServer())
+        {
+            server.Connect();
+            ReceiveWelfareInfo card = new ReceiveWelfareInfo();
+            card.Sid = 1;
+            card.State = 1;
+            server.Server.Push(card);
+            Frames.Until(() => Singleton<PendingManager>.Instance.GetPendingData(EnumSystemOpen.MonthCard) != null);
+            GCReceiveWelfare got = new GCReceiveWelfare();
+            got.Sid = 1;
+            got.Result = 1;
+            server.Server.Push(got);
+            Frames.Until(() => Singleton<PendingManager>.Instance.GetPendingData(EnumSystemOpen.MonthCard) == null);
+
+            DailyGiftInfo gift = new DailyGiftInfo();
+            gift.Sid = 3;
+            gift.State = 1;
+            GCLoginPushDailyGift daily = new GCLoginPushDailyGift();
+            daily.AddInfo(gift);
+            server.Server.Push(daily);
+            Frames.Until(() => Singleton<PendingManager>.Instance.GetPendingData(EnumSystemOpen.DayGift) != null);
+        }
+    }
+
+    [Fact]
+    public void DoSomethingJumpsOrdersOrChecksTheCost()
+    {
+        using (TestServer server = new TestServer())
+        {
+            server.Connect();
+            PreferenceManager.ExecuteDoSomething((int)EnumDoType.Do_Jump, "2");
+            Assert.NotNull(UIControlCenter.UIManager.GetUIObject(EnumUIType.Panel_Helpnote));
+            PreferenceManager.ExecuteDoSomething((int)EnumDoType.Do_Jump, "x");
+            Assert.True(m_Frames.Logged("ExcuteSomething Error x"));
+
+            PreferenceManager.ExecuteDoSomething((int)EnumDoType.Do_Recharge, "13");
+            Frames.Until(() => server.Output.ToString().Contains("CGCreateOrder {ChargeId=13}"));
+
+            bool paid = false;
+            Singleton<EntityManager>.Instance.User.SetIntAttribute(EnumAttributeType.YuanBao, 50);
+            PreferenceManager.ExecuteDoSomething((int)EnumDoType.Do_Cost, "1000,3,100", () => paid = true);
+            Assert.False(paid);
+            Singleton<EntityManager>.Instance.User.SetIntAttribute(EnumAttributeType.YuanBao, 100);
+            PreferenceManager.ExecuteDoSomething((int)EnumDoType.Do_Cost, "1000,3,100", () => paid = true);
+            Assert.True(paid);
+        }
+    }
+
+    [Fact]
+    public void TheClockFollowsTheServerTime()
+    {
+        TimeManager clock = Singleton<TimeManager>.Instance;
+        try
+        {
+            long local = TimeManager.GetLocalTime();
+            TimeManager.setServerTime(local + 3600 * 1000L);
+            Assert.InRange(TimeManager.GetTimeStamp() - local, 3599000L, 3601000L);
+            Assert.Equal("02:05", clock.GetResidueTimeFormat(125000));
+            Assert.Equal("00 : 00", clock.GetResidueTimeFormat(-5000));
+            Assert.Equal("2" + LangStringDefine.GetString(LangStringDefine.HourAgo), clock.GetTimeDiff(clock.GetUnixMilliseconds() - 2 * 3600 * 1000L - 60000));
+            Assert.Equal("1天1小时", clock.GetLeftTime(clock.GetUnixMilliseconds() + 25 * 3600 * 1000L + 30000, false, false));
+            System.DateTime now = clock.currenTime;
+            Assert.Equal(now.Hour * 100 + now.Minute, clock.GetNowTime());
+        }
+        finally
+        {
+            TimeManager.setServerTime(0);
+        }
+    }
+}
