@@ -26,9 +26,11 @@ public enum EnumUIType
     Panel_SmallProgress,
     Panel_SocialUI,
     Panel_SurfaceUI,
+    [UIDefine("RankUI", typeof(RankUI), true)]
     RankUI,
     [UIDefine("SelectRoleUI", typeof(SelectRoleUI), true)]
     SelectRoleUI,
+    [UIDefine("ShopUI", typeof(ShopUI), true)]
     ShopUI,
     [UIDefine("TreasureBoxPanel", typeof(TreasureBoxPanel))]
     TreasureBoxPanel,
@@ -39,4 +41,6 @@ public enum EnumUIType
     Panel_MessageBox,
     [UIDefine("DungeonFinishUI", typeof(DungeonFinishUI))]
     DungeonFinishUI,
+    [UIDefine("NumberKeyboard", typeof(NumberKeyboardUI))]
+    NumberKeyboard,
 }

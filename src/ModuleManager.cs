@@ -19,6 +19,12 @@ public class ModuleManager : Singleton<ModuleManager>
         manager.Register(new ChatModule());
         manager.Register(new TeamModule());
         manager.Register(new WarGroupModule());
+        manager.Register(new ShopModule());
+        manager.Register(new GiftOnlineModule());
+        manager.Register(new GiftNodeMoneyTreeModule());
+        manager.Register(new PreferenceModule());
+        manager.Register(new RechargeWelfareModule());
+        manager.Register(new DailyGiftModule());
     }
 
     private void Register(BaseObject module)

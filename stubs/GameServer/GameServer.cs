@@ -36,6 +36,8 @@ public class GameServer
         m_Output = TextWriter.Synchronized(output);
         new LoginService(this);
         Team = new TeamService(this);
+        new ShopService(this);
+        new GiftService(this);
     }
 
     public int Port
