@@ -3,7 +3,8 @@ using System.Collections.Generic;
 /// <summary>
 /// What the player got of the level gifts and the online rewards, as the server reports it
 /// (GiftOnlineModule), and the online clock: online rewards fall due in table order, each its
-/// minutes after the server's start of the day's online time.
+/// minutes after the server's start of the day's online time; it tells "gameTimeCount_OneSecond"
+/// each second, on which the screens count down.
 /// </summary>
 public class GiftManager : Singleton<GiftManager>
 {
@@ -14,6 +15,21 @@ public class GiftManager : Singleton<GiftManager>
     /// Server time in milliseconds from which the online time counts.
     /// </summary>
     private long m_OnlineStart;
+
+    /// <summary>
+    /// Seconds of frame time since the last "gameTimeCount_OneSecond".
+    /// </summary>
+    private float m_Second;
+
+    public override void On_Update(float ElapsedSeconds)
+    {
+        m_Second += ElapsedSeconds;
+        if (m_Second >= 1f)
+        {
+            m_Second -= 1f;
+            Singleton<MessageController>.Instance.SendNotification("gameTimeCount_OneSecond");
+        }
+    }
 
     public override void On_Destroy()
     {
