@@ -176,7 +176,7 @@ public sealed class DropEntity : CharacterEntity
         if (null != this._characterInstance)
         {
             // DropFinish is called when the fall from two units above the position ends.
-            MonoSingleton<TrajectoryManager>.Instance.PlayDropEffect(this._characterInstance.transform, bornPos, dropPos, DropFinish);
+            MelreBex.Common.Utility.MonoBehaviourSingleton<TrajectoryManager>.Instance.PlayDropEffect(this._characterInstance.transform, bornPos, dropPos, DropFinish);
         }
     }
 

@@ -10,7 +10,13 @@ public class EntityCreator
     /// <summary>
     /// Kind of instance a creator builds; named by the Lua bridge (XLua/DelegateBridge.8.cs).
     /// </summary>
-    public enum EInstanceType { }
+    public enum EInstanceType
+    {
+        Player,
+        NPC,
+        ObjectsWithBones,
+        ObjectsWithoutBones,
+    }
 
     protected string _rootPath = string.Empty;
     protected GameObject mEntityObj;

@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using MelreBex.Framework.Avatar;
 using MelreBex.CoreLoader;
+using EInstanceType = EntityCreator.EInstanceType;
 
 public class EntityCreatorMgr : Singleton<EntityCreatorMgr>
 {

@@ -43,8 +43,8 @@ public class EntitySendMoveComponent
         }
         else
         {
-            float lastDir = CommonMathUtils.Vector3ToAngle(this._lastSendDir);
-            float curDir = CommonMathUtils.Vector3ToAngle(_entity.forward);
+            float lastDir = MathfUtils.Vector3ToAngle(this._lastSendDir);
+            float curDir = MathfUtils.Vector3ToAngle(_entity.forward);
             // Turns smaller than 0.025 in Vector3ToAngle units are not reported; the timed resend
             // in UpdateSendMove covers them.
             if (Mathf.Abs(lastDir - curDir) < 0.025)

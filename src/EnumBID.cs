@@ -20,4 +20,12 @@ public enum EnumBID
     Item = 4000,
     Equip = 5000,
     Monster = 6000,
+    /// <summary>
+    /// Another player's character in the scene (PBCharacterInfo).
+    /// </summary>
+    Player = 7000,
+    /// <summary>
+    /// A pet in the scene (PBCharacterInfo).
+    /// </summary>
+    Pet = 8000,
 }

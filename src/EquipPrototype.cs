@@ -25,9 +25,15 @@ public class EquipPrototype : BasePrototype
     /// </summary>
     public string Desc { get; private set; }
 
+    /// <summary>
+    /// Model shown when it lies on the ground as a drop.
+    /// </summary>
+    public string ModelDrop { get; private set; }
+
     protected override void OnLoadData(XmlNode data)
     {
         Part = (EnumEquipPartType)XmlUtil.GetAttribute<int>(data, "part");
+        ModelDrop = XmlUtil.GetAttribute<string>(data, "modelDrop");
         Profession = (EnumCharacterProfession)XmlUtil.GetAttribute<int>(data, "profession");
         Level = XmlUtil.GetAttribute<int>(data, "level");
         Desc = XmlUtil.GetAttribute<string>(data, "desc");

@@ -12,10 +12,13 @@ public class Game : MonoBehaviour
 
     public PlatformTools PlatformTools { get; private set; }
 
+    public SDKHelper SDKHelper { get; private set; }
+
     private void Awake()
     {
         Instance = this;
         PlatformTools = new PlatformTools();
+        SDKHelper = new SDKHelper();
         DontDestroyOnLoad(gameObject);
     }
 
@@ -28,6 +31,11 @@ public class Game : MonoBehaviour
     private void Update()
     {
         SingletonManager.On_Update(Time.deltaTime);
+    }
+
+    private void LateUpdate()
+    {
+        SingletonManager.On_LateUpdate(Time.deltaTime);
     }
 
     private void OnApplicationQuit()

@@ -15,9 +15,15 @@ public class ItemPrototype : BasePrototype
     /// </summary>
     public int bindingWay { get; private set; }
 
+    /// <summary>
+    /// Model shown when it lies on the ground as a drop.
+    /// </summary>
+    public string model { get; private set; }
+
     protected override void OnLoadData(XmlNode data)
     {
         Desc = XmlUtil.GetAttribute<string>(data, "desc");
         bindingWay = XmlUtil.GetAttribute<int>(data, "bindingWay");
+        model = XmlUtil.GetAttribute<string>(data, "model");
     }
 }

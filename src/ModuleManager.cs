@@ -16,6 +16,8 @@ public class ModuleManager : Singleton<ModuleManager>
         manager.Register(new PackageModule());
         manager.Register(new EquipModule());
         manager.Register(new FriendModule());
+        manager.Register(new PlayerModule());
+        manager.Register(new DropItemModule());
     }
 
     private void Register(BaseObject module)

@@ -36,3 +36,5 @@ namespace UnityEngine.UI { }
 namespace Google.ProtocolBuffers.Descriptors { }
 namespace Google.ProtocolBuffers.DescriptorProtos { }
 namespace Google.ProtocolBuffers.FieldAccess { }
+namespace MelreBex.Framework.Avatar { }
+namespace MelreBex.CoreLoader { }

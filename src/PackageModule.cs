@@ -11,6 +11,19 @@ public class PackageModule : BaseObject
     public readonly List<PackageItem> items = new List<PackageItem>();
 
     /// <summary>
+    /// How many stacks the package holds at most.
+    /// </summary>
+    public int capacity = 100;
+
+    /// <summary>
+    /// No room for another stack.
+    /// </summary>
+    public bool IsFull()
+    {
+        return items.Count >= capacity;
+    }
+
+    /// <summary>
     /// How many of the thing (kind bid, row id) the package holds, over all its stacks.
     /// </summary>
     public int GetItemNum(EnumBID bid, int id)

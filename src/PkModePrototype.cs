@@ -10,8 +10,14 @@ public class PkModePrototype : BasePrototype
     /// </summary>
     public int group { get; private set; }
 
+    /// <summary>
+    /// Seconds after a change to this mode before the mode may change again.
+    /// </summary>
+    public int coolTime { get; private set; }
+
     protected override void OnLoadData(XmlNode data)
     {
         group = XmlUtil.GetAttribute<int>(data, "group");
+        coolTime = XmlUtil.GetAttribute<int>(data, "coolTime");
     }
 }

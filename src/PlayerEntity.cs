@@ -1,30 +1,23 @@
-using System.Collections.Generic;
+using com.mile.common.message;
 
 /// <summary>
 /// A player character: the user's own (UserEntity) or another player seen in the scene.
 /// </summary>
-public class PlayerEntity
+public class PlayerEntity : CharacterEntity
 {
-    /// <summary>
-    /// Integer attributes by type, as the server sends them; a type never set reads 0.
-    /// </summary>
-    private readonly Dictionary<EnumAttributeType, int> m_IntAttributes = new Dictionary<EnumAttributeType, int>();
-
-    /// <summary>
-    /// Name shown over the character.
-    /// </summary>
-    public string entityName;
-
     public EnumCharacterProfession profession;
 
+    public override EEntityType GetEntityType()
+    {
+        return EEntityType.Player;
+    }
+
     /// <summary>
-    /// The attribute's value; 0 when it was never set.
+    /// The attribute's value, as the server sends them; 0 when it was never set.
     /// </summary>
     public int GetIntAttribute(EnumAttributeType type)
     {
-        int value;
-        m_IntAttributes.TryGetValue(type, out value);
-        return value;
+        return _entityAttribute == null ? 0 : _entityAttribute.GetIntValue(type);
     }
 
     /// <summary>
@@ -32,6 +25,21 @@ public class PlayerEntity
     /// </summary>
     public void SetIntAttribute(EnumAttributeType type, int value)
     {
-        m_IntAttributes[type] = value;
+        if (_entityAttribute == null)
+        {
+            _entityAttribute = new AttributeData();
+            _entityAttribute.Initial(this);
+        }
+        CharacterAttr attr = new CharacterAttr();
+        attr.Key = (int)type;
+        attr.Value = value;
+        _entityAttribute.SetAttributeValue(new[] { attr }, null);
+    }
+
+    /// <summary>
+    /// The player put on other equipment.
+    /// </summary>
+    public void ChangeEquip(ChangeEquipInfo info, bool force)
+    {
     }
 }

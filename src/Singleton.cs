@@ -41,6 +41,10 @@ public abstract class Singleton<T> : ISingleton where T : class, new()
     {
     }
 
+    public virtual void On_LateUpdate(float ElapsedSeconds)
+    {
+    }
+
     /// <summary>
     /// Ends this instance; the next use of Instance makes a new one.
     /// </summary>
@@ -54,5 +58,6 @@ public interface ISingleton
 {
     void On_Init();
     void On_Update(float ElapsedSeconds);
+    void On_LateUpdate(float ElapsedSeconds);
     void On_Destroy();
 }

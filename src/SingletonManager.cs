@@ -81,6 +81,17 @@ public static class SingletonManager
         }
     }
 
+    /// <summary>
+    /// Runs after every object's update of the frame.
+    /// </summary>
+    public static void On_LateUpdate(float ElapsedSeconds)
+    {
+        foreach (ISingleton singleton in Snapshot())
+        {
+            singleton.On_LateUpdate(ElapsedSeconds);
+        }
+    }
+
     public static void Destroy()
     {
         foreach (ISingleton singleton in Snapshot())

@@ -12,6 +12,16 @@ public class UIHeadPanel : BaseUI
 /// </summary>
 public class AutoFindPathTipPanel : BaseUI
 {
+    /// <summary>
+    /// Shows the tip while the user walks on their own, closes it otherwise.
+    /// </summary>
+    public static void ProcessShow()
+    {
+        if (!Singleton<MapTransferManager>.Instance.IsAutoFind)
+        {
+            UIControlCenter.UIManager.CloseUI(EnumUIType.AutoFindPathTipPanel);
+        }
+    }
 }
 
 /// <summary>
@@ -19,6 +29,18 @@ public class AutoFindPathTipPanel : BaseUI
 /// </summary>
 public class MainUI : BaseUI
 {
+    /// <summary>
+    /// Slides the skill buttons in (true) or out.
+    /// </summary>
+    public void RightControllerPlayTween(bool show)
+    {
+        GameObject right = ObjectCommon.GetChild(gameObject, "RightController", false);
+        if (right != null)
+        {
+            right.SetActive(show);
+        }
+    }
+
     public void HideHudPanel()
     {
         SetHudPanel(false);

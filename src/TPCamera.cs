@@ -8,6 +8,11 @@ public class TPCamera : MonoBehaviour
 {
     public static TPCamera instance;
 
+    /// <summary>
+    /// Where the sound is heard from: it follows the user.
+    /// </summary>
+    public Transform AudioListenerTransform;
+
     public delegate void CameraExtraMovementDelegate(TPCamera camera);
 
     void Awake()

@@ -3,12 +3,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using DG.Tweening;
+using MelreBex.Common.Utility;
 
 /// <summary>
 /// Bounce-arc drop effect: a vertical throw under constant negative acceleration, while x and z
 /// move linearly to the target.
 /// </summary>
-public class TrajectoryManager : MonoSingleton<TrajectoryManager>
+public class TrajectoryManager : MonoBehaviourSingleton<TrajectoryManager>
 {
     public delegate void VoidDelegate();
 

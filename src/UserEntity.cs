@@ -4,4 +4,35 @@
 public class UserEntity : PlayerEntity
 {
     public int level;
+    public int mountId;
+    public bool isMount;
+
+    /// <summary>
+    /// Plays the user's skills; it keeps the positions of the skills under way.
+    /// </summary>
+    public SkillPlayer skillPlayer;
+
+    public override EEntityType GetEntityType()
+    {
+        return EEntityType.User;
+    }
+
+    public void SetMount(int id)
+    {
+        mountId = id;
+        isMount = id != 0;
+    }
+
+    /// <summary>
+    /// Casts the skill in the given slot at the current target.
+    /// </summary>
+    public void CastSkill(int index)
+    {
+    }
+
+    protected override void PlayDead(long killerId)
+    {
+        base.PlayDead(killerId);
+        UserActionListener.ListenDeath(this);
+    }
 }

@@ -97,3 +97,17 @@ public static partial class Utilities
         }
     }
 }
+
+public static partial class Utilities
+{
+    /// <summary>
+    /// Turns go on or off; nothing for a missing object.
+    /// </summary>
+    public static void SetActive(UnityEngine.GameObject go, bool active)
+    {
+        if (go != null)
+        {
+            go.SetActive(active);
+        }
+    }
+}

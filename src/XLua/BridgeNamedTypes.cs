@@ -22,7 +22,6 @@ public class AStarController
 }
 public class AStarFindEventData { }
 public class AStarMapPathShow { }
-public class BaseEntity { }
 public delegate void BatchComplete(System.Collections.Generic.Dictionary<string, UnityEngine.Object> p0, object[] p1);
 public class Buff { }
 public class BuffItemUI { }
@@ -33,15 +32,6 @@ public class CostMoneyHelper
 }
 public class CumulativeLoginPrototype { }
 public class CumulativeRegisterPrototype { }
-public class CustomManager
-{
-    public delegate void MoveEndHandler();
-    public delegate void MoveHandler(UnityEngine.Vector3 p0);
-    public delegate void MoveStartHandler();
-    public delegate void MoveToPosHandle(UnityEngine.Vector3 p0);
-    public delegate void SpeedModiferHandle(float p0);
-    public delegate void UserPositionToUIHandle(UnityEngine.Vector3 p0);
-}
 public class DownLoaderManager
 {
     public enum EnumUpdateStatus { }
@@ -86,7 +76,6 @@ public class MessageBox { }
 public class MessageBoxCountDown { }
 public delegate void MoneyExchageConfirmHandler(EnumAttributeType p0, bool p1, bool p2);
 public class MoneyTemplateUI { }
-public class MountModule { }
 public class MountPrototype { }
 public delegate void MyAction();
 public delegate void MyThreadEventDelegate();
@@ -109,21 +98,8 @@ public class RewardRecoveryPrototype { }
 public class ShopPrototype { }
 public class ShrineItem { }
 public class ShrineRankItem { }
-public class SimpleWorld
-{
-    public enum E_LayerType { }
-}
-public class SkillMissiles { }
 public delegate bool TargetFilterHandler(BaseEntity p0);
-public class TargetManager
-{
-    public delegate bool DelegateSelectTargetFilter(BaseEntity p0);
-}
 public class TeamTargetPrototype { }
-public class TrajectoryManager
-{
-    public delegate void VoidDelegate();
-}
 public class TransformersColorData { }
 public class TransformersColorItem { }
 public class TransformersCostItem { }
@@ -202,6 +178,5 @@ namespace MelreBex.Common.Resource
 
 namespace SR.Follow
 {
-    public enum EnumCommondType { }
     public interface ICommand { }
 }

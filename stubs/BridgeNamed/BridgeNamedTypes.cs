@@ -63,13 +63,6 @@ public class EasyTouch
     public delegate void TwistHandler(Gesture p0);
 }
 public class Gesture { }
-public class iTween
-{
-    public delegate void CompleteMethod();
-    public delegate void CompleteObjMethod(object p0);
-    public delegate void UpdateMethod();
-    public delegate void UpdateObjMethod(object p0);
-}
 public class Localization
 {
     public delegate byte[] LoadFunction(string p0);
@@ -128,13 +121,6 @@ public class VirtualScreen
 {
     public delegate void On_ScreenResizeHandler();
 }
-public class vp_Timer
-{
-    public delegate void ArgCallback(object p0);
-    public delegate void Callback(float p0);
-    public delegate void FinalCallback();
-}
-
 namespace SimpleAI.Navigation
 {
     public interface IPathTerrain { }

@@ -1,0 +1,399 @@
+using UnityEngine;
+
+// The members that the world's files (PlayerModule, UserActionListener, the entities, the
+// attached effects) call on parts of the game that other issues bring in: each in its plainest
+// form, to be joined with the real class when it comes (MissionManager.cs and SurfaceManager.cs
+// are in src/ but not yet in the build).
+
+/// <summary>
+/// Plays the user's skills.
+/// </summary>
+public class SkillPlayer
+{
+    /// <summary>
+    /// Forgets the positions kept for the skills under way.
+    /// </summary>
+    public void ClearCachePos()
+    {
+    }
+}
+
+/// <summary>
+/// The user's missions: entities entering and leaving view, the mission logic under way.
+/// </summary>
+public class MissionManager : Singleton<MissionManager>
+{
+    public void EntityEnterView(BaseEntity entity)
+    {
+    }
+
+    public void EntityLeaveView(BaseEntity entity)
+    {
+    }
+
+    /// <summary>
+    /// Where the entity stands in the user's missions.
+    /// </summary>
+    public MissionStatusType GetMissionNPCType(BaseEntity entity)
+    {
+        return MissionStatusType.None;
+    }
+
+    /// <summary>
+    /// Stops walking to and doing mission steps.
+    /// </summary>
+    public void StopAllMissionLogic(bool clearTarget = true)
+    {
+    }
+
+    public void ChangeSceneFinish()
+    {
+    }
+
+    public void RefreshMountId(int mountId)
+    {
+    }
+}
+
+public enum MissionStatusType
+{
+    None,
+    NotComplete,
+}
+
+/// <summary>
+/// The small progress bar of timed actions (gathering ...).
+/// </summary>
+public class SmallProgressManager : Singleton<SmallProgressManager>
+{
+    public EnumUIType ShownType { get; private set; }
+    public bool IsShown { get; private set; }
+    private ActionQueue m_OnEnd;
+
+    /// <summary>
+    /// Shows the bar for seconds; when it runs out onFinish runs, when it is stopped onBreak.
+    /// </summary>
+    public void ShowSmallProgress(int textId, int sid, ActionQueue onFinish, ActionQueue onBreak, float seconds, EnumUIType type)
+    {
+        IsShown = true;
+        ShownType = type;
+        m_OnEnd = onBreak;
+        vp_Timer.In(seconds < 0f ? 0f : seconds, Finish);
+        m_Finish = onFinish;
+    }
+
+    private ActionQueue m_Finish;
+
+    private void Finish(float deltaTime)
+    {
+        if (!IsShown)
+        {
+            return;
+        }
+        IsShown = false;
+        if (m_Finish != null)
+        {
+            m_Finish.Run();
+        }
+    }
+
+    public void StopSmallProgressWithType(EnumUIType type)
+    {
+        if (IsShown && ShownType == type)
+        {
+            StopSmallProgress();
+        }
+    }
+
+    public void StopSmallProgress()
+    {
+        if (!IsShown)
+        {
+            return;
+        }
+        IsShown = false;
+        vp_Timer.Cancel(Finish);
+        if (m_OnEnd != null)
+        {
+            m_OnEnd.Run();
+        }
+    }
+}
+
+/// <summary>
+/// Actions run one after the other.
+/// </summary>
+public class ActionQueue
+{
+    private readonly System.Collections.Generic.List<MyAction> m_Actions = new System.Collections.Generic.List<MyAction>();
+
+    public void QueueAction(MyAction action)
+    {
+        m_Actions.Add(action);
+    }
+
+    public void Run()
+    {
+        foreach (MyAction action in m_Actions)
+        {
+            action();
+        }
+    }
+}
+
+/// <summary>
+/// The user's team.
+/// </summary>
+public class TeamModule : BaseObject
+{
+    public bool IsInTeam;
+    public bool IsFollow;
+    public bool IsCaptain;
+    public com.mile.common.message.TeamMember CaptainInfo;
+    public int TeamMemberCount;
+
+    /// <summary>
+    /// The member with that player id in the user's team, or null.
+    /// </summary>
+    public static com.mile.common.message.TeamMember GetMember(long playerId)
+    {
+        return null;
+    }
+
+    public void SendLeave()
+    {
+    }
+}
+
+public static class ModuleHelper
+{
+    public static TeamModule teamModule
+    {
+        get { return ModuleManager.Instance.GetModule<TeamModule>(); }
+    }
+}
+
+namespace SR.Follow
+{
+    public enum EnumCommondType
+    {
+        Attack,
+    }
+
+    /// <summary>
+    /// Makes the user follow the team's captain.
+    /// </summary>
+    public class FollowDirector : Singleton<FollowDirector>
+    {
+        public void StartFollow(long playerId)
+        {
+        }
+
+        public void RemoveCommand(EnumCommondType type)
+        {
+        }
+
+        public void Clear()
+        {
+        }
+    }
+
+    /// <summary>
+    /// Makes the user's pet follow and defend the user.
+    /// </summary>
+    public class PetFollowDirector : Singleton<PetFollowDirector>
+    {
+        public void ListionHit(BaseEntity attacker)
+        {
+        }
+    }
+}
+
+public class PetManager : Singleton<PetManager>
+{
+    public bool IsUserPet(long entityId)
+    {
+        return false;
+    }
+}
+
+/// <summary>
+/// The trade run: carrying goods, the escort car.
+/// </summary>
+public class RunBusinessManager : Singleton<RunBusinessManager>
+{
+    public bool HasCommodity()
+    {
+        return false;
+    }
+
+    public void PauseFlowCar()
+    {
+    }
+
+    public void PlayerRevive()
+    {
+    }
+}
+
+public class RunBusinessCommodityManager : Singleton<RunBusinessCommodityManager>
+{
+    public void IsAutoChangeIdentity(PkModePrototype mode)
+    {
+    }
+}
+
+/// <summary>
+/// The kind of a PK mode (PkMode "group").
+/// </summary>
+public enum EnumPKModeCampType
+{
+    Peace = 1,
+    WarGroup = 2,
+    PK = 3,
+    Identity = 4,
+}
+
+/// <summary>
+/// Walking to places across maps on its own.
+/// </summary>
+public class MapTransferManager : Singleton<MapTransferManager>
+{
+    public bool IsAutoFind { get; private set; }
+
+    public void StopAutoFind()
+    {
+        IsAutoFind = false;
+    }
+
+    public void ChangeSceneFinish()
+    {
+    }
+
+    public void ChangeFightState(long fightState)
+    {
+    }
+}
+
+public class MapManager : Singleton<MapManager>
+{
+    public void ClearPathList()
+    {
+    }
+}
+
+public class TreasureMapManager : Singleton<TreasureMapManager>
+{
+    public void StopTreasure()
+    {
+    }
+}
+
+public class ClimbTowerManager : Singleton<ClimbTowerManager>
+{
+    public void ExitOpenClimbTowerUI()
+    {
+    }
+}
+
+public class UserSkillManager : Singleton<UserSkillManager>
+{
+    public void CheckRedPoint()
+    {
+    }
+}
+
+public class DynamicLoadManager : Singleton<DynamicLoadManager>
+{
+    public void UpdatePos(Vector3 pos)
+    {
+    }
+}
+
+public class CustomManager : Singleton<CustomManager>
+{
+    public delegate void MoveEndHandler();
+    public delegate void MoveHandler(UnityEngine.Vector3 p0);
+    public delegate void MoveStartHandler();
+    public delegate void MoveToPosHandle(UnityEngine.Vector3 p0);
+    public delegate void SpeedModiferHandle(float p0);
+    public delegate void UserPositionToUIHandle(UnityEngine.Vector3 p0);
+
+    public UserPositionToUIHandle UserPositionToUI;
+}
+
+public class MountModule : BaseObject
+{
+    public static void SendMsgCGGetMountMsg(bool mount)
+    {
+    }
+}
+
+public class SurfaceManager : Singleton<SurfaceManager>
+{
+    public void ListenHit()
+    {
+    }
+}
+
+/// <summary>
+/// The planes (phases) of the scene an entity is seen in.
+/// </summary>
+public class PlanesManager : Singleton<PlanesManager>
+{
+    public void EnterPlanes(CharacterEntity entity)
+    {
+    }
+}
+
+/// <summary>
+/// The user's input; the layers the characters are drawn in.
+/// </summary>
+public class UserController
+{
+    public static int NpcLayer = LayerMask.NameToLayer("Default");
+    public static int InteractNpcLayer = LayerMask.NameToLayer("Default");
+    public static int InteractLightNpcLayer = LayerMask.NameToLayer("Default");
+    public static int PetLayer = LayerMask.NameToLayer("Default");
+}
+
+public enum EnumCinemaState
+{
+    None,
+    Playing,
+    Pause,
+}
+
+/// <summary>
+/// The cutscenes.
+/// </summary>
+public class CinemaManager : Singleton<CinemaManager>
+{
+    public EnumCinemaState CurrentState { get; private set; }
+}
+
+/// <summary>
+/// The missiles of skills in flight.
+/// </summary>
+public class SkillMissilesManager : Singleton<SkillMissilesManager>
+{
+    public SkillMissiles GetMissilesById(long id)
+    {
+        return null;
+    }
+}
+
+public class SkillMissiles : MonoBehaviour
+{
+}
+
+/// <summary>
+/// The object under which loaded things are placed.
+/// </summary>
+public class LoaderManager : MelreBex.Common.Utility.MonoBehaviourSingleton<LoaderManager>
+{
+    public Transform tran
+    {
+        get { return transform; }
+    }
+}
