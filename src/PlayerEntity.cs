@@ -13,6 +13,25 @@ public class PlayerEntity : CharacterEntity
     }
 
     /// <summary>
+    /// The model of the character's profession (ProfessionChoice "lowModel").
+    /// </summary>
+    public override string GetModelPath()
+    {
+        ProfessionChoicePrototype choice = Singleton<PrototypeManager>.Instance.GetPrototype<ProfessionChoicePrototype>((int)profession);
+        return choice == null ? string.Empty : choice.lowModel;
+    }
+
+    public override void BuildEntityEnd(PacketDistributed info)
+    {
+        base.BuildEntityEnd(info);
+        if (_characterInstance == null)
+        {
+            _characterInstance = Singleton<ActorManager>.Instance.GetCharacterInstance(GetModelPath(), this, 0);
+            _characterInstance.Create(GetModelPath(), LoadInstanceComplete, true, 1);
+        }
+    }
+
+    /// <summary>
     /// The attribute's value, as the server sends them; 0 when it was never set.
     /// </summary>
     public int GetIntAttribute(EnumAttributeType type)

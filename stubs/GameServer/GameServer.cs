@@ -2,7 +2,8 @@
 // the port given on its command line, cuts the client's stream into packets with the project's
 // own Packet class, decodes each with its message class and prints one line per message
 // (id, name, fields). Push sends a message to the connected clients; Answer registers a reply
-// built from a request (LoginService.cs: sign-in, roles, create-role, gate).
+// built from a request (LoginService.cs: sign-in, roles, create-role, gate; WorldService.cs: the
+// scene entered and the requests of the world).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -28,8 +29,14 @@ public class GameServer
     {
         m_Listener = new TcpListener(IPAddress.Loopback, port);
         m_Output = TextWriter.Synchronized(output);
+        World = new WorldService(this);
         new LoginService(this);
     }
+
+    /// <summary>
+    /// The world of the scene the user enters.
+    /// </summary>
+    public readonly WorldService World;
 
     public int Port
     {

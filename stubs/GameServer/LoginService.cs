@@ -78,5 +78,21 @@ public class LoginService
         G2CLoginResult result = new G2CLoginResult();
         result.Result = 1;
         yield return result;
+        // The login key starts with the role id (see Gate).
+        C2GLogin request = (C2GLogin)message;
+        long roleId;
+        long.TryParse(request.LoginKey.Split('-')[0], out roleId);
+        string roleName = string.Empty;
+        foreach (LoginRole role in RolesOf(m_Account))
+        {
+            if (role.RoleID == roleId)
+            {
+                roleName = role.RoleName;
+            }
+        }
+        foreach (PacketDistributed scene in m_Server.World.EnterScene(roleId, roleName))
+        {
+            yield return scene;
+        }
     }
 }

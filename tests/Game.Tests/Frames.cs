@@ -44,6 +44,7 @@ public sealed class Frames : IDisposable
         if (Game.Instance == null || !Game.Instance.isActiveAndEnabled)
         {
             SingletonManager.On_Update(Time.deltaTime);
+            SingletonManager.On_LateUpdate(Time.deltaTime);
         }
     }
 

@@ -1,0 +1,158 @@
+// Part of the game server stand-in: the world of the scene the user enters. Entering puts the
+// user and a few objects in view (an NPC, a monster, a device, a drop); it answers picking up
+// drops, reviving, changing the PK mode, gathering and being moved to a scene link, each reply
+// built from its request.
+using System;
+using System.Collections.Generic;
+using com.mile.common.message;
+
+public class WorldService
+{
+    public const long NpcId = 900001;
+    public const long MonsterId = 900002;
+    public const long DeviceId = 900003;
+    public const long DropId = 900004;
+
+    /// <summary>
+    /// Milliseconds a gather takes.
+    /// </summary>
+    public const int GatherTime = 3000;
+
+    /// <summary>
+    /// The user's character, from the last entered scene.
+    /// </summary>
+    private long m_UserId;
+
+    public WorldService(GameServer server)
+    {
+        server.Answer(MessageID.CGPickDevice, PickDevice);
+        server.Answer(MessageID.CGRebornThere, RebornThere);
+        server.Answer(MessageID.CGChangeAttackState, ChangeAttackState);
+        server.Answer(MessageID.CGGather, Gather);
+        server.Answer(MessageID.CGResetPos, ResetPos);
+    }
+
+    public static Vector3Info Vector(int x, int y, int z)
+    {
+        Vector3Info v = new Vector3Info();
+        v.X = x;
+        v.Y = y;
+        v.Z = z;
+        return v;
+    }
+
+    /// <summary>
+    /// The scene the role enters: itself, then the objects in view.
+    /// </summary>
+    public IEnumerable<PacketDistributed> EnterScene(long roleId, string roleName)
+    {
+        m_UserId = roleId;
+        GCEnterScene scene = new GCEnterScene();
+        scene.SceneId = 1;
+        PBCharacterInfo self = Character(roleId, 0, 0, roleName, 0, 0);
+        scene.MySelf = self;
+        yield return scene;
+
+        yield return Character(NpcId, 1001, 0, "村长", 1000, 1000);
+        PBCharacterInfo monster = Character(MonsterId, 2001, (int)EnumBID.Monster, "山贼", 2000, 2000);
+        monster.MasterName = roleName;
+        monster.AddBelongObjId(roleId);
+        yield return monster;
+
+        DeviceInfo device = new DeviceInfo();
+        device.ObjId = DeviceId;
+        device.Sid = 3001;
+        device.Pos = Vector(1500, 0, 500);
+        yield return device;
+
+        DeviceInfo drop = new DeviceInfo();
+        drop.ObjId = DropId;
+        drop.Bid = (int)EnumBID.Item;
+        drop.Sid = 10001;
+        drop.Pos = Vector(300, 0, 300);
+        drop.PlayerID = roleId;
+        yield return drop;
+    }
+
+    private static PBCharacterInfo Character(long id, int sid, int bid, string name, int x, int z)
+    {
+        PBCharacterInfo info = new PBCharacterInfo();
+        info.ObjId = id;
+        info.Sid = sid;
+        info.Bid = bid;
+        info.CharName = name;
+        info.Pos = Vector(x, 0, z);
+        info.Direction = Vector(0, 0, 100);
+        CharacterAttr pkMode = new CharacterAttr();
+        pkMode.Key = (int)EnumAttributeType.PKMode;
+        pkMode.Value = 1;
+        info.AddCharAttr(pkMode);
+        return info;
+    }
+
+    /// <summary>
+    /// Every drop asked for is picked up and leaves the view.
+    /// </summary>
+    private IEnumerable<PacketDistributed> PickDevice(PacketDistributed message)
+    {
+        CGPickDevice request = (CGPickDevice)message;
+        GCPickDevice picked = new GCPickDevice();
+        GCDelObject gone = new GCDelObject();
+        foreach (long id in request.objIdsList)
+        {
+            picked.AddObjIds(id);
+            gone.AddObjectIds(id);
+        }
+        yield return picked;
+        yield return gone;
+    }
+
+    private IEnumerable<PacketDistributed> RebornThere(PacketDistributed message)
+    {
+        CGRebornThere request = (CGRebornThere)message;
+        GCRebornThereResult result = new GCRebornThereResult();
+        result.Result = 1;
+        result.Type = request.Type;
+        result.FreeCount = 1;
+        result.RebornCount = 1;
+        yield return result;
+        GCPushReborn reborn = new GCPushReborn();
+        reborn.AddObjectIds(m_UserId);
+        reborn.Type = request.Type;
+        yield return reborn;
+    }
+
+    private IEnumerable<PacketDistributed> ChangeAttackState(PacketDistributed message)
+    {
+        CGChangeAttackState request = (CGChangeAttackState)message;
+        GCChangeAttackState result = new GCChangeAttackState();
+        result.Result = 1;
+        result.State = request.State;
+        yield return result;
+    }
+
+    /// <summary>
+    /// A gather started ends GatherTime milliseconds from now.
+    /// </summary>
+    private IEnumerable<PacketDistributed> Gather(PacketDistributed message)
+    {
+        CGGather request = (CGGather)message;
+        GCGather result = new GCGather();
+        result.State = request.State;
+        result.Guid = request.Guid;
+        result.Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + GatherTime;
+        yield return result;
+    }
+
+    /// <summary>
+    /// The user is put at the scene link's place (the scene's origin here).
+    /// </summary>
+    private IEnumerable<PacketDistributed> ResetPos(PacketDistributed message)
+    {
+        GCResetPos result = new GCResetPos();
+        result.ObjectId = m_UserId;
+        result.StopPos = Vector(0, 0, 0);
+        result.StopDirection = Vector(0, 0, 100);
+        yield return result;
+    }
+}

@@ -1,0 +1,279 @@
+using System.Linq;
+using com.mile.common.message;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The world against the server stand-in: the user's and others' movement, the entities in
+/// view, death and revive, PK mode, gather, world level and teleport.
+/// </summary>
+public class WorldTests
+{
+    public const long UserId = 100001;
+
+    /// <summary>
+    /// Tables and modules loaded, connected to the server stand-in, a fresh entity manager, and
+    /// the scene entered: the user and the objects in view.
+    /// </summary>
+    public static UserEntity Enter(TestServer test)
+    {
+        PrototypeTests.LoadTables();
+        test.Connect();
+        ModuleManager.RegisterAllModule();
+        Singleton<EntityManager>.Instance.On_Destroy();
+        EntityManager manager = Singleton<EntityManager>.Instance;
+        Singleton<SimpleWorld>.Instance.m_numberOfSide_wide = 100;
+        Singleton<SimpleWorld>.Instance.m_numberOfSide_hight = 100;
+        Singleton<DynamicEntityBlockMgr>.Instance.InitData();
+        foreach (PacketDistributed message in test.Server.World.EnterScene(UserId, "Tester"))
+        {
+            test.Server.Push(message);
+        }
+        Frames.Until(() => manager.User != null && manager.GetEntity(WorldService.DropId) != null);
+        return manager.User;
+    }
+
+    public static int Count(TestServer test, string part)
+    {
+        return test.Output.ToString().Split('\n').Count(line => line.Contains(part));
+    }
+
+    private static Vector3Info V(float x, float y, float z)
+    {
+        return new Vector3(x, y, z).ToPBVector3();
+    }
+
+    [Fact]
+    public void OwnMovementSendsMoveOnTurnOrIntervalAndStopOnce()
+    {
+        using (TestServer test = new TestServer())
+        {
+            UserEntity user = Enter(test);
+            EntitySendMoveComponent sender = new EntitySendMoveComponent(user);
+            user.forward = new Vector3(0, 0, 2);
+            sender.SendMove();
+            Frames.Until(() => Count(test, "CGSendMove") == 1);
+            Assert.Contains("CGSendMove {Pos={X=0, Y=0, Z=0}, Direction={X=0, Y=0, Z=100}, ObjectId=100001", test.Output.ToString());
+
+            // No turn: nothing more until half a second has passed.
+            sender.SendMove();
+            sender.UpdateSendMove();
+            Frames.Step();
+            Frames.Step();
+            Assert.Equal(1, Count(test, "CGSendMove"));
+            user.forward = new Vector3(1, 0, 0);
+            float sent = Time.time;
+            sender.SendMove();
+            Frames.Until(() => Count(test, "CGSendMove") == 2);
+            Frames.Until(() =>
+            {
+                sender.UpdateSendMove();
+                return Count(test, "CGSendMove") == 3;
+            });
+            Assert.InRange(Time.time - sent, 0.49f, 0.8f);
+
+            sender.StopSendMove();
+            sender.StopSendMove();
+            Frames.Until(() => Count(test, "CGStopMove") == 1);
+            PlayerModule.SendLookAt(new Vector3(0, 0, -3), user.entityId);
+            PlayerModule.PetSendMove(Vector3.zero, new Vector3(0, 0, 5), 7);
+            Frames.Until(() => Count(test, "CGPetSendMove") == 1);
+            Assert.Equal(1, Count(test, "CGStopMove"));
+            Assert.Contains("CGChangeDirection {ObjectId=100001, StopDirection={X=0, Y=0, Z=-300}}", test.Output.ToString());
+            Assert.Contains("CGPetSendMove {Pos={X=0, Y=0, Z=0}, Direction={X=0, Y=0, Z=100}, ObjectId=7}", test.Output.ToString());
+        }
+    }
+
+    [Fact]
+    public void OthersMoveStopTurnAndArePlacedButTheUsersEchoIsDropped()
+    {
+        using (TestServer test = new TestServer())
+        using (Frames frames = new Frames())
+        {
+            UserEntity user = Enter(test);
+            NPCEntity npc = Singleton<EntityManager>.Instance.GetEntity<NPCEntity>(WorldService.NpcId);
+            Assert.Equal(new Vector3(10, 0, 10), npc.position);
+
+            GCSendMove move = new GCSendMove();
+            move.ObjectId = npc.entityId;
+            move.Pos = V(10, 0, 10);
+            move.Direction = V(1, 0, 0);
+            test.Server.Push(move);
+            Frames.Until(() => npc.IsMoving);
+            Frames.Until(() => npc.position.x > 11f);
+            Assert.Equal(npc.position, npc.characterInstance.transform.position);
+
+            GCChangeDirection turn = new GCChangeDirection();
+            turn.ObjectId = npc.entityId;
+            turn.StopDirection = V(0, 0, -1);
+            test.Server.Push(turn);
+            Frames.Until(() => npc.forward == new Vector3(0, 0, -1));
+
+            GCStopMove stop = new GCStopMove();
+            stop.ObjectId = npc.entityId;
+            stop.StopPos = V(12, 0, 9);
+            stop.StopDirection = V(0, 0, 1);
+            test.Server.Push(stop);
+            Frames.Until(() => !npc.IsMoving);
+            Assert.Equal(new Vector3(12, 0, 9), npc.position);
+
+            GCResetPos reset = new GCResetPos();
+            reset.ObjectId = npc.entityId;
+            reset.StopPos = V(5, 0, 6);
+            reset.StopDirection = V(-1, 0, 0);
+            test.Server.Push(reset);
+            Frames.Until(() => npc.position == new Vector3(5, 0, 6));
+            Assert.Equal(new Vector3(-1, 0, 0), npc.forward);
+
+            move.ObjectId = user.entityId;
+            test.Server.Push(move);
+            Frames.Until(() => frames.Logged("收到了服务器下发的让主角移动的包"));
+            Assert.False(user.IsMoving);
+            Assert.Equal(Vector3.zero, user.position);
+        }
+    }
+
+    [Fact]
+    public void EntitiesComeIntoViewWithTheirRowsAndLeaveOnDelete()
+    {
+        using (TestServer test = new TestServer())
+        {
+            UserEntity user = Enter(test);
+            EntityManager manager = Singleton<EntityManager>.Instance;
+            NPCEntity npc = manager.GetEntity<NPCEntity>(WorldService.NpcId);
+            NPCEntity monster = manager.GetEntity<NPCEntity>(WorldService.MonsterId);
+            DeviceEntity device = manager.GetEntity<DeviceEntity>(WorldService.DeviceId);
+            Assert.Equal(EEntityType.User, user.GetEntityType());
+            Assert.Equal("村长", npc.entityName);
+            Assert.Equal("草药", device.entityName);
+            Assert.Equal(999, device.EntityAttribute.GetLongValue(3002));
+            Assert.Equal(1, monster.EntityAttribute.GetIntValue(EnumAttributeType.PKMode));
+
+            // The models load on the next frame, with the birth effect on the monster.
+            Frames.Until(() => monster.characterInstance != null && monster.characterInstance.transform.childCount > 0);
+            Assert.Equal("monster_shanzei", monster.characterInstance.gameObject.name);
+            Assert.Equal("npc_cunzhang", npc.characterInstance.gameObject.name);
+            Assert.Equal(new Vector3(20, 0, 20), monster.characterInstance.transform.position);
+
+            // Attributes: the first values are no change; a later one reports its difference.
+            Assert.Empty(monster.EntityAttribute.GetChangeValue());
+            PBCharacterInfo update = new PBCharacterInfo();
+            update.ObjId = monster.entityId;
+            update.Pos = V(20, 0, 20);
+            update.Direction = V(0, 0, 1);
+            CharacterAttr pk = new CharacterAttr();
+            pk.Key = (int)EnumAttributeType.PKMode;
+            pk.Value = 3;
+            update.AddCharAttr(pk);
+            test.Server.Push(update);
+            Frames.Until(() => monster.EntityAttribute.GetIntValue(EnumAttributeType.PKMode) == 3);
+            Assert.Equal(2, monster.EntityAttribute.GetChangeValue()[(int)EnumAttributeType.PKMode].GetSub());
+
+            // The monster belongs to the user alone; the NPC to anyone.
+            Assert.True(monster.CanAttack());
+            Assert.True(monster.IsBelongMonster());
+            Assert.Equal("Tester的私有", monster.GetMasterName());
+            Assert.True(npc.CanAttack());
+            Assert.False(monster.ContainBelongId(5));
+
+            // The monster's circle block: a ring between 2 and 3 units around it.
+            DynamicEntityBlockMgr blocks = Singleton<DynamicEntityBlockMgr>.Instance;
+            Assert.True(blocks.IsBlock(new Vector3(22.5f, 0, 22.5f)));
+            Assert.False(blocks.IsBlock(new Vector3(20.5f, 0, 20.5f)));
+            Assert.False(blocks.IsBlock(new Vector3(-5, 0, 0)));
+
+            GCDelObject del = new GCDelObject();
+            del.AddObjectIds(monster.entityId);
+            test.Server.Push(del);
+            Frames.Until(() => manager.GetEntity(WorldService.MonsterId) == null);
+            Assert.Null(monster.characterInstance);
+            Assert.False(blocks.IsBlock(new Vector3(22.5f, 0, 22.5f)));
+        }
+    }
+
+    [Fact]
+    public void UserDiesWithTheKillersNameAndRevivesThere()
+    {
+        using (TestServer test = new TestServer())
+        using (Frames frames = new Frames())
+        {
+            UserEntity user = Enter(test);
+            ReviveManager revive = Singleton<ReviveManager>.Instance;
+            GCPushObjDie die = new GCPushObjDie();
+            die.AddObjectIds(user.entityId);
+            die.IsTips = 1;
+            die.KillerName = "山贼";
+            die.KillerID = WorldService.MonsterId;
+            test.Server.Push(die);
+            Frames.Until(() => user.IsDeath);
+            Assert.Equal("山贼", revive.KillName);
+            Assert.True(revive.IsReviveUIOpen);
+            Assert.True(frames.Logged("tips: 被山贼击败了"));
+
+            PlayerModule.SendReborn(ReviveManager.EnumReviveType.There);
+            Frames.Until(() => !user.IsDeath);
+            Assert.Contains("CGRebornThere {Type=1}", test.Output.ToString());
+            Assert.False(revive.IsReviveUIOpen);
+            Assert.Equal(1, revive.UseFreeCount);
+            Assert.True(frames.Logged("主角复活坐标"));
+        }
+    }
+
+    [Fact]
+    public void PkModeChangeIsCheckedAndAnswered()
+    {
+        using (TestServer test = new TestServer())
+        using (Frames frames = new Frames())
+        {
+            UserEntity user = Enter(test);
+            // The mode the user has already: nothing goes out.
+            PlayerModule.SendChangeAttackState(1);
+            user.SetIntAttribute(EnumAttributeType.FightState, 1);
+            PlayerModule.SendChangeAttackState(2);
+            Assert.True(frames.Logged("tips: 战斗中不能切换模式"));
+            user.SetIntAttribute(EnumAttributeType.FightState, 0);
+
+            PlayerModule.SendChangeAttackState(3);
+            Frames.Until(() => frames.Logged("tips: 已切换到杀戮模式"));
+            Assert.Equal(1, Count(test, "CGChangeAttackState {"));
+            Assert.Contains("CGChangeAttackState {State=3}", test.Output.ToString());
+
+            // The mode's cool-down runs from the answer.
+            PlayerModule.SendChangeAttackState(2);
+            Assert.True(frames.Logged("tips: 10秒后才能切换模式"));
+        }
+    }
+
+    [Fact]
+    public void GatherWorldLevelAndTeleport()
+    {
+        using (TestServer test = new TestServer())
+        {
+            UserEntity user = Enter(test);
+            PlayerModule module = ModuleManager.Instance.GetModule<PlayerModule>();
+            int? called = null;
+            module.SendCGGather(3001, WorldService.DeviceId, 1, state => called = state);
+            Frames.Until(() => called.HasValue);
+            Assert.Equal(1, called.Value);
+            Assert.True(module.IsGather);
+            Assert.Contains("CGGather {Id=3001, Guid=900003, State=1}", test.Output.ToString());
+            // The progress bar runs for the gather's time, then the gather is over.
+            float started = Time.time;
+            Frames.Until(() => !module.IsGather);
+            Assert.InRange(Time.time - started, 2.5f, 3.2f);
+
+            GCPushServerLevelMsg level = new GCPushServerLevelMsg();
+            level.ServerLevel = 50;
+            level.NextTime = 1234;
+            level.ExpAdd = 25;
+            test.Server.Push(level);
+            Frames.Until(() => module.ServerLevel == 50);
+            Assert.Equal(0.25f, module.AddExp);
+
+            user.ForceMoveTo(new Vector3(40, 0, 40));
+            PlayerModule.SendMsgCGResetPos(7);
+            Frames.Until(() => user.position == Vector3.zero);
+            Assert.Contains("CGResetPos {SceneLinkId=7}", test.Output.ToString());
+        }
+    }
+}
