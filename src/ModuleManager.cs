@@ -25,6 +25,8 @@ public class ModuleManager : Singleton<ModuleManager>
         manager.Register(new PreferenceModule());
         manager.Register(new RechargeWelfareModule());
         manager.Register(new DailyGiftModule());
+        manager.Register(new PlayerModule());
+        manager.Register(new DropItemModule());
     }
 
     private void Register(BaseObject module)

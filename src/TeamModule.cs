@@ -30,6 +30,25 @@ public class TeamModule : BaseObject, IServerMessage
     }
 
     /// <summary>
+    /// Whether the user follows the captain around.
+    /// </summary>
+    public bool IsFollow;
+
+    public int TeamMemberCount
+    {
+        get { return m_Members.Count; }
+    }
+
+    /// <summary>
+    /// The member with that player id in the user's team, or null.
+    /// </summary>
+    public static TeamMember GetMember(long playerId)
+    {
+        TeamModule team = ModuleManager.Instance.GetModule<TeamModule>();
+        return team == null ? null : team.m_Members.Find(m => m.PlayerID == playerId);
+    }
+
+    /// <summary>
     /// The captain among the members; null out of a team.
     /// </summary>
     public TeamMember CaptainInfo

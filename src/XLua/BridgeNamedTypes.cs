@@ -22,22 +22,12 @@ public class AStarController
 }
 public class AStarFindEventData { }
 public class AStarMapPathShow { }
-public class BaseEntity { }
 public delegate void BatchComplete(System.Collections.Generic.Dictionary<string, UnityEngine.Object> p0, object[] p1);
 public class Buff { }
 public class BuffItemUI { }
 public class BuffPrototype { }
 public class CumulativeLoginPrototype { }
 public class CumulativeRegisterPrototype { }
-public class CustomManager
-{
-    public delegate void MoveEndHandler();
-    public delegate void MoveHandler(UnityEngine.Vector3 p0);
-    public delegate void MoveStartHandler();
-    public delegate void MoveToPosHandle(UnityEngine.Vector3 p0);
-    public delegate void SpeedModiferHandle(float p0);
-    public delegate void UserPositionToUIHandle(UnityEngine.Vector3 p0);
-}
 public class DownLoaderManager
 {
     public enum EnumUpdateStatus { }
@@ -79,7 +69,6 @@ public class MessageBox { }
 public class MessageBoxCountDown { }
 public delegate void MoneyExchageConfirmHandler(EnumAttributeType p0, bool p1, bool p2);
 public class MoneyTemplateUI { }
-public class MountModule { }
 public class MountPrototype { }
 public delegate void MyAction();
 public delegate void MyThreadEventDelegate();
@@ -100,21 +89,8 @@ public class RewardPackagePrototype { }
 public class RewardRecoveryPrototype { }
 public class ShrineItem { }
 public class ShrineRankItem { }
-public class SimpleWorld
-{
-    public enum E_LayerType { }
-}
-public class SkillMissiles { }
 public delegate bool TargetFilterHandler(BaseEntity p0);
-public class TargetManager
-{
-    public delegate bool DelegateSelectTargetFilter(BaseEntity p0);
-}
 public class TeamTargetPrototype { }
-public class TrajectoryManager
-{
-    public delegate void VoidDelegate();
-}
 public class TransformersColorData { }
 public class TransformersColorItem { }
 public class TransformersCostItem { }
@@ -188,6 +164,5 @@ namespace MelreBex.Common.Resource
 
 namespace SR.Follow
 {
-    public enum EnumCommondType { }
     public interface ICommand { }
 }

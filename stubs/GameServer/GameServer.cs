@@ -3,7 +3,7 @@
 // own Packet class, decodes each with its message class and prints one line per message
 // (id, name, fields). Push sends a message to the connected clients; Answer registers a reply
 // built from a request (LoginService.cs: sign-in, roles, create-role, gate; TeamService.cs: the
-// team and the war group).
+// team and the war group; WorldService.cs: the scene entered and the requests of the world).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -34,11 +34,17 @@ public class GameServer
     {
         m_Listener = new TcpListener(IPAddress.Loopback, port);
         m_Output = TextWriter.Synchronized(output);
+        World = new WorldService(this);
         new LoginService(this);
         Team = new TeamService(this);
         new ShopService(this);
         new GiftService(this);
     }
+
+    /// <summary>
+    /// The world of the scene the user enters.
+    /// </summary>
+    public readonly WorldService World;
 
     public int Port
     {

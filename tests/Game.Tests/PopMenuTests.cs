@@ -38,9 +38,12 @@ public class PopMenuTests : IDisposable
         PopMenu.Init();
         ModuleManager.Instance.UnRegisterAllModule();
         ModuleManager.RegisterAllModule();
-        Singleton<EntityManager>.Instance.UserId = User;
-        Singleton<EntityManager>.Instance.User = new UserEntity();
         server.Connect();
+        foreach (com.mile.common.message.PacketDistributed message in server.Server.World.EnterScene(User, "Tester"))
+        {
+            server.Server.Push(message);
+        }
+        Frames.Until(() => Singleton<EntityManager>.Instance.UserId == User);
     }
 
     internal static void TearDown(TestServer server)
