@@ -39,6 +39,7 @@ public class PopMenuTests : IDisposable
         ModuleManager.Instance.UnRegisterAllModule();
         ModuleManager.RegisterAllModule();
         server.Connect();
+        Singleton<EntityManager>.Instance.On_Destroy();
         foreach (com.mile.common.message.PacketDistributed message in server.Server.World.EnterScene(User, "Tester"))
         {
             server.Server.Push(message);

@@ -20,7 +20,14 @@ public sealed class TestServer : IDisposable
     {
         bool? connected = null;
         Singleton<NetManager>.Instance.Connect("127.0.0.1", Server.Port, ok => connected = ok);
-        Frames.Until(() => connected.HasValue && Server.ClientCount == 1);
+        try
+        {
+            Frames.Until(() => connected.HasValue && Server.ClientCount == 1);
+        }
+        catch (Exception)
+        {
+            throw new Exception("connect: " + connected + " clients " + Server.ClientCount);
+        }
         Assert.True(connected.Value);
     }
 
@@ -34,8 +41,14 @@ public sealed class TestServer : IDisposable
         File.WriteAllText(m_ServerList, "{\"Servers\":[{\"Id\":1,\"Name\":\"test\",\"Host\":\"127.0.0.1\",\"Port\":" + Server.Port + "}]}");
     }
 
+    /// <summary>
+    /// Leaves the world a test entered, so that nothing of it (a drop waiting to be picked up)
+    /// keeps sending, and disconnects.
+    /// </summary>
     public void Dispose()
     {
+        Singleton<DropItemManager>.Instance.Clear();
+        Singleton<EntityManager>.Instance.On_Destroy();
         NetManager.Instance.DisConnect();
         Server.Stop();
         if (m_ServerList != null)
