@@ -6,6 +6,7 @@ public enum EnumUIType
     None,
     [UIDefine("AutoFindPathTipPanel", typeof(AutoFindPathTipPanel))]
     AutoFindPathTipPanel,
+    [UIDefine("BuyMoneyPanel", typeof(BuyMoneyPanel))]
     BuyMoneyPanel,
     [UIDefine("DebugPanel", typeof(DebugPanel), true)]
     DebugPanel,
