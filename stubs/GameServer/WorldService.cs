@@ -1,6 +1,5 @@
 // Part of the game server stand-in: the world of the scene the user enters. Entering puts the
-// user and a few objects in view (an NPC, a monster, a device, a drop); it answers picking up
-// drops, reviving, changing the PK mode, gathering and being moved to a scene link, each reply
+// user and a few objects in view (an NPC, a monster, a device); it answers picking up drops, reviving, changing the PK mode, gathering and being moved to a scene link, each reply
 // built from its request.
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,6 @@ public class WorldService
     public const long NpcId = 900001;
     public const long MonsterId = 900002;
     public const long DeviceId = 900003;
-    public const long DropId = 900004;
 
     /// <summary>
     /// Milliseconds a gather takes.
@@ -64,14 +62,6 @@ public class WorldService
         device.Sid = 3001;
         device.Pos = Vector(1500, 0, 500);
         yield return device;
-
-        DeviceInfo drop = new DeviceInfo();
-        drop.ObjId = DropId;
-        drop.Bid = (int)EnumBID.Item;
-        drop.Sid = 10001;
-        drop.Pos = Vector(300, 0, 300);
-        drop.PlayerID = roleId;
-        yield return drop;
     }
 
     private static PBCharacterInfo Character(long id, int sid, int bid, string name, int x, int z)

@@ -37,10 +37,11 @@ public class iTween : MonoBehaviour
 
     /// <summary>
     /// Moves target along args["path"] at args["speed"] units a second, then calls
-    /// args["oncomplete"].
+    /// args["oncomplete"]; a move going on for target is replaced.
     /// </summary>
     public static void MoveTo(GameObject target, Hashtable args)
     {
+        Stop(target);
         iTween tween = target.AddComponent<iTween>();
         tween.m_Path = (Vector3[])args["path"];
         tween.m_Speed = args.ContainsKey("speed") ? (float)args["speed"] : 10f;

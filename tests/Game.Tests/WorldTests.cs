@@ -29,7 +29,7 @@ public class WorldTests
         {
             test.Server.Push(message);
         }
-        Frames.Until(() => manager.User != null && manager.GetEntity(WorldService.DropId) != null);
+        Frames.Until(() => manager.User != null && manager.GetEntity(WorldService.DeviceId) != null);
         return manager.User;
     }
 
