@@ -68,6 +68,7 @@ public class SmallProgressManager : Singleton<SmallProgressManager>
 {
     public EnumUIType ShownType { get; private set; }
     public bool IsShown { get; private set; }
+    private ActionQueue m_Finish;
     private ActionQueue m_OnEnd;
 
     /// <summary>
@@ -77,12 +78,10 @@ public class SmallProgressManager : Singleton<SmallProgressManager>
     {
         IsShown = true;
         ShownType = type;
+        m_Finish = onFinish;
         m_OnEnd = onBreak;
         vp_Timer.In(seconds < 0f ? 0f : seconds, Finish);
-        m_Finish = onFinish;
     }
-
-    private ActionQueue m_Finish;
 
     private void Finish(float deltaTime)
     {

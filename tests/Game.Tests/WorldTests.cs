@@ -182,7 +182,25 @@ public class WorldTests
             Assert.False(blocks.IsBlock(new Vector3(20.5f, 0, 20.5f)));
             Assert.False(blocks.IsBlock(new Vector3(-5, 0, 0)));
 
+            // Another player's pet, with its model and master.
+            PBCharacterInfo petInfo = new PBCharacterInfo();
+            petInfo.ObjId = 900010;
+            petInfo.Bid = (int)EnumBID.Pet;
+            petInfo.Sid = 1;
+            petInfo.Pos = V(8, 0, 8);
+            petInfo.Direction = V(0, 0, 1);
+            petInfo.MasterName = "Other";
+            petInfo.MasterUid = 100002;
+            test.Server.Push(petInfo);
+            Frames.Until(() => manager.GetEntity<OtherPetEntity>(900010) != null);
+            OtherPetEntity pet = manager.GetEntity<OtherPetEntity>(900010);
+            Assert.Equal(EEntityType.Pet, pet.GetEntityType());
+            Assert.Equal("Other", pet.GetMasterName());
+            Assert.Equal(100002, pet.masterId);
+            Assert.Equal("pet_baihu", pet.characterInstance.gameObject.name);
+
             GCDelObject del = new GCDelObject();
+            del.AddObjectIds(pet.entityId);
             del.AddObjectIds(monster.entityId);
             test.Server.Push(del);
             Frames.Until(() => manager.GetEntity(WorldService.MonsterId) == null);
