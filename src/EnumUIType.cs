@@ -42,6 +42,8 @@ public enum EnumUIType
     Panel_MessageBox,
     [UIDefine("DungeonFinishUI", typeof(DungeonFinishUI))]
     DungeonFinishUI,
+    [UIDefine("ReviveUI", typeof(ReviveUI))]
+    Panel_Revive,
     [UIDefine("NumberKeyboard", typeof(NumberKeyboardUI))]
     NumberKeyboard,
 }

@@ -21,7 +21,10 @@ public class ReviveManager : Singleton<ReviveManager>
     public string KillName { get; private set; }
     public int UseFreeCount { get; private set; }
     public int ReviveTime { get; private set; }
-    public bool IsReviveUIOpen { get; private set; }
+    public bool IsReviveUIOpen
+    {
+        get { return UIControlCenter.UIPanelManager.IsTopUIOpen(EnumUIType.Panel_Revive); }
+    }
 
     public void SetKillName(string name)
     {
@@ -40,14 +43,29 @@ public class ReviveManager : Singleton<ReviveManager>
 
     public void OpenReviveUI()
     {
-        if (canOpenUI)
+        if (canOpenUI && !IsReviveUIOpen)
         {
-            IsReviveUIOpen = true;
+            UIControlCenter.UIPanelManager.OpenTopUI(EnumUIType.Panel_Revive, UIPanelManager.TopDepth, 0, KillName);
         }
     }
 
     public void CloseReviveUI()
     {
-        IsReviveUIOpen = false;
+        UIControlCenter.UIPanelManager.CloseTopUI(EnumUIType.Panel_Revive);
+    }
+}
+
+/// <summary>
+/// The revive screen: who killed the user, and reviving here or in the city.
+/// </summary>
+public class ReviveUI : BaseUI
+{
+    protected override void SetUI(params object[] uiParams)
+    {
+        ObjectCommon.GetChildUILabel(gameObject, "killer").text = (string)uiParams[0];
+        UIExtraManager.SetButtonEventHandler(ObjectCommon.GetChild(gameObject, "btnThere"), EnumButtonEvent.OnClick,
+            (b, a, p1, p2) => PlayerModule.SendReborn(ReviveManager.EnumReviveType.There));
+        UIExtraManager.SetButtonEventHandler(ObjectCommon.GetChild(gameObject, "btnCity"), EnumButtonEvent.OnClick,
+            (b, a, p1, p2) => PlayerModule.SendReborn(ReviveManager.EnumReviveType.City));
     }
 }

@@ -127,6 +127,11 @@ public class UIPanelManager
         return ui;
     }
 
+    public bool IsTopUIOpen(EnumUIType uiType)
+    {
+        return m_TopUI.Exists(p => p.UIType == uiType);
+    }
+
     public void CloseTopUI(EnumUIType uiType)
     {
         UIInfoData info = m_TopUI.FindLast(p => p.UIType == uiType);

@@ -227,8 +227,10 @@ public class WorldTests
             Assert.Equal("山贼", revive.KillName);
             Assert.True(revive.IsReviveUIOpen);
             Assert.True(frames.Logged("tips: 被山贼击败了"));
+            GameObject screen = GameObject.Find("MainGame/UIRoot/ReviveUI");
+            Assert.Equal("山贼", screen.transform.Find("killer").GetComponent<UILabel>().text);
 
-            PlayerModule.SendReborn(ReviveManager.EnumReviveType.There);
+            UICamera.Notify(screen.transform.Find("btnThere").gameObject, "OnClick", null);
             Frames.Until(() => !user.IsDeath);
             Assert.Contains("CGRebornThere {Type=1}", test.Output.ToString());
             Assert.False(revive.IsReviveUIOpen);
