@@ -17,4 +17,8 @@ public enum EnumSystemOpen
     /// 运营活动
     /// </summary>
     PreferebceAct = 1088,
+    /// <summary>
+    /// 师徒
+    /// </summary>
+    Social_Novitiate = 1120,
 }

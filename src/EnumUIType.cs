@@ -24,6 +24,7 @@ public enum EnumUIType
     Panel_PowerSaving,
     Panel_PreferenceGridRewardUI,
     Panel_SmallProgress,
+    [UIDefine("SocialUI", typeof(SocialUI))]
     Panel_SocialUI,
     Panel_SurfaceUI,
     [UIDefine("RankUI", typeof(RankUI), true)]
@@ -39,6 +40,8 @@ public enum EnumUIType
     theMainUI,
     [UIDefine("MessageBox", typeof(MessageBoxUI))]
     Panel_MessageBox,
+    [UIDefine("MessageBoxCountDown", typeof(MessageBoxCountDown))]
+    Panel_MessageBoxCountDown,
     [UIDefine("DungeonFinishUI", typeof(DungeonFinishUI))]
     DungeonFinishUI,
     [UIDefine("NumberKeyboard", typeof(NumberKeyboardUI))]

@@ -41,4 +41,12 @@ public class FriendManager : Singleton<FriendManager>
         }
         return false;
     }
+
+    /// <summary>
+    /// Whether the player with that id is in the list of that type.
+    /// </summary>
+    public bool IsFriend(EnumFriendType type, long playerId)
+    {
+        return GetList(type).Exists(f => f != null && f.PlayerID == playerId);
+    }
 }

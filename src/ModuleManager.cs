@@ -27,6 +27,9 @@ public class ModuleManager : Singleton<ModuleManager>
         manager.Register(new DailyGiftModule());
         manager.Register(new PlayerModule());
         manager.Register(new DropItemModule());
+        manager.Register(new DungeonModule());
+        manager.Register(new MissionModule());
+        manager.Register(new NovitiateModule());
     }
 
     private void Register(BaseObject module)

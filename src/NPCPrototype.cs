@@ -59,10 +59,15 @@ public class NPCPrototype : BasePrototype
     public float[] BlockParam { get; private set; }
     public List<int> InteractionID { get; private set; }
     public bool acceptLight { get; private set; }
+    /// <summary>
+    /// What the NPC says when talked to ("dialogue").
+    /// </summary>
+    public string Dialogue { get; private set; }
 
     protected override void OnLoadData(XmlNode data)
     {
         ModelName = XmlUtil.GetAttribute<string>(data, "model");
+        Dialogue = XmlUtil.GetAttribute<string>(data, "dialogue");
         Level = XmlUtil.GetAttribute<int>(data, "level");
         float scale = XmlUtil.GetAttribute<float>(data, "scaleRate");
         ScaleRate = scale > 0f ? scale : 1f;

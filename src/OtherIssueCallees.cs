@@ -19,49 +19,6 @@ public class SkillPlayer
 }
 
 /// <summary>
-/// The user's missions: entities entering and leaving view, the mission logic under way.
-/// </summary>
-public class MissionManager : Singleton<MissionManager>
-{
-    public void EntityEnterView(BaseEntity entity)
-    {
-    }
-
-    public void EntityLeaveView(BaseEntity entity)
-    {
-    }
-
-    /// <summary>
-    /// Where the entity stands in the user's missions.
-    /// </summary>
-    public MissionStatusType GetMissionNPCType(BaseEntity entity)
-    {
-        return MissionStatusType.None;
-    }
-
-    /// <summary>
-    /// Stops walking to and doing mission steps.
-    /// </summary>
-    public void StopAllMissionLogic(bool clearTarget = true)
-    {
-    }
-
-    public void ChangeSceneFinish()
-    {
-    }
-
-    public void RefreshMountId(int mountId)
-    {
-    }
-}
-
-public enum MissionStatusType
-{
-    None,
-    NotComplete,
-}
-
-/// <summary>
 /// The small progress bar of timed actions (gathering ...).
 /// </summary>
 public class SmallProgressManager : Singleton<SmallProgressManager>
@@ -147,6 +104,11 @@ public static class ModuleHelper
     {
         get { return ModuleManager.Instance.GetModule<TeamModule>(); }
     }
+
+    public static NovitiateModule novitiateModule
+    {
+        get { return ModuleManager.Instance.GetModule<NovitiateModule>(); }
+    }
 }
 
 namespace SR.Follow
@@ -209,6 +171,14 @@ public class RunBusinessManager : Singleton<RunBusinessManager>
 
     public void PlayerRevive()
     {
+    }
+
+    /// <summary>
+    /// Walks the user to the NPC named by the setting (SysConfig FindNovitiateNpc).
+    /// </summary>
+    public static void FindNpc(string npc)
+    {
+        GameLog.LogCtrl.Debug("FindNpc " + npc);
     }
 }
 

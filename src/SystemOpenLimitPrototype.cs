@@ -21,9 +21,15 @@ public class SystemOpenLimitPrototype : BasePrototype
     /// </summary>
     public EnumSystemOpen UI { get; private set; }
 
+    /// <summary>
+    /// The user level the system opens at, from the "level" column; 0 when absent.
+    /// </summary>
+    public int OpenLevel { get; private set; }
+
     protected override void OnLoadData(XmlNode data)
     {
         UI = (EnumSystemOpen)XmlUtil.GetAttribute<int>(data, "ui");
+        OpenLevel = XmlUtil.GetAttribute<int>(data, "level");
     }
 
     /// <summary>

@@ -40,6 +40,14 @@ public class TeamModule : BaseObject, IServerMessage
     }
 
     /// <summary>
+    /// The members of the user's team, the user among them; empty out of a team.
+    /// </summary>
+    public List<TeamMember> CurrentTeamMemberList
+    {
+        get { return m_Members; }
+    }
+
+    /// <summary>
     /// The member with that player id in the user's team, or null.
     /// </summary>
     public static TeamMember GetMember(long playerId)

@@ -166,4 +166,13 @@ public class UIPanelManager
     {
         return OpenDoubleMessageBox(content, onConfirm, onCancel);
     }
+
+    /// <summary>
+    /// A box with the text and two buttons that counts down seconds: when they run out the
+    /// button of countDownType is pressed. Either button closes the box.
+    /// </summary>
+    public MessageBoxCountDown OpenMessageBoxCountDown(string content, EnumMessageBoxType type, OnTouchButtonHandler onConfirm, OnTouchButtonHandler onCancel, EnumMessageBoxCountDownType countDownType, float seconds)
+    {
+        return (MessageBoxCountDown)OpenTopUI(EnumUIType.Panel_MessageBoxCountDown, TopDepth, 0, content, type, onConfirm, onCancel, countDownType, seconds);
+    }
 }

@@ -111,3 +111,15 @@ public static partial class Utilities
         }
     }
 }
+
+public static partial class Utilities
+{
+    /// <summary>
+    /// A cool-down left, given in milliseconds, as "hh:mm:ss" (hours past a day counted on).
+    /// </summary>
+    public static string GetTimeColddownString(long milliseconds)
+    {
+        System.TimeSpan span = System.TimeSpan.FromMilliseconds(milliseconds < 0 ? 0 : milliseconds);
+        return string.Format("{0:00}:{1:00}:{2:00}", (int)span.TotalHours, span.Minutes, span.Seconds);
+    }
+}

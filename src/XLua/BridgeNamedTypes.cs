@@ -37,8 +37,6 @@ public enum EnumCheckPlayerTeamStatusType { }
 public enum EnumEquipOperateUIType { }
 public enum EnumIdentityType { }
 public enum EnumLeaveTeamDoNext { }
-public enum EnumMessageBoxCountDownType { }
-public enum EnumMessageBoxType { }
 public enum EnumTeamMemberType { }
 public class EquipDecomposeData { }
 public class EquipOperateUIData { }
@@ -66,7 +64,6 @@ public class LogicStateManager
 }
 public class MarketStallSimpleBag { }
 public class MessageBox { }
-public class MessageBoxCountDown { }
 public delegate void MoneyExchageConfirmHandler(EnumAttributeType p0, bool p1, bool p2);
 public class MoneyTemplateUI { }
 public class MountPrototype { }

@@ -3,7 +3,8 @@
 // own Packet class, decodes each with its message class and prints one line per message
 // (id, name, fields). Push sends a message to the connected clients; Answer registers a reply
 // built from a request (LoginService.cs: sign-in, roles, create-role, gate; TeamService.cs: the
-// team and the war group; WorldService.cs: the scene entered and the requests of the world).
+// team and the war group; WorldService.cs: the scene entered and the requests of the world;
+// MissionService.cs: tasks and the mentor system).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -39,12 +40,18 @@ public class GameServer
         Team = new TeamService(this);
         new ShopService(this);
         new GiftService(this);
+        Mission = new MissionService(this);
     }
 
     /// <summary>
     /// The world of the scene the user enters.
     /// </summary>
     public readonly WorldService World;
+
+    /// <summary>
+    /// The mission and mentor answers (MissionService.cs).
+    /// </summary>
+    public readonly MissionService Mission;
 
     public int Port
     {

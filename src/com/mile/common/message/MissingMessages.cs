@@ -498,6 +498,14 @@ namespace com.mile.common.message {
     public int Total { get => total_; set => SetTotal(value); }
     public void SetTotal(int value) { hasTotal = true; total_ = value; }
 
+    public const int typeFieldNumber = 3;
+    private bool hasType;
+    private int type_;
+    public bool HasType => hasType;
+    /// <summary>The task type (EnumMissionType) the progress is of.</summary>
+    public int Type { get => type_; set => SetType(value); }
+    public void SetType(int value) { hasType = true; type_ = value; }
+
     private int memoizedSerializedSize = -1;
     public override int SerializedSize() {
       int size = memoizedSerializedSize;
@@ -506,6 +514,7 @@ namespace com.mile.common.message {
       size = 0;
       if (HasStage) size += pb::CodedOutputStream.ComputeInt32Size(1, Stage);
       if (HasTotal) size += pb::CodedOutputStream.ComputeInt32Size(2, Total);
+      if (HasType) size += pb::CodedOutputStream.ComputeInt32Size(3, Type);
       memoizedSerializedSize = size;
       return size;
     }
@@ -514,6 +523,7 @@ namespace com.mile.common.message {
       int size = SerializedSize();
       if (HasStage) output.WriteInt32(1, Stage);
       if (HasTotal) output.WriteInt32(2, Total);
+      if (HasType) output.WriteInt32(3, Type);
     }
 
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
@@ -525,6 +535,7 @@ namespace com.mile.common.message {
             return result;
           case 8: result.Stage = input.ReadInt32(); break;
           case 16: result.Total = input.ReadInt32(); break;
+          case 24: result.Type = input.ReadInt32(); break;
           default: {
             break;
           }
