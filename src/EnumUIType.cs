@@ -25,6 +25,7 @@ public enum EnumUIType
     Panel_PowerSaving,
     Panel_PreferenceGridRewardUI,
     Panel_SmallProgress,
+    [UIDefine("SocialUI", typeof(SocialUI))]
     Panel_SocialUI,
     Panel_SurfaceUI,
     [UIDefine("RankUI", typeof(RankUI), true)]
@@ -40,6 +41,8 @@ public enum EnumUIType
     theMainUI,
     [UIDefine("MessageBox", typeof(MessageBoxUI))]
     Panel_MessageBox,
+    [UIDefine("MessageBoxCountDown", typeof(MessageBoxCountDown))]
+    Panel_MessageBoxCountDown,
     [UIDefine("DungeonFinishUI", typeof(DungeonFinishUI))]
     DungeonFinishUI,
     [UIDefine("ReviveUI", typeof(ReviveUI))]

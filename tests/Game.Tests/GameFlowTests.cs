@@ -20,6 +20,8 @@ public class GameFlowTests
         using (Frames frames = new Frames())
         {
             test.UseAsServerList();
+            // The start registers the modules; those other tests registered go first.
+            ModuleManager.Instance.UnRegisterAllModule();
             Game game = Frames.UseGame(EnumLanguageType.CN);
             game.enabled = true;
             try

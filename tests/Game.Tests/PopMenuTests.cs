@@ -36,6 +36,9 @@ public class PopMenuTests : IDisposable
         MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAtlas();
         UIControlCenter.UIManager.CloseAllUI();
         PopMenu.Init();
+        // Notices of modules that earlier tests dropped without releasing go with the old
+        // controller.
+        Singleton<MessageController>.Instance.On_Destroy();
         ModuleManager.Instance.UnRegisterAllModule();
         ModuleManager.RegisterAllModule();
         server.Connect();

@@ -7,7 +7,7 @@ using Xunit;
 /// </summary>
 public sealed class TestServer : IDisposable
 {
-    public readonly StringWriter Output = new StringWriter();
+    public readonly StringWriter Output = new LockedWriter();
     public readonly GameServer Server;
 
     public TestServer()
@@ -42,11 +42,13 @@ public sealed class TestServer : IDisposable
     }
 
     /// <summary>
-    /// Leaves the world a test entered, so that nothing of it (a drop waiting to be picked up)
-    /// keeps sending, and disconnects.
+    /// Leaves the world a test entered, so that nothing of it (a drop waiting to be picked up, an
+    /// open screen) stays for the next test, and disconnects.
     /// </summary>
     public void Dispose()
     {
+        UIControlCenter.UIManager.CloseAllUI();
+        UIControlCenter.UIPanelManager.CloseAllTopUI();
         Singleton<DropItemManager>.Instance.Clear();
         Singleton<EntityManager>.Instance.On_Destroy();
         NetManager.Instance.DisConnect();
@@ -59,4 +61,42 @@ public sealed class TestServer : IDisposable
 
     private string m_ServerList;
     private string m_ShippedList;
+}
+
+/// <summary>
+/// What the server prints, read by the test while the server's threads write it.
+/// </summary>
+public sealed class LockedWriter : StringWriter
+{
+    public override void Write(char value)
+    {
+        lock (this)
+        {
+            base.Write(value);
+        }
+    }
+
+    public override void Write(string value)
+    {
+        lock (this)
+        {
+            base.Write(value);
+        }
+    }
+
+    public override void WriteLine(string value)
+    {
+        lock (this)
+        {
+            base.WriteLine(value);
+        }
+    }
+
+    public override string ToString()
+    {
+        lock (this)
+        {
+            return base.ToString();
+        }
+    }
 }

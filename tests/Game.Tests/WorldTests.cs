@@ -19,7 +19,11 @@ public class WorldTests
     {
         PrototypeTests.LoadTables();
         test.Connect();
+        ModuleManager.Instance.UnRegisterAllModule();
         ModuleManager.RegisterAllModule();
+        // Effects cached by earlier tests went with the entities they were on.
+        Singleton<ParticleManager>.Instance.On_Destroy();
+        Singleton<ParticelAttachManager>.Instance.On_Destroy();
         Singleton<EntityManager>.Instance.On_Destroy();
         EntityManager manager = Singleton<EntityManager>.Instance;
         Singleton<SimpleWorld>.Instance.m_numberOfSide_wide = 100;
