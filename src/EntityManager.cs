@@ -54,6 +54,7 @@ public class EntityManager : Singleton<EntityManager>
     /// </summary>
     private void HandleEnterScene(int msgId, GCEnterScene msg)
     {
+        Singleton<SceneParamManager>.Instance.SetScene(msg.SceneId);
         if (!msg.HasMySelf)
         {
             return;

@@ -17,4 +17,16 @@ public enum EnumSystemOpen
     /// 运营活动
     /// </summary>
     PreferebceAct = 1088,
+    /// <summary>
+    /// 坐骑 (riding)
+    /// </summary>
+    Ride = 1030,
+    /// <summary>
+    /// The appearance screen's tabs, numbered as SurfaceManager.TryGetSurfaceId numbers the
+    /// kinds: 时装 (fashion), 坐骑 (mount), 翅膀 (wings), 变身 (transform).
+    /// </summary>
+    Apperance_fashion = 500,
+    Apperance_ride = 501,
+    Apperance_wing = 502,
+    Apperance_transformer = 503,
 }

@@ -19,12 +19,14 @@ public enum EnumUIType
     Panel_FriendOperateTipUI,
     [UIDefine("HelpNoteUI", typeof(HelpNoteUI))]
     Panel_Helpnote,
+    [UIDefine("NewSurfaceUI", typeof(NewSurfaceUI))]
     Panel_NewSurfaceUI,
     Panel_NovitiateDeleteUI,
     Panel_PowerSaving,
     Panel_PreferenceGridRewardUI,
     Panel_SmallProgress,
     Panel_SocialUI,
+    [UIDefine("SurfaceUI", typeof(SurfaceUI), true)]
     Panel_SurfaceUI,
     [UIDefine("RankUI", typeof(RankUI), true)]
     RankUI,

@@ -20,10 +20,32 @@ public class ItemPrototype : BasePrototype
     /// </summary>
     public string model { get; private set; }
 
+    /// <summary>
+    /// The kind of item (ItemType) and its sub-kind (for appearance items SurfaceDefine).
+    /// </summary>
+    public int type { get; private set; }
+    public int typeDetail { get; private set; }
+
+    /// <summary>
+    /// Whether it can be used from the package.
+    /// </summary>
+    public bool isUse { get; private set; }
+
+    /// <summary>
+    /// What using it gives: a row id (IntParam), or text such as "male,female" row ids.
+    /// </summary>
+    public int IntParam { get; private set; }
+    public string stringParam { get; private set; }
+
     protected override void OnLoadData(XmlNode data)
     {
         Desc = XmlUtil.GetAttribute<string>(data, "desc");
         bindingWay = XmlUtil.GetAttribute<int>(data, "bindingWay");
         model = XmlUtil.GetAttribute<string>(data, "model");
+        type = XmlUtil.GetAttribute<int>(data, "type");
+        typeDetail = XmlUtil.GetAttribute<int>(data, "typeDetail");
+        isUse = XmlUtil.GetAttribute<int>(data, "isUse") == 1;
+        IntParam = XmlUtil.GetAttribute<int>(data, "intParam");
+        stringParam = XmlUtil.GetAttribute<string>(data, "stringParam");
     }
 }

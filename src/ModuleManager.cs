@@ -27,6 +27,10 @@ public class ModuleManager : Singleton<ModuleManager>
         manager.Register(new DailyGiftModule());
         manager.Register(new PlayerModule());
         manager.Register(new DropItemModule());
+        manager.Register(new MountModule());
+        manager.Register(new TransformersModule());
+        manager.Register(new ExteriorModule());
+        manager.Register(new WingsModule());
     }
 
     private void Register(BaseObject module)

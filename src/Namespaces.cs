@@ -38,3 +38,19 @@ namespace Google.ProtocolBuffers.DescriptorProtos { }
 namespace Google.ProtocolBuffers.FieldAccess { }
 namespace MelreBex.Framework.Avatar { }
 namespace MelreBex.CoreLoader { }
+// Namespaces that SurfaceManager only imports.
+namespace GameUI { }
+namespace com.game.module.test { }
+namespace com.game.module.manager { }
+namespace com.game.module.Guild { }
+namespace com.game.module.UI { }
+namespace com.game.module.Notify { }
+namespace com.game.module.systemOpen { }
+namespace com.game.module.surface { }
+namespace com.game.module.EntityData { }
+namespace com.game.module.SkillEditor { }
+namespace com.game.sound { }
+namespace com.game.Public { }
+namespace com.game.Public.Confirm { }
+namespace com.game.Public.Message { }
+namespace com.u3d.bases.display.character { }

@@ -298,20 +298,6 @@ public class CustomManager : Singleton<CustomManager>
     public UserPositionToUIHandle UserPositionToUI;
 }
 
-public class MountModule : BaseObject
-{
-    public static void SendMsgCGGetMountMsg(bool mount)
-    {
-    }
-}
-
-public class SurfaceManager : Singleton<SurfaceManager>
-{
-    public void ListenHit()
-    {
-    }
-}
-
 /// <summary>
 /// The planes (phases) of the scene an entity is seen in.
 /// </summary>

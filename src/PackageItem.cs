@@ -30,4 +30,46 @@ public class PackageItem
             bind = info.IsBinding > 0;
         }
     }
+
+    /// <summary>
+    /// The stack's row: ItemPrototype for items, EquipPrototype for equipment, else null.
+    /// </summary>
+    public BasePrototype GetPrototype()
+    {
+        switch ((EnumBID)bid)
+        {
+            case EnumBID.Item:
+                return Singleton<PrototypeManager>.Instance.GetPrototype<ItemPrototype>(prototypeId);
+            case EnumBID.Equip:
+                return Singleton<PrototypeManager>.Instance.GetPrototype<EquipPrototype>(prototypeId);
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// The icon of the stack's row.
+    /// </summary>
+    public string icon
+    {
+        get
+        {
+            BasePrototype prototype = GetPrototype();
+            return prototype == null ? string.Empty : prototype.Icon;
+        }
+    }
+
+    /// <summary>
+    /// Asks the server to use one of the stack (CGUseItem).
+    /// </summary>
+    public void UseItem()
+    {
+        CGUseItem msg = PacketDistributed.CreatePacket(MessageID.CGUseItem) as CGUseItem;
+        if (info != null)
+        {
+            msg.Gid = info.Gid;
+            msg.Pid = info.Pid;
+        }
+        msg.Num = 1;
+        Singleton<NetManager>.Instance.Send(msg);
+    }
 }

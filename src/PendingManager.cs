@@ -18,6 +18,17 @@ public class PendingManager : Singleton<PendingManager>
         m_Pending[type] = type;
     }
 
+    /// <summary>
+    /// Starts the red dots of an appearance tab, none of its rows waiting yet.
+    /// </summary>
+    public void InitialDataPending(EnumSystemOpen type)
+    {
+        if (!(GetPendingData(type) is PendingSurface))
+        {
+            m_Pending[type] = new PendingSurface();
+        }
+    }
+
     public void RemovePending(EnumSystemOpen type)
     {
         m_Pending.Remove(type);

@@ -11,6 +11,20 @@ public class UserEntity : PlayerEntity
     public long warGroupId;
     public int mountId;
     public bool isMount;
+    public EnumSex sex;
+
+    /// <summary>
+    /// The transformation the server put the user in; 0 in the user's own form.
+    /// </summary>
+    public int svrTransformId;
+
+    /// <summary>
+    /// What the model wears: the transformation, mount, fashion and wings rows shown (0 none).
+    /// </summary>
+    public int ShownTransformId { get; private set; }
+    public int ShownMountId { get; private set; }
+    public int ShownExteriorId { get; private set; }
+    public int ShownWingsId { get; private set; }
 
     /// <summary>
     /// Plays the user's skills; it keeps the positions of the skills under way.
@@ -26,6 +40,47 @@ public class UserEntity : PlayerEntity
     {
         mountId = id;
         isMount = id != 0;
+    }
+
+    /// <summary>
+    /// Shows the user in the transformation (0 its own form); onDone runs when it is shown.
+    /// </summary>
+    public void ChangeTransform(int id, System.Action onDone)
+    {
+        ShownTransformId = id;
+        onDone?.Invoke();
+    }
+
+    /// <summary>
+    /// Shows the user on the mount (0 on foot).
+    /// </summary>
+    public void StartMount(int id, System.Action onDone)
+    {
+        ShownMountId = id;
+        onDone?.Invoke();
+    }
+
+    public void ReleaseMount()
+    {
+        ShownMountId = 0;
+    }
+
+    /// <summary>
+    /// Hangs the wings on the model.
+    /// </summary>
+    public void EquipHangingObjs(int id, System.Action onDone)
+    {
+        ShownWingsId = id;
+        onDone?.Invoke();
+    }
+
+    /// <summary>
+    /// Dresses the model in the fashion.
+    /// </summary>
+    public void ChangeExterior(int id, System.Action onDone)
+    {
+        ShownExteriorId = id;
+        onDone?.Invoke();
     }
 
     /// <summary>

@@ -69,7 +69,6 @@ public class MessageBox { }
 public class MessageBoxCountDown { }
 public delegate void MoneyExchageConfirmHandler(EnumAttributeType p0, bool p1, bool p2);
 public class MoneyTemplateUI { }
-public class MountPrototype { }
 public delegate void MyAction();
 public delegate void MyThreadEventDelegate();
 public enum NumeralChangeType { }
@@ -96,8 +95,6 @@ public class TransformersColorItem { }
 public class TransformersCostItem { }
 public class TransformersItemData { }
 public class TransformersLimitItem { }
-public class TransformersModule { }
-public class TransformersPrototype { }
 public class TransformersTimeData { }
 public class TransformersTimeItem { }
 public class TransformersUI { }
@@ -135,9 +132,6 @@ public class WarGroupSacrificeItemUI { }
 public class WarGroupWealItem { }
 public class WarGroupWealPrototype { }
 public class WeekActivityData { }
-public class WingsModule { }
-public class WingsPrototype { }
-
 namespace MelreBex.Common
 {
     public class CustomEvent

@@ -3,7 +3,8 @@
 // own Packet class, decodes each with its message class and prints one line per message
 // (id, name, fields). Push sends a message to the connected clients; Answer registers a reply
 // built from a request (LoginService.cs: sign-in, roles, create-role, gate; TeamService.cs: the
-// team and the war group; WorldService.cs: the scene entered and the requests of the world).
+// team and the war group; WorldService.cs: the scene entered and the requests of the world; SurfaceService.cs: the
+// mounts).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -39,7 +40,13 @@ public class GameServer
         Team = new TeamService(this);
         new ShopService(this);
         new GiftService(this);
+        Surface = new SurfaceService(this);
     }
+
+    /// <summary>
+    /// The role's mounts (SurfaceService.cs).
+    /// </summary>
+    public readonly SurfaceService Surface;
 
     /// <summary>
     /// The world of the scene the user enters.

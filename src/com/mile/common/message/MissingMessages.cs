@@ -713,12 +713,43 @@ namespace com.mile.common.message {
   }
 
   /// <summary>
-  /// One unlocked wing. No caller reads a field of it yet.
+  /// One unlocked wing: its Wings row and when it runs out (milliseconds since 1970; the row's
+  /// timeLimit below 0 means for ever).
   /// </summary>
   [global::System.Serializable]
   public class WingsInfoMsg : PacketDistributed {
-    public override int SerializedSize() { return 0; }
-    public override void WriteTo(pb::CodedOutputStream output) { }
+    public const int wingsIdFieldNumber = 1;
+    private bool hasWingsId;
+    private int wingsId_;
+    public bool HasWingsId => hasWingsId;
+    public int WingsId { get => wingsId_; set => SetWingsId(value); }
+    public void SetWingsId(int value) { hasWingsId = true; wingsId_ = value; }
+
+    public const int timeLimitFieldNumber = 2;
+    private bool hasTimeLimit;
+    private long timeLimit_;
+    public bool HasTimeLimit => hasTimeLimit;
+    public long TimeLimit { get => timeLimit_; set => SetTimeLimit(value); }
+    public void SetTimeLimit(long value) { hasTimeLimit = true; timeLimit_ = value; }
+
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+
+      size = 0;
+      if (HasWingsId) size += pb::CodedOutputStream.ComputeInt32Size(1, WingsId);
+      if (HasTimeLimit) size += pb::CodedOutputStream.ComputeInt64Size(2, TimeLimit);
+      memoizedSerializedSize = size;
+      return size;
+    }
+
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int size = SerializedSize();
+      if (HasWingsId) output.WriteInt32(1, WingsId);
+      if (HasTimeLimit) output.WriteInt64(2, TimeLimit);
+    }
+
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       WingsInfoMsg result = (WingsInfoMsg)_base;
       while (true) {
@@ -726,12 +757,15 @@ namespace com.mile.common.message {
         switch (tag) {
           case 0:
             return result;
+          case 8: result.WingsId = input.ReadInt32(); break;
+          case 16: result.TimeLimit = input.ReadInt64(); break;
           default: {
             break;
           }
         }
       }
     }
+
     public override bool IsInitialized() { return true; }
   }
   #endregion
