@@ -20,6 +20,7 @@ public enum EnumUIType
     Panel_FriendOperateTipUI,
     [UIDefine("HelpNoteUI", typeof(HelpNoteUI))]
     Panel_Helpnote,
+    [UIDefine("NewSurfaceUI", typeof(NewSurfaceUI))]
     Panel_NewSurfaceUI,
     Panel_NovitiateDeleteUI,
     Panel_PowerSaving,
@@ -27,6 +28,7 @@ public enum EnumUIType
     Panel_SmallProgress,
     [UIDefine("SocialUI", typeof(SocialUI))]
     Panel_SocialUI,
+    [UIDefine("SurfaceUI", typeof(SurfaceUI), true)]
     Panel_SurfaceUI,
     [UIDefine("RankUI", typeof(RankUI), true)]
     RankUI,

@@ -30,6 +30,10 @@ public class ModuleManager : Singleton<ModuleManager>
         manager.Register(new DungeonModule());
         manager.Register(new MissionModule());
         manager.Register(new NovitiateModule());
+        manager.Register(new MountModule());
+        manager.Register(new TransformersModule());
+        manager.Register(new ExteriorModule());
+        manager.Register(new WingsModule());
     }
 
     private void Register(BaseObject module)

@@ -26,4 +26,12 @@ public class SystemOpenLimitManager : Singleton<SystemOpenLimitManager>
         }
         return false;
     }
+
+    /// <summary>
+    /// Whether the system is open to the user, without a tip.
+    /// </summary>
+    public bool IsAlreadyOpen(EnumSystemOpen type)
+    {
+        return IsOpen(type, false);
+    }
 }

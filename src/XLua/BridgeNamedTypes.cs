@@ -66,7 +66,6 @@ public class MarketStallSimpleBag { }
 public class MessageBox { }
 public delegate void MoneyExchageConfirmHandler(EnumAttributeType p0, bool p1, bool p2);
 public class MoneyTemplateUI { }
-public class MountPrototype { }
 public delegate void MyAction();
 public delegate void MyThreadEventDelegate();
 public enum NumeralChangeType { }
@@ -93,8 +92,6 @@ public class TransformersColorItem { }
 public class TransformersCostItem { }
 public class TransformersItemData { }
 public class TransformersLimitItem { }
-public class TransformersModule { }
-public class TransformersPrototype { }
 public class TransformersTimeData { }
 public class TransformersTimeItem { }
 public class TransformersUI { }
@@ -132,9 +129,6 @@ public class WarGroupSacrificeItemUI { }
 public class WarGroupWealItem { }
 public class WarGroupWealPrototype { }
 public class WeekActivityData { }
-public class WingsModule { }
-public class WingsPrototype { }
-
 namespace MelreBex.Common
 {
     public class CustomEvent

@@ -4,7 +4,7 @@
 // (id, name, fields). Push sends a message to the connected clients; Answer registers a reply
 // built from a request (LoginService.cs: sign-in, roles, create-role, gate; TeamService.cs: the
 // team and the war group; WorldService.cs: the scene entered and the requests of the world;
-// MissionService.cs: tasks and the mentor system).
+// MissionService.cs: tasks and the mentor system; SurfaceService.cs: the mounts).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -41,7 +41,13 @@ public class GameServer
         new ShopService(this);
         new GiftService(this);
         Mission = new MissionService(this);
+        Surface = new SurfaceService(this);
     }
+
+    /// <summary>
+    /// The role's mounts (SurfaceService.cs).
+    /// </summary>
+    public readonly SurfaceService Surface;
 
     /// <summary>
     /// The world of the scene the user enters.
