@@ -59,6 +59,40 @@ public class CharacterInstance
         return t == null ? transform : t;
     }
 
+    /// <summary>
+    /// The animation the model plays now.
+    /// </summary>
+    public string CurrentAnimation { get; private set; }
+
+    public void PlayAnimation(string name, float speed, bool force)
+    {
+        CurrentAnimation = name;
+    }
+
+    /// <summary>
+    /// Puts the weapon in the model's hand; the placeholder art holds none.
+    /// </summary>
+    public void TakeUpWeapon()
+    {
+    }
+
+    /// <summary>
+    /// A copy of the model (with its bones), outside the entity's control.
+    /// </summary>
+    public GameObject GetModelClone()
+    {
+        if (gameObject == null)
+        {
+            return null;
+        }
+        GameObject clone = (GameObject)Object.Instantiate(gameObject);
+        foreach (CharacterInstanceLoaded loaded in clone.GetComponents<CharacterInstanceLoaded>())
+        {
+            Object.DestroyImmediate(loaded);
+        }
+        return clone;
+    }
+
     public void SetRotation(Vector3 eulerAngles)
     {
         transform.eulerAngles = eulerAngles;

@@ -98,6 +98,24 @@ public class CharacterEntity : BaseEntity
         LogicState = state;
     }
 
+    public void EnterState(EntityLogicStateType state, bool force, object param)
+    {
+        EnterState(state, force);
+    }
+
+    public void EnterMoveState(bool force, object param)
+    {
+        EnterState(EntityLogicStateType.Move, force);
+    }
+
+    /// <summary>
+    /// Gives the entity path-finding for walks by AIController.DoMove; with no map grid here the
+    /// walk goes straight.
+    /// </summary>
+    public void AttachAStarComponent()
+    {
+    }
+
     public void StopAudio()
     {
     }
@@ -204,6 +222,7 @@ public enum EntityLogicStateType
 {
     Idle,
     Dead,
+    Move,
 }
 
 /// <summary>

@@ -35,6 +35,25 @@ public class ChatModule : BaseObject
         Singleton<NetManager>.Instance.Send(request);
     }
 
+    /// <summary>
+    /// A speech bubble with text over the NPC for some seconds.
+    /// </summary>
+    public void CreateNpcBubble(CharacterEntity npc, string text, int seconds)
+    {
+        if (npc == null)
+        {
+            return;
+        }
+        GameObject bubble = new GameObject("NpcBubble" + npc.entityId);
+        if (UIControlCenter.UIParent != null)
+        {
+            bubble.transform.SetParent(UIControlCenter.UIParent.transform);
+        }
+        UILabel label = bubble.AddComponent<UILabel>();
+        label.text = text;
+        Object.Destroy(bubble, seconds);
+    }
+
     public void AddAutoPlay(string fileId)
     {
         AutoPlayQueue.Enqueue(fileId);

@@ -27,6 +27,7 @@ public class ModuleManager : Singleton<ModuleManager>
         manager.Register(new DailyGiftModule());
         manager.Register(new PlayerModule());
         manager.Register(new DropItemModule());
+        manager.Register(new DungeonModule());
     }
 
     private void Register(BaseObject module)

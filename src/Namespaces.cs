@@ -38,3 +38,4 @@ namespace Google.ProtocolBuffers.DescriptorProtos { }
 namespace Google.ProtocolBuffers.FieldAccess { }
 namespace MelreBex.Framework.Avatar { }
 namespace MelreBex.CoreLoader { }
+namespace SrResource { }

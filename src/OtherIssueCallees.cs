@@ -53,6 +53,29 @@ public class MissionManager : Singleton<MissionManager>
     public void RefreshMountId(int mountId)
     {
     }
+
+    private bool isPlayMovie;
+
+    public bool IsPlayMovie()
+    {
+        return isPlayMovie;
+    }
+
+    /// <summary>
+    /// A cutscene starts (the mission logic stops) or ends.
+    /// </summary>
+    public void PlayMovie(bool isPlay = true)
+    {
+        if (isPlay == isPlayMovie)
+        {
+            return;
+        }
+        isPlayMovie = isPlay;
+        if (isPlay)
+        {
+            StopAllMissionLogic(true);
+        }
+    }
 }
 
 public enum MissionStatusType
@@ -331,21 +354,6 @@ public class UserController
     public static int InteractNpcLayer = LayerMask.NameToLayer("Default");
     public static int InteractLightNpcLayer = LayerMask.NameToLayer("Default");
     public static int PetLayer = LayerMask.NameToLayer("Default");
-}
-
-public enum EnumCinemaState
-{
-    None,
-    Playing,
-    Pause,
-}
-
-/// <summary>
-/// The cutscenes.
-/// </summary>
-public class CinemaManager : Singleton<CinemaManager>
-{
-    public EnumCinemaState CurrentState { get; private set; }
 }
 
 /// <summary>

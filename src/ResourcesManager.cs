@@ -133,6 +133,37 @@ public partial class ResourcesManager : MonoBehaviourSingleton<ResourcesManager>
         return Object.Instantiate(prefab);
     }
 
+    /// <summary>
+    /// A new object made from the asset of the bundle, or null when there is none.
+    /// </summary>
+    public GameObject Load(string assetBundleName, string assetName, bool isSync, bool instantiate, int priority)
+    {
+        if (!instantiate)
+        {
+            return MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAsset<GameObject>(assetBundleName, assetName);
+        }
+        return MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAssetSyncWithInstantiate<GameObject>(assetBundleName, assetName);
+    }
+
+    /// <summary>
+    /// Destroys an object Load made.
+    /// </summary>
+    public void Delete(GameObject go, bool immediate)
+    {
+        if (go == null)
+        {
+            return;
+        }
+        if (immediate)
+        {
+            Object.DestroyImmediate(go);
+        }
+        else
+        {
+            Object.Destroy(go);
+        }
+    }
+
     public GameObject ResourcesInstance(GameObject prefab, Vector3 position, Quaternion rotation)
     {
         return (GameObject)Object.Instantiate(prefab, position, rotation);

@@ -22,6 +22,16 @@ public class UserEntity : PlayerEntity
         return EEntityType.User;
     }
 
+    /// <summary>
+    /// Whether the player's input moves the character; scripted walks turn it off.
+    /// </summary>
+    public bool ControllerOn { get; private set; } = true;
+
+    public void SetControllerOnOff(bool on)
+    {
+        ControllerOn = on;
+    }
+
     public void SetMount(int id)
     {
         mountId = id;

@@ -161,7 +161,8 @@ namespace UnityEngine
 
         /// <summary>
         /// Sets the component's serialized values from "field=value; field=value" (numbers,
-        /// text, true/false, enum names, "x,y,z" vectors; an asset field takes the asset's name).
+        /// text, true/false, enum names, "x,y,z" vectors, lists, arrays and plain classes as JSON;
+        /// an asset field takes the asset's name).
         /// </summary>
         private static void SetFields(Component component, string assignments, GameObject root)
         {
@@ -202,6 +203,8 @@ namespace UnityEngine
             return type == typeof(GameObject) ? (object)target : target.GetComponent(type);
         }
 
+        private static readonly JsonSerializerOptions s_ViewValueOptions = new JsonSerializerOptions { IncludeFields = true, Converters = { new System.Text.Json.Serialization.JsonStringEnumConverter() } };
+
         private static object Convert(string text, Type type)
         {
             if (type == typeof(string))
@@ -216,6 +219,11 @@ namespace UnityEngine
             {
                 string[] parts = text.Split(',');
                 return new Vector3(float.Parse(parts[0], System.Globalization.CultureInfo.InvariantCulture), float.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture), parts.Length > 2 ? float.Parse(parts[2], System.Globalization.CultureInfo.InvariantCulture) : 0f);
+            }
+            if (text.StartsWith("[") || text.StartsWith("{"))
+            {
+                // A list, array or plain class value written as JSON (enums by name).
+                return JsonSerializer.Deserialize(text, type, s_ViewValueOptions);
             }
             if (typeof(Object).IsAssignableFrom(type))
             {

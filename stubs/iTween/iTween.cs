@@ -1,5 +1,5 @@
 // Stand-in for the iTween tweening plug-in: the path move (MoveTo with "path", "speed" and
-// "oncomplete"), Hash and Stop, as the game calls them. The tween is a component on the moved
+// "oncomplete"), ShakePosition, Hash and Stop, as the game calls them. The tween is a component on the moved
 // object that walks the path at the given speed each frame and then calls the completion.
 using System.Collections;
 using UnityEngine;
@@ -21,6 +21,9 @@ public class iTween : MonoBehaviour
     private float m_Speed;
     private bool m_OrientToPath;
     private CompleteMethod m_OnComplete;
+    private Vector3 m_ShakeAmount;
+    private float m_ShakeTime;
+    private Vector3 m_ShakeOrigin;
 
     /// <summary>
     /// The arguments as name/value pairs.
@@ -59,8 +62,32 @@ public class iTween : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// Shakes target around its place by up to amount on each axis for time seconds, then puts it
+    /// back.
+    /// </summary>
+    public static void ShakePosition(GameObject target, Vector3 amount, float time)
+    {
+        iTween tween = target.AddComponent<iTween>();
+        tween.m_ShakeAmount = amount;
+        tween.m_ShakeTime = time;
+        tween.m_ShakeOrigin = target.transform.position;
+    }
+
     private void Update()
     {
+        if (m_Path == null)
+        {
+            m_ShakeTime -= Time.deltaTime;
+            if (m_ShakeTime > 0f)
+            {
+                transform.position = m_ShakeOrigin + new Vector3(Random.Range(-1f, 1f) * m_ShakeAmount.x, Random.Range(-1f, 1f) * m_ShakeAmount.y, Random.Range(-1f, 1f) * m_ShakeAmount.z);
+                return;
+            }
+            transform.position = m_ShakeOrigin;
+            Destroy(this);
+            return;
+        }
         float step = m_Speed * Time.deltaTime;
         while (m_Path != null && m_Next < m_Path.Length)
         {
