@@ -54,3 +54,4 @@ namespace com.game.Public { }
 namespace com.game.Public.Confirm { }
 namespace com.game.Public.Message { }
 namespace com.u3d.bases.display.character { }
+namespace SrResource { }

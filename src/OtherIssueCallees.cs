@@ -288,21 +288,6 @@ public class UserController
     public static int PetLayer = LayerMask.NameToLayer("Default");
 }
 
-public enum EnumCinemaState
-{
-    None,
-    Playing,
-    Pause,
-}
-
-/// <summary>
-/// The cutscenes.
-/// </summary>
-public class CinemaManager : Singleton<CinemaManager>
-{
-    public EnumCinemaState CurrentState { get; private set; }
-}
-
 /// <summary>
 /// The missiles of skills in flight.
 /// </summary>

@@ -33,11 +33,3 @@ public class SceneParamManager : Singleton<SceneParamManager>
         base.On_Destroy();
     }
 }
-
-/// <summary>
-/// The dungeon the user is in; 0 out of any dungeon.
-/// </summary>
-public class DungeonModule : BaseObject
-{
-    public int CurrentDungeonId;
-}
