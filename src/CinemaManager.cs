@@ -34,7 +34,11 @@ public class CinemaManager : Singleton<CinemaManager>
 
     private Action<object> m_Complete;
     private object m_Param;
-    private bool m_Listening;
+    /// <summary>
+    /// The MessageController heard for "cinema_cutscene_end"; a new one (after its On_Destroy) is
+    /// listened to again.
+    /// </summary>
+    private MessageController m_ListeningOn;
 
     /// <summary>
     /// Plays the cutscene with the id, ending the one playing first; complete(param) runs when it
@@ -61,10 +65,10 @@ public class CinemaManager : Singleton<CinemaManager>
             }
             return;
         }
-        if (!m_Listening)
+        if (m_ListeningOn != MessageController.Instance)
         {
             MessageController.Instance.AddNotification(CutsceneEndNotification, OnCutsceneEnd);
-            m_Listening = true;
+            m_ListeningOn = MessageController.Instance;
         }
         CurrentCutscene = cutscene;
         m_Complete = complete;
