@@ -1,10 +1,10 @@
 using System.Xml;
 
 /// <summary>
-/// One row of the Mount table: a mount model in one colour for one time limit. Rows of one
-/// model share modelGroupId; rows of one colour of it share colourId.
+/// A row of an appearance table with colours (Mount, Exterior, Wings): a model in one colour for
+/// one time limit. Rows of one model share modelGroupId; rows of one colour of it share colourId.
 /// </summary>
-public class MountPrototype : BasePrototype
+public abstract class SurfaceColourPrototype : BasePrototype
 {
     public string Desc { get; private set; }
     public int modelGroupId { get; private set; }
@@ -14,32 +14,6 @@ public class MountPrototype : BasePrototype
     /// </summary>
     public string color { get; private set; }
     /// <summary>
-    /// Days the mount lasts once unlocked; below 0 for ever.
-    /// </summary>
-    public int timeLimit { get; private set; }
-    public string timeLimitDesc { get; private set; }
-
-    protected override void OnLoadData(XmlNode data)
-    {
-        Desc = XmlUtil.GetAttribute<string>(data, "desc");
-        modelGroupId = XmlUtil.GetAttribute<int>(data, "modelGroupId");
-        colourId = XmlUtil.GetAttribute<int>(data, "colourId");
-        color = XmlUtil.GetAttribute<string>(data, "color");
-        timeLimit = XmlUtil.GetAttribute<int>(data, "timeLimit");
-        timeLimitDesc = XmlUtil.GetAttribute<string>(data, "timeLimitDesc");
-    }
-}
-
-/// <summary>
-/// One row of the Exterior table (fashion), laid out as the Mount table.
-/// </summary>
-public class ExteriorPrototype : BasePrototype
-{
-    public string Desc { get; private set; }
-    public int modelGroupId { get; private set; }
-    public int colourId { get; private set; }
-    public string color { get; private set; }
-    /// <summary>
     /// Days it lasts once unlocked; below 0 for ever.
     /// </summary>
     public int timeLimit { get; private set; }
@@ -57,29 +31,24 @@ public class ExteriorPrototype : BasePrototype
 }
 
 /// <summary>
-/// One row of the Wings table, laid out as the Mount table.
+/// One row of the Mount table.
 /// </summary>
-public class WingsPrototype : BasePrototype
+public class MountPrototype : SurfaceColourPrototype
 {
-    public string Desc { get; private set; }
-    public int modelGroupId { get; private set; }
-    public int colourId { get; private set; }
-    public string color { get; private set; }
-    /// <summary>
-    /// Days it lasts once unlocked; below 0 for ever.
-    /// </summary>
-    public int timeLimit { get; private set; }
-    public string timeLimitDesc { get; private set; }
+}
 
-    protected override void OnLoadData(XmlNode data)
-    {
-        Desc = XmlUtil.GetAttribute<string>(data, "desc");
-        modelGroupId = XmlUtil.GetAttribute<int>(data, "modelGroupId");
-        colourId = XmlUtil.GetAttribute<int>(data, "colourId");
-        color = XmlUtil.GetAttribute<string>(data, "color");
-        timeLimit = XmlUtil.GetAttribute<int>(data, "timeLimit");
-        timeLimitDesc = XmlUtil.GetAttribute<string>(data, "timeLimitDesc");
-    }
+/// <summary>
+/// One row of the Exterior table (fashion).
+/// </summary>
+public class ExteriorPrototype : SurfaceColourPrototype
+{
+}
+
+/// <summary>
+/// One row of the Wings table.
+/// </summary>
+public class WingsPrototype : SurfaceColourPrototype
+{
 }
 
 /// <summary>
