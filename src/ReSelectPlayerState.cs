@@ -33,11 +33,12 @@ public class ReSelectPlayerState : GameState
             #region 重新登录
             // 使用资源控制加载返回登录场景
             SingletonManager.Destroy();
-            // Server id and name are read before modules are unregistered, because the reset
-            // replaces the LoginModule instance.
+            // Server id and name and the account are read before modules are unregistered,
+            // because the reset replaces the LoginModule instance.
             LoginModule loginModule = ModuleManager.Instance.GetModule<LoginModule>();
             int serverId = loginModule.CurrentServerId;
             string serverName = loginModule.CurrentServerName;
+            long accountId = loginModule.AccountId;
 
             // 重置所有模块
             ModuleManager.Instance.UnRegisterAllModule();
@@ -50,6 +51,7 @@ public class ReSelectPlayerState : GameState
             loginModule = ModuleManager.Instance.GetModule<LoginModule>();
             loginModule.CurrentServerId = serverId;
             loginModule.CurrentServerName = serverName;
+            loginModule.AccountId = accountId;
 
             UIControlCenter.UIManager.OpenUI(EnumUIType.HeadUI);
             Singleton<AudioManager>.Instance.PlayAudio(2002);
@@ -57,6 +59,7 @@ public class ReSelectPlayerState : GameState
             MonoBehaviourSingleton<SceneResMgr>.GetInstance().LoadScene("pkg_scenefile_denglu.slr", "Scene_DengLu");
             // 等待返回服务器列表
             Singleton<MessageController>.Instance.AddNotification("login_getserverlist", HandleGetServerList);
+            Singleton<MessageController>.Instance.AddNotification("login_rolelist", HandleRoleList);
             loginModule = ModuleManager.Instance.GetModule<LoginModule>();
             loginModule.GetServerList();
 
@@ -70,6 +73,7 @@ public class ReSelectPlayerState : GameState
 	public override void LeaveState(GameState nextState)
 	{
         Singleton<MessageController>.Instance.RemoveNotification("login_getserverlist", HandleGetServerList);
+        Singleton<MessageController>.Instance.RemoveNotification("login_rolelist", HandleRoleList);
     }
 
 	/// <summary>
@@ -93,5 +97,13 @@ public class ReSelectPlayerState : GameState
         LoginModule module = ModuleManager.Instance.GetModule<LoginModule>();
         ServerData data = module.GetLastLoginServer();
         module.ConnectServer(data.Host, data.Port);
+    }
+
+    /// <summary>
+    /// The role list of the sign-in: the role selection follows.
+    /// </summary>
+    private void HandleRoleList(Notification notify)
+    {
+        Singleton<GameStateManager>.Instance.SetActiveState(GameStateType.SelectRoles);
     }
 }

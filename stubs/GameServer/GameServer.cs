@@ -36,7 +36,7 @@ public class GameServer
         m_Listener = new TcpListener(IPAddress.Loopback, port);
         m_Output = TextWriter.Synchronized(output);
         World = new WorldService(this);
-        new LoginService(this);
+        Login = new LoginService(this);
         Team = new TeamService(this);
         new ShopService(this);
         new GiftService(this);
@@ -53,6 +53,11 @@ public class GameServer
     /// The world of the scene the user enters.
     /// </summary>
     public readonly WorldService World;
+
+    /// <summary>
+    /// The accounts' roles (LoginService.cs).
+    /// </summary>
+    public readonly LoginService Login;
 
     /// <summary>
     /// The mission and mentor answers (MissionService.cs).

@@ -48,19 +48,27 @@ public class LoginService
         yield return result;
     }
 
+    /// <summary>
+    /// Makes a role of the account, as a create-role request does.
+    /// </summary>
+    public LoginRole AddRole(long account, int career, string roleName)
+    {
+        LoginRole role = new LoginRole();
+        role.RoleID = m_NextRoleId++;
+        role.Career = career;
+        role.RoleName = roleName;
+        role.RoleLevel = 1;
+        role.CreateTime = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        RolesOf(account).Add(role);
+        return role;
+    }
+
     private IEnumerable<PacketDistributed> CreateRole(PacketDistributed message)
     {
         C2LCreateRole request = (C2LCreateRole)message;
-        LoginRole role = new LoginRole();
-        role.RoleID = m_NextRoleId++;
-        role.Career = request.Career;
-        role.RoleName = request.RoleName;
-        role.RoleLevel = 1;
-        role.CreateTime = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
-        RolesOf(m_Account).Add(role);
         C2LCreateRoleResult result = new C2LCreateRoleResult();
         result.Result = 1;
-        result.Roles = role;
+        result.Roles = AddRole(m_Account, request.Career, request.RoleName);
         yield return result;
     }
 

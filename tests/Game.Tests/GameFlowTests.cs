@@ -1,16 +1,29 @@
+using System.Collections.Generic;
+using System.Linq;
 using MelreBex.Common.Utility;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
-/// The program's flow from its start to the role list and back, against the server stand-in.
+/// The program's flow from its start to the role screen, into the world, and back to the role
+/// screen by change character, against the server stand-in.
 /// </summary>
 public class GameFlowTests
 {
     private static GameState Active
     {
         get { return Singleton<GameStateManager>.Instance.ActiveState; }
+    }
+
+    private static List<Transform> Rows()
+    {
+        return ObjectCommon.GetChildUIGrid(UIControlCenter.UIManager.GetUIObject(EnumUIType.SelectRoleUI), "roles").GetChildList();
+    }
+
+    private static void Click(string button)
+    {
+        UICamera.Notify(UIControlCenter.UIManager.GetUIObject(EnumUIType.SelectRoleUI).transform.Find(button).gameObject, "OnClick", null);
     }
 
     [Fact]
@@ -47,27 +60,30 @@ public class GameFlowTests
                 Assert.Contains("recv 1001 C2LLogin {AccountID=", test.Output.ToString());
                 LoginModule login = ModuleManager.Instance.GetModule<LoginModule>();
                 Assert.Empty(login.PlayerInfos);
-                Assert.NotNull(UIControlCenter.UIManager.GetUIObject(EnumUIType.SelectRoleUI));
+                Assert.Empty(Rows());
 
-                // No role of career 201: one is made with the saved name, then the gate request.
+                // No role: enter makes one with the saved name and enters the world with it.
                 PlayerPrefs.SetString(LoginUITemp.key, "Tester");
-                Singleton<GameStateManager>.Instance.SetActiveState(GameStateType.BrinobexAlphaTest);
+                Click("btnEnter");
                 Assert.Null(UIControlCenter.UIManager.GetUIObject(EnumUIType.SelectRoleUI));
-                Frames.Until(() => test.Output.ToString().Contains("C2LGate"));
+                Frames.Until(() => Singleton<EntityManager>.Instance.User != null);
                 Assert.Contains("recv 1005 C2LCreateRole {Career=201, RoleName=\"Tester\"}", test.Output.ToString());
                 Assert.Contains("recv 1006 C2LGate {RoleID=100001}", test.Output.ToString());
+                Assert.Equal("Tester", Singleton<EntityManager>.Instance.User.entityName);
                 // With the role there, the gate request goes at once.
                 Singleton<GameStateManager>.Instance.SetActiveState(GameStateType.BrinobexAlphaTest);
                 Frames.Until(() => test.Output.ToString().Split("C2LGate").Length == 3);
                 Assert.Single(login.PlayerInfos);
 
                 // Change character: everything but the tables, modules' server and connection
-                // target is made anew, and the client signs in again to the last server.
+                // target is made anew; the client signs in again to the last server with the
+                // same account, and the role screen lists its roles, one made meanwhile.
+                long second = test.Server.Login.AddRole(login.AccountId, 202, "Second").RoleID;
                 PrototypeManager tables = Singleton<PrototypeManager>.Instance;
                 UIControlCenter oldCenter = Singleton<UIControlCenter>.Instance;
-                int signIns = test.Output.ToString().Split("C2LLogin").Length;
                 Singleton<GameStateManager>.Instance.SetActiveState(GameStateType.ReSelectPlayer);
-                Frames.Until(() => test.Output.ToString().Split("C2LLogin").Length > signIns);
+                Frames.Until(() => Active is SelectRolesState);
+                Assert.Equal(2, test.Output.ToString().Split("C2LLogin {AccountID=" + login.AccountId + ",").Length - 1);
                 Assert.Same(tables, Singleton<PrototypeManager>.Instance);
                 Assert.True(tables.GetTableCount<AudioPrototype>() > 0);
                 Assert.NotSame(oldCenter, Singleton<UIControlCenter>.Instance);
@@ -76,6 +92,14 @@ public class GameFlowTests
                 Assert.Equal("test", ModuleManager.Instance.GetModule<LoginModule>().CurrentServerName);
                 Assert.NotNull(UIControlCenter.UIManager.GetUIObject(EnumUIType.HeadUI));
                 Assert.Equal("Scene_DengLu", SceneManager.GetActiveScene().name);
+                Assert.Equal(new[] { "Tester", "Second" }, Rows().Select(row => row.Find("name").GetComponent<UILabel>().text));
+
+                // The second row, then enter: the gate request with its id, into the world as it.
+                UICamera.Notify(Rows()[1].gameObject, "OnClick", null);
+                Click("btnEnter");
+                Frames.Until(() => Singleton<EntityManager>.Instance.User != null);
+                Assert.Contains("recv 1006 C2LGate {RoleID=" + second + "}", test.Output.ToString());
+                Assert.Equal("Second", Singleton<EntityManager>.Instance.User.entityName);
 
                 // Without a LoginModule the test state falls back to the Login state.
                 ModuleManager.Instance.UnRegisterAllModule();
