@@ -42,13 +42,29 @@ public class CinemaManager : Singleton<CinemaManager>
 
     /// <summary>
     /// Plays the cutscene with the id, ending the one playing first; complete(param) runs when it
-    /// ends, or at once when there is no such cutscene.
+    /// ends, or at once when there is no such cutscene. The callback of the one ended runs just
+    /// before, so what it resumes (the quests) stays paused while the new one plays.
     /// </summary>
     public void PlayCutscene(int cutsceneId, Action<object> complete, object param)
     {
         if (CurrentState != EnumCinemaState.None)
         {
+            Action<object> replaced = m_Complete;
+            object replacedParam = m_Param;
+            m_Complete = null;
             EndCutscene();
+            if (replaced != null)
+            {
+                Action<object> own = complete;
+                complete = p =>
+                {
+                    replaced(replacedParam);
+                    if (own != null)
+                    {
+                        own(p);
+                    }
+                };
+            }
         }
         GameObject go = MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAssetSyncWithInstantiate<GameObject>(CutsceneBundle, "cutscene_" + cutsceneId);
         Cutscene cutscene = go == null ? null : go.GetComponent<Cutscene>();

@@ -50,11 +50,19 @@ public class EntityManager : Singleton<EntityManager>
     }
 
     /// <summary>
-    /// The user's own character, described by the scene entered.
+    /// The scene entered: its ground sized from its SceneMap row, with no block on it yet; the
+    /// dungeon the user is in (the scene's id in a dungeon, else 0); the user's own character, and
+    /// with the user in it, the scene change heard.
     /// </summary>
     private void HandleEnterScene(int msgId, GCEnterScene msg)
     {
         Singleton<SceneParamManager>.Instance.SetScene(msg.SceneId);
+        SceneMapPrototype scene = Singleton<SceneParamManager>.Instance.CurrentPrototype;
+        Singleton<SimpleWorld>.Instance.m_numberOfSide_wide = scene == null ? 0 : scene.width;
+        Singleton<SimpleWorld>.Instance.m_numberOfSide_hight = scene == null ? 0 : scene.height;
+        Singleton<DynamicEntityBlockMgr>.Instance.InitData();
+        bool dungeon = Singleton<SceneParamManager>.Instance.EquipType(EnumSceneType.Dungeon);
+        ModuleManager.Instance.GetModule<DungeonModule>().CurrentDungeonId = dungeon ? msg.SceneId : 0;
         if (!msg.HasMySelf)
         {
             return;
@@ -68,6 +76,7 @@ public class EntityManager : Singleton<EntityManager>
             User = new UserEntity();
         }
         Build(User, msg.MySelf);
+        UserActionListener.ListenTransfer();
     }
 
     private void HandleCharacterInfo(int msgId, PBCharacterInfo info)

@@ -56,10 +56,16 @@ public class PlayerEntity : CharacterEntity
     }
 
     /// <summary>
+    /// What the player wears, as the server last said (fashion, wings ...); null before.
+    /// </summary>
+    public ChangeEquipInfo EquipInfo { get; private set; }
+
+    /// <summary>
     /// The player put on other equipment.
     /// </summary>
     public void ChangeEquip(ChangeEquipInfo info, bool force)
     {
+        EquipInfo = info;
     }
 
     /// <summary>

@@ -245,6 +245,9 @@ public class SurfaceManager : Singleton<SurfaceManager>
         {
             user.ChangeTransform(user.svrTransformId, null);
             user.StartMount(user.mountId, null);
+            com.mile.common.message.ChangeEquipInfo own = user.EquipInfo ?? new com.mile.common.message.ChangeEquipInfo();
+            user.EquipHangingObjs(own.Wing, null);
+            user.ChangeExterior(own.FashionClothes, null);
         }
     }
     /// <summary>

@@ -86,10 +86,17 @@ public class SceneMapPrototype : BasePrototype
     /// 1 when the scene is a plane (phase) of the field, where mounting is allowed in a dungeon.
     /// </summary>
     public int isPlane { get; private set; }
+    /// <summary>
+    /// The ground's size in one-unit cells along x and z (SimpleWorld).
+    /// </summary>
+    public int width { get; private set; }
+    public int height { get; private set; }
 
     protected override void OnLoadData(XmlNode data)
     {
         sceneType = XmlUtil.GetAttribute<int>(data, "sceneType");
         isPlane = XmlUtil.GetAttribute<int>(data, "isPlane");
+        width = XmlUtil.GetAttribute<int>(data, "width");
+        height = XmlUtil.GetAttribute<int>(data, "height");
     }
 }

@@ -1,6 +1,7 @@
 // Part of the game server stand-in: the world of the scene the user enters. Entering puts the
-// user and a few objects in view (an NPC, a monster, a device); it answers picking up drops, reviving, changing the PK mode, gathering and being moved to a scene link, each reply
-// built from its request.
+// user and a few objects in view (an NPC, a monster, a device; in the dungeon two blocking NPCs),
+// and a test may move the user to another scene; it answers picking up drops, reviving, changing
+// the PK mode, gathering and being moved to a scene link, each reply built from its request.
 using System;
 using System.Collections.Generic;
 using com.mile.common.message;
@@ -10,6 +11,10 @@ public class WorldService
     public const long NpcId = 900001;
     public const long MonsterId = 900002;
     public const long DeviceId = 900003;
+    public const long GateId = 900004;
+    public const long BoulderId = 900005;
+    public const int FieldSceneId = 1;
+    public const int DungeonSceneId = 2;
 
     /// <summary>
     /// Milliseconds a gather takes.
@@ -20,6 +25,12 @@ public class WorldService
     /// The user's character, from the last entered scene.
     /// </summary>
     private long m_UserId;
+    private string m_UserName;
+
+    /// <summary>
+    /// The objects of the scene put in view.
+    /// </summary>
+    private readonly List<long> m_InView = new List<long>();
 
     public WorldService(GameServer server)
     {
@@ -45,23 +56,53 @@ public class WorldService
     public IEnumerable<PacketDistributed> EnterScene(long roleId, string roleName)
     {
         m_UserId = roleId;
+        m_UserName = roleName;
+        return ChangeScene(FieldSceneId);
+    }
+
+    /// <summary>
+    /// The user goes to the scene: what was in view leaves, then the scene with the user at its
+    /// origin, then its objects: in the field an NPC, a monster and a device; in the dungeon a
+    /// gate (a rectangle block) and a boulder (a ring block).
+    /// </summary>
+    public IEnumerable<PacketDistributed> ChangeScene(int sceneId)
+    {
+        if (m_InView.Count > 0)
+        {
+            GCDelObject gone = new GCDelObject();
+            m_InView.ForEach(id => gone.AddObjectIds(id));
+            m_InView.Clear();
+            yield return gone;
+        }
         GCEnterScene scene = new GCEnterScene();
-        scene.SceneId = 1;
-        PBCharacterInfo self = Character(roleId, 0, 0, roleName, 0, 0);
-        scene.MySelf = self;
+        scene.SceneId = sceneId;
+        scene.MySelf = Character(m_UserId, 0, 0, m_UserName, 0, 0);
         yield return scene;
 
-        yield return Character(NpcId, 1001, 0, "村长", 1000, 1000);
+        if (sceneId == DungeonSceneId)
+        {
+            yield return InView(Character(GateId, 4001, 0, "石门", 1000, 1000));
+            yield return InView(Character(BoulderId, 4002, 0, "巨石", 3000, 3000));
+            yield break;
+        }
+        yield return InView(Character(NpcId, 1001, 0, "村长", 1000, 1000));
         PBCharacterInfo monster = Character(MonsterId, 2001, (int)EnumBID.Monster, "山贼", 2000, 2000);
-        monster.MasterName = roleName;
-        monster.AddBelongObjId(roleId);
-        yield return monster;
+        monster.MasterName = m_UserName;
+        monster.AddBelongObjId(m_UserId);
+        yield return InView(monster);
 
         DeviceInfo device = new DeviceInfo();
         device.ObjId = DeviceId;
         device.Sid = 3001;
         device.Pos = Vector(1500, 0, 500);
+        m_InView.Add(DeviceId);
         yield return device;
+    }
+
+    private PBCharacterInfo InView(PBCharacterInfo info)
+    {
+        m_InView.Add(info.ObjId);
+        return info;
     }
 
     private static PBCharacterInfo Character(long id, int sid, int bid, string name, int x, int z)

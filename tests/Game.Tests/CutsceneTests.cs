@@ -129,4 +129,23 @@ public class CutsceneTests
             Assert.True(first == null);
         }
     }
+
+    [Fact]
+    public void ACutsceneStartedOverAnotherKeepsTheQuestsPausedUntilItEnds()
+    {
+        using (TestServer test = new TestServer())
+        {
+            WorldTests.Enter(test);
+            CinemaManager cinema = Singleton<CinemaManager>.Instance;
+            DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
+            // Event 105 plays cutscene 3001 (2.5 s), and 3001 again a second in.
+            module.TriggerEvent(105);
+            Cutscene first = cinema.CurrentCutscene;
+            Frames.Until(() => cinema.CurrentCutscene != first);
+            Assert.NotNull(cinema.CurrentCutscene);
+            Frames.Until(() => !Singleton<MissionManager>.Instance.IsPlayMovie());
+            Assert.Equal(EnumCinemaState.None, cinema.CurrentState);
+            Assert.Equal(0, module.CurrentEventId);
+        }
+    }
 }

@@ -1,13 +1,85 @@
 using System.Collections.Generic;
+using com.mile.common.message;
 using UnityEngine;
 using Xunit;
 
 /// <summary>
 /// Dungeon events: DungeonModule.TriggerEvent runs the actions of a DungeonEvent row through
-/// SignalManager, each handler reading its DungeonEventFunc row's parameters.
+/// SignalManager, each handler reading its DungeonEventFunc row's parameters; entering and
+/// leaving the dungeon scene.
 /// </summary>
 public class DungeonTests
 {
+    private static void Go(TestServer test, int sceneId)
+    {
+        foreach (PacketDistributed message in test.Server.World.ChangeScene(sceneId))
+        {
+            test.Server.Push(message);
+        }
+    }
+
+    [Fact]
+    public void DungeonGateAndBoulderBlockTheirCellsUntilTheyLeave()
+    {
+        using (TestServer test = new TestServer())
+        {
+            WorldTests.Enter(test);
+            EntityManager manager = Singleton<EntityManager>.Instance;
+            Go(test, WorldService.DungeonSceneId);
+            Frames.Until(() => manager.GetEntity(WorldService.BoulderId) != null);
+
+            // The gate's 4 by 2 around (10, 10), the boulder's ring 2 to 3 units around (30, 30);
+            // the field's monster ring at (20, 20) went with the field.
+            DynamicEntityBlockMgr blocks = Singleton<DynamicEntityBlockMgr>.Instance;
+            Assert.True(blocks.IsBlock(new Vector3(12.5f, 0, 11.5f)));
+            Assert.False(blocks.IsBlock(new Vector3(14.5f, 0, 10.5f)));
+            Assert.True(blocks.IsBlock(new Vector3(32.5f, 0, 32.5f)));
+            Assert.False(blocks.IsBlock(new Vector3(30.5f, 0, 30.5f)));
+            Assert.False(blocks.IsBlock(new Vector3(22.5f, 0, 22.5f)));
+
+            GCDelObject del = new GCDelObject();
+            del.AddObjectIds(WorldService.GateId);
+            del.AddObjectIds(WorldService.BoulderId);
+            test.Server.Push(del);
+            Frames.Until(() => manager.GetEntity(WorldService.BoulderId) == null);
+            Assert.False(blocks.IsBlock(new Vector3(12.5f, 0, 11.5f)));
+            Assert.False(blocks.IsBlock(new Vector3(32.5f, 0, 32.5f)));
+        }
+    }
+
+    [Fact]
+    public void InTheDungeonTheMainTaskWaitsUntilTheUserLeavesIt()
+    {
+        using (TestServer test = new TestServer())
+        {
+            WorldTests.Enter(test);
+            MissionManager missions = Singleton<MissionManager>.Instance;
+            DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
+            GCTaskListBack list = new GCTaskListBack();
+            TaskInfor task = new TaskInfor();
+            task.TaskID = 1001;
+            task.Status = (int)MissionStatusType.NotComplete;
+            list.AddTaskInfors(task);
+            test.Server.Push(list);
+            Go(test, WorldService.DungeonSceneId);
+            Frames.Until(() => module.CurrentDungeonId == WorldService.DungeonSceneId && missions.GetMissionInfo(1001) != null);
+            try
+            {
+                missions.ReceiveMainMission();
+                MissionInfo main = missions.GetMissionInfo(1001);
+                Assert.False(main.missionLogic.IsRunning);
+
+                Go(test, WorldService.FieldSceneId);
+                Frames.Until(() => module.CurrentDungeonId == 0);
+                Assert.True(main.missionLogic.IsRunning);
+            }
+            finally
+            {
+                missions.StopAllMissionLogic();
+                missions.ClearMission();
+            }
+        }
+    }
     private static List<object> Completions(out ControllerHandler handler)
     {
         List<object> done = new List<object>();

@@ -67,17 +67,31 @@ public class SurfaceTests : System.IDisposable
             surface.SetSurfaceType(EnumSystemOpen.Apperance_transformer);
             Assert.Equal(3, surface.GetCurrentGroupList()[0].ListTimes.Count);
 
-            // Previews go on the user; releasing them puts back what the server gave.
+            // Previews go on the user; closing the screen puts back what the server gave: the
+            // user's own form, on foot, its wings and fashion.
+            GCPushChangeEquip equip = new GCPushChangeEquip();
+            equip.Guid = user.entityId;
+            equip.EquipInfo = new ChangeEquipInfo();
+            equip.EquipInfo.Wing = 402;
+            equip.EquipInfo.FashionClothes = 301;
+            test.Server.Push(equip);
+            Frames.Until(() => user.EquipInfo != null);
             surface.PreviewTransform(502);
             Assert.Equal(502, user.ShownTransformId);
             surface.PreviewMount(201);
             Assert.Equal(0, user.ShownTransformId);
             Assert.Equal(201, user.ShownMountId);
             surface.PreviewWing(401);
+            surface.PreviewExterior(302);
             Assert.Equal(401, user.ShownWingsId);
-            surface.ReleasePrivew();
+            SurfaceUI screen = UIControlCenter.UIManager.GetUI<SurfaceUI>(EnumUIType.Panel_SurfaceUI);
+            UICamera.Notify(screen.transform.Find("btnClose").gameObject, "OnClick", null);
+            Frames.Until(() => !surface.IsOpenUI);
             Assert.Equal(0, user.ShownMountId);
             Assert.Equal(user.svrTransformId, user.ShownTransformId);
+            Assert.Equal(402, user.ShownWingsId);
+            Assert.Equal(301, user.ShownExteriorId);
+            SurfaceManager.OpenSurfaceUI();
 
             // ListenHit closes the open screen.
             surface.ListenHit();

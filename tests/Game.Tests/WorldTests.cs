@@ -26,9 +26,6 @@ public class WorldTests
         Singleton<ParticelAttachManager>.Instance.On_Destroy();
         Singleton<EntityManager>.Instance.On_Destroy();
         EntityManager manager = Singleton<EntityManager>.Instance;
-        Singleton<SimpleWorld>.Instance.m_numberOfSide_wide = 100;
-        Singleton<SimpleWorld>.Instance.m_numberOfSide_hight = 100;
-        Singleton<DynamicEntityBlockMgr>.Instance.InitData();
         foreach (PacketDistributed message in test.Server.World.EnterScene(UserId, "Tester"))
         {
             test.Server.Push(message);
