@@ -5,6 +5,12 @@
 public static partial class LangStringDefine
 {
     /// <summary>
+    /// "商城" / "充值": the shop's tabs of its wares and of the top-up page.
+    /// </summary>
+    public const int ShopTab = 7504;
+    public const int ShopChargeTab = 7505;
+
+    /// <summary>
     /// "我的元宝" / "我的金币": captions of the balance on the exchange panel.
     /// </summary>
     public const int MyYuanbaoMsg = 7510;

@@ -3,10 +3,11 @@
 // asset's name being the file name without its extension: .prefab files are views (one line per
 // object, "path: Component, Component(field=value; field=value)", "." for the root; a field of a
 // GameObject or component type takes "@path" for that object of the view, or its component, which
-// an earlier line must have added), .png/.jpg are textures, .ogg/.wav are
-// audio clips, .mat files are materials, anything else is a TextAsset. Resources.Load reads the
-// Resources folder under Application.dataPath the same way. Instantiate copies a GameObject the
-// way Unity does (serialized fields copied, Awake/OnEnable once the copy is whole).
+// an earlier line must have added; an array of them "@path,@path"), .png/.jpg are textures,
+// .ogg/.wav are audio clips, .mat files are materials, anything else is a TextAsset.
+// Resources.Load reads the Resources folder under Application.dataPath the same way. Instantiate
+// copies a GameObject the way Unity does (serialized fields copied, Awake/OnEnable once the copy
+// is whole).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -195,10 +196,21 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// The view's object at path ("." for the root), or its component of the field's type.
+        /// The view's object at path ("." for the root), or its component of the field's type;
+        /// for an array field, one such per path of "@a,@b".
         /// </summary>
         private static object Reference(GameObject root, string path, Type type)
         {
+            if (type.IsArray)
+            {
+                string[] paths = path.Split(',');
+                Array array = Array.CreateInstance(type.GetElementType(), paths.Length);
+                for (int i = 0; i < paths.Length; i++)
+                {
+                    array.SetValue(Reference(root, paths[i].Trim().TrimStart('@'), type.GetElementType()), i);
+                }
+                return array;
+            }
             GameObject target = path == "." ? root : Child(root, path);
             return type == typeof(GameObject) ? (object)target : target.GetComponent(type);
         }

@@ -23,6 +23,7 @@ public class MoneyTests : System.IDisposable
     public void ExchangeShowsBalanceCostAndGainThenSendsAndCloses()
     {
         UserEntity user = WorldTests.Enter(m_Test);
+        AssetBundleManager.Instance.LoadAtlas();
         user.SetIntAttribute(EnumAttributeType.YuanBao, 500);
         UIControlCenter.UIManager.CloseAllUI();
         // Opened for the currency wanted; SysConfig 2073: yuanbao (3) buys bound yuanbao (4) ten
@@ -30,6 +31,7 @@ public class MoneyTests : System.IDisposable
         UIControlCenter.UIManager.OpenMutexUI(false, EnumUIType.BuyMoneyPanel, false, (int)EnumAttributeType.LockYuanBao);
         GameObject panel = UIControlCenter.UIManager.GetUIObject(EnumUIType.BuyMoneyPanel);
         Assert.Equal("500", Text(panel, "MyNode/moneyNum"));
+        Assert.Equal("money_lockyuanbao", panel.transform.Find("GetNode/moneyIcon").GetComponent<UITexture>().mainTexture.name);
 
         UICamera.Notify(panel.transform.Find("CostNode").gameObject, "OnClick", null);
         GameObject keyboard = GameObject.Find("MainGame/UIRoot/NumberKeyboard");

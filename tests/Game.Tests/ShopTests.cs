@@ -35,18 +35,55 @@ public class ShopTests : System.IDisposable
         return (GameObject)Object.Instantiate(MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadUI(view));
     }
 
+    private static string Text(Transform root, string path)
+    {
+        return root.Find(path).GetComponent<UILabel>().text;
+    }
+
+    private static GameObject OpenShop(TestServer server, params object[] param)
+    {
+        WorldTests.Enter(server);
+        UIControlCenter.UIManager.OpenMutexUI(false, EnumUIType.ShopUI, false, param);
+        return UIControlCenter.UIManager.GetUIObject(EnumUIType.ShopUI);
+    }
+
     [Fact]
-    public void TopUpListsPacksOrdersUnpaidAndPlaysTheEffectOnSuccess()
+    public void ShopShowsItsGroupsAndTabsAndSelectsTheClickedOnes()
     {
         using (TestServer server = new TestServer())
         {
-            server.Connect();
-            GameObject page = Open("ShopChargeUI");
-            page.AddComponent<ShopChargeUI>();
+            GameObject shop = OpenShop(server);
+            Transform groups = shop.transform.Find("groups");
+            Assert.Equal(new[] { "道具", "珍宝" }, groups.Cast<Transform>().Select(g => Text(g, "name")));
+            Transform rows = groups.GetChild(0).Find("parent");
+            Assert.Equal(new[] { "药品", "材料" }, rows.Cast<Transform>().Select(r => Text(r, "selectName")));
+            Assert.Equal(-68f, rows.GetChild(1).localPosition.y);
+            Transform tabs = shop.transform.Find("tabs");
+            Assert.Equal(new[] { "商城/商城", "充值/充值" }, tabs.Cast<Transform>().Select(t => Text(t, "name") + "/" + Text(t, "selectName")));
+            Assert.True(tabs.GetChild(0).GetComponent<UIToggle>().value);
+            Assert.False(tabs.GetChild(0).Find("red").gameObject.activeSelf);
+
+            UICamera.Notify(rows.GetChild(1).gameObject, "OnClick", null);
+            ShopUI ui = shop.GetComponent<ShopUI>();
+            Assert.Equal(new[] { 1, 2 }, new[] { ui.SelectedGroup, ui.SelectedGroupSon });
+            UICamera.Notify(tabs.GetChild(1).gameObject, "OnClick", null);
+            Assert.Equal(new[] { false, true }, tabs.Cast<Transform>().Select(t => t.GetComponent<UIToggle>().value));
+            Assert.False(groups.gameObject.activeSelf);
+            Assert.Equal(EnumShopUIType.Charge, ui.SelectedPage);
+        }
+    }
+
+    [Fact]
+    public void TopUpTabListsPacksOrdersUnpaidAndPlaysTheEffectOnDelivery()
+    {
+        using (TestServer server = new TestServer())
+        {
+            GameObject shop = OpenShop(server);
+            UICamera.Notify(shop.transform.Find("tabs").GetChild(1).gameObject, "OnClick", null);
             Frames.Step();
-            Transform grid = page.transform.Find("sv/gd");
-            Assert.Equal(3, grid.childCount);
-            Assert.Equal("60元宝", grid.GetChild(0).Find("name").GetComponent<UILabel>().text);
+            Transform page = shop.transform.Find("page").GetChild(0);
+            Transform grid = page.Find("sv/gd");
+            Assert.Equal(new[] { "60元宝￥6", "300元宝￥30", "980元宝￥98" }, grid.Cast<Transform>().Select(c => Text(c, "name") + Text(c, "price")));
             Assert.True(grid.GetChild(0).Find("first").gameObject.activeSelf);
 
             UICamera.Notify(grid.GetChild(0).gameObject, "OnClick", null);
@@ -59,11 +96,18 @@ public class ShopTests : System.IDisposable
             delivered.State = 1;
             delivered.ChargeId = 11;
             server.Server.Push(delivered);
-            Frames.Until(() => page.transform.Find("goEffect").childCount > 0);
+            Frames.Until(() => page.Find("goEffect").childCount > 0);
             Assert.False(grid.GetChild(0).Find("first").gameObject.activeSelf);
 
-            UICamera.Notify(page.transform.Find("tanhao").gameObject, "OnClick", null);
+            UICamera.Notify(page.Find("tanhao").gameObject, "OnClick", null);
             Assert.NotNull(UIControlCenter.UIManager.GetUIObject(EnumUIType.Panel_Helpnote));
+
+            // The currencies' "+" opens the shop on the top-up page.
+            UIControlCenter.UIManager.CloseMutexUI(EnumUIType.ShopUI);
+            GameObject tree = Open("GiftNodeMoneyTree");
+            UICamera.Notify(tree.transform.Find("Character_Money_Item/Addition_Button").gameObject, "OnClick", null);
+            Object.Destroy(tree);
+            Assert.Equal(EnumShopUIType.Charge, UIControlCenter.UIManager.GetUI<ShopUI>(EnumUIType.ShopUI).SelectedPage);
         }
     }
 
@@ -81,62 +125,14 @@ public class ShopTests : System.IDisposable
         }
     }
 
-    private static ShopGroupItem Group()
-    {
-        GameObject go = (GameObject)Object.Instantiate(UIUtility.LoadUIControl("ShopGroupItem"));
-        ShopGroupItem group = go.GetComponent<ShopGroupItem>();
-        group.LblName = go.transform.Find("name").GetComponent<UILabel>();
-        group.GoBg = go.transform.Find("bg").gameObject;
-        group.TranParent = go.transform.Find("parent");
-        group.GoTemp = go.transform.Find("temp").gameObject;
-        return group;
-    }
-
     [Fact]
-    public void ShopAndRankGroupsLayOutTheirRowsAndRegisterThem()
+    public void RankGroupsListTheirRanksAndSelectOnClick()
     {
-        UIControlCenter.UIManager.OpenMutexUI(false, EnumUIType.ShopUI, false);
-        var shopDict = Singleton<PrototypeManager>.Instance.GetTableList<ShopPrototype>()
-            .GroupBy(p => p.ShopId).ToDictionary(s => s.Key, s => s.GroupBy(p => p.GroupId)
-            .ToDictionary(g => g.Key, g => g.GroupBy(p => p.GroupSonId).ToDictionary(x => x.Key, x => x.ToList())));
-        ShopGroupItem group = Group();
-        group.Init(new Hashtable { { "name", "道具" }, { "id", 1 } }, 1, shopDict);
-        Assert.Equal("道具", group.LblName.text);
-        Assert.Equal(2, group.TranParent.childCount);
-        Transform second = group.TranParent.GetChild(1);
-        Assert.Equal("材料", second.Find("name").GetComponent<UILabel>().text);
-        Assert.Equal(-68f, second.localPosition.y);
-        Assert.Single(group.Tweens);
-        UICamera.Notify(second.gameObject, "OnClick", null);
-        ShopUI shop = UIControlCenter.UIManager.GetUI<ShopUI>(EnumUIType.ShopUI);
-        Assert.Equal(1, shop.SelectedGroup);
-        Assert.Equal(2, shop.SelectedGroupSon);
-
         UIControlCenter.UIManager.OpenMutexUI(false, EnumUIType.RankUI, false);
-        ShopGroupItem ranks = Group();
+        ShopGroupItem ranks = ((GameObject)Object.Instantiate(UIUtility.LoadUIControl("ShopGroupItem"))).GetComponent<ShopGroupItem>();
         ranks.InitRank(new Hashtable { { "name", "个人" }, { "id", 1 } });
         Assert.Equal(new[] { "等级榜", "战力榜" }, ranks.TranParent.Cast<Transform>().Select(t => t.Find("name").GetComponent<UILabel>().text));
         UICamera.Notify(ranks.TranParent.GetChild(1).gameObject, "OnClick", null);
         Assert.Equal(2, UIControlCenter.UIManager.GetUI<RankUI>(EnumUIType.RankUI).SelectedRank);
-    }
-
-    [Fact]
-    public void ShopTabShowsItsNameSelectionAndRedDot()
-    {
-        GameObject go = (GameObject)Object.Instantiate(UIUtility.LoadUIControl("ShopToggleItem"));
-        ShopToggleItem tab = go.GetComponent<ShopToggleItem>();
-        tab.LblNames = new[] { go.transform.Find("name").GetComponent<UILabel>(), go.transform.Find("selectName").GetComponent<UILabel>() };
-        tab.GoRed = go.transform.Find("red").gameObject;
-        go.GetComponent<UIToggle>().optionCanBeNone = true;
-        tab.Init("商城", 3, true, 7);
-        Assert.Equal(7, tab.ID);
-        Assert.All(tab.LblNames, l => Assert.Equal("商城", l.text));
-        UIToggle toggle = go.GetComponent<UIToggle>();
-        Assert.True(toggle.value);
-        Assert.Equal(3, toggle.group);
-        tab.Select(false);
-        Assert.False(toggle.value);
-        tab.ShowRedPoint(false);
-        Assert.False(tab.GoRed.activeSelf);
     }
 }
