@@ -4,7 +4,7 @@ using com.mile.common.message;
 /// <summary>
 /// The gift messages of the welfare screen: the level gifts and online rewards got, and their
 /// claims; it keeps the state in GiftManager and tells the screens ("gift_level_refresh",
-/// "gift_online_refresh", with the row id).
+/// "gift_online_refresh") of each row whose state came, by the row id.
 /// </summary>
 public class GiftOnlineModule : BaseObject, IServerMessage
 {
@@ -39,7 +39,10 @@ public class GiftOnlineModule : BaseObject, IServerMessage
     private void HandleLevelGiftInfo(int id, GCLevelGiftInfo msg)
     {
         Singleton<GiftManager>.Instance.SetLevelGot(msg.levelGiftIdList);
-        Singleton<MessageController>.Instance.SendNotification("gift_level_refresh");
+        foreach (int level in GiftManager.GetMapLevel().Keys)
+        {
+            Singleton<MessageController>.Instance.SendNotification("gift_level_refresh", null, level);
+        }
     }
 
     private void HandleGetLevelGiftResult(int id, GCGetLevelGiftResult msg)
@@ -60,7 +63,10 @@ public class GiftOnlineModule : BaseObject, IServerMessage
             got.Add(reward.OnlineId);
         }
         Singleton<GiftManager>.Instance.SetOnline(msg.GetTime, got);
-        Singleton<MessageController>.Instance.SendNotification("gift_online_refresh");
+        foreach (int online in GiftManager.GetMapOnline().Keys)
+        {
+            Singleton<MessageController>.Instance.SendNotification("gift_online_refresh", null, online);
+        }
     }
 
     private void HandleGetOnlineGiftResult(int id, GCGetOnlineGiftResult msg)

@@ -204,12 +204,13 @@ public class TimeManager : Singleton<TimeManager>
     {
         // time is milliseconds from now. Example: 90,061,000 gives 1 day 1 hour 1 minute, and
         // seconds are dropped.
-        DateTime residue = currenTime.AddMilliseconds(time);
+        DateTime now = currenTime;
+        DateTime residue = now.AddMilliseconds(time);
         // Zero or negative shows all three units as 0.
-        if (residue <= currenTime)
+        if (residue <= now)
             return string.Format("0{0} 0{1} 0{2}", LangStringDefine.GetString(8406), LangStringDefine.GetString(8407), LangStringDefine.GetString(8408));
 
-        TimeSpan temp = residue - currenTime;
+        TimeSpan temp = residue - now;
         return string.Format("{0}{1} {2}{3} {4}{5}", temp.Days, LangStringDefine.GetString(8406), temp.Hours, LangStringDefine.GetString(8407), temp.Minutes, LangStringDefine.GetString(8408));
     }
 

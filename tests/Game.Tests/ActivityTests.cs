@@ -125,6 +125,7 @@ public class ActivityTests : System.IDisposable
             TimeManager.setServerTime(local + 3600 * 1000L);
             Assert.InRange(TimeManager.GetTimeStamp() - local, 3599000L, 3601000L);
             Assert.Equal("02:05", clock.GetResidueTimeFormat(125000));
+            Assert.Equal("0天 1时 0分", clock.GetTimeFormat(3600 * 1000L));
             Assert.Equal("00 : 00", clock.GetResidueTimeFormat(-5000));
             Assert.Equal("2" + LangStringDefine.GetString(LangStringDefine.HourAgo), clock.GetTimeDiff(clock.GetUnixMilliseconds() - 2 * 3600 * 1000L - 60000));
             Assert.Equal("1天1小时", clock.GetLeftTime(clock.GetUnixMilliseconds() + 25 * 3600 * 1000L + 30000, false, false));

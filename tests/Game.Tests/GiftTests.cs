@@ -68,6 +68,13 @@ public class GiftTests : System.IDisposable
             Assert.Contains("CGGetLevelGiftMsg {LevelGiftId=10}", server.Output.ToString());
             Assert.False(Shown(row10, "btnGet"));
             Assert.True(Shown(row30, "labLimit"));
+
+            GCLevelGiftInfo got = new GCLevelGiftInfo();
+            got.AddLevelGiftId(10);
+            got.AddLevelGiftId(30);
+            server.Server.Push(got);
+            Frames.Until(() => Shown(row30, "sprGot"));
+            Assert.False(Shown(row30, "labLimit"));
         }
     }
 
@@ -141,6 +148,9 @@ public class GiftTests : System.IDisposable
             Frames.Until(() => !Shown(page, "btnGetReward"));
             Assert.Contains("CGGetOnlineGiftMsg {OnlineId=1}", server.Output.ToString());
             Assert.Matches("^(04:5.|05:0.)后可领取$", Text(page, "labTime"));
+            GameObject first = page.transform.Find("objectContent").GetChild(1).gameObject;
+            Assert.True(Shown(first, "sprGot"));
+            Assert.False(Shown(page.transform.Find("objectContent").GetChild(2).gameObject, "sprGot"));
 
             foreach (int id in new[] { 2, 3, 4 })
             {
@@ -152,6 +162,12 @@ public class GiftTests : System.IDisposable
             Frames.Until(() => Shown(page, "labAllGet"));
             Assert.False(Shown(page, "labTime"));
             Assert.False(Shown(page, "btnGetReward"));
+
+            // A new day: the pushed state clears the marks.
+            info.GetTime = Singleton<TimeManager>.Instance.GetUnixMilliseconds();
+            server.Server.Push(info);
+            Frames.Until(() => !Shown(first, "sprGot"));
+            Assert.True(Shown(page, "labTime"));
         }
     }
 }
