@@ -3,7 +3,8 @@ using com.mile.common.message;
 
 /// <summary>
 /// The activity messages: the times of each activity (OperateInfo, by Sid), its opening and end,
-/// and the data of the ranking, recharge and monopoly activities, handed to PreferenceManager.
+/// and the data of the ranking, recharge and monopoly activities, handed to PreferenceManager;
+/// the latest recharge progress (by activity id) and dice roll (by Sid) stay here for the pages.
 /// </summary>
 public class PreferenceModule : BaseObject, IServerMessage
 {
@@ -13,6 +14,9 @@ public class PreferenceModule : BaseObject, IServerMessage
     /// The board squares of each monopoly activity, kept until its configuration comes.
     /// </summary>
     private readonly Dictionary<int, IList<MonopolyGrid>> m_Grids = new Dictionary<int, IList<MonopolyGrid>>();
+
+    private readonly Dictionary<int, GCRechargeOperateInfo> m_RechargeInfos = new Dictionary<int, GCRechargeOperateInfo>();
+    private readonly Dictionary<int, RollInfo> m_RollInfos = new Dictionary<int, RollInfo>();
 
     public void RegisterMessageHandler()
     {
@@ -24,12 +28,18 @@ public class PreferenceModule : BaseObject, IServerMessage
         net.Register<GCRechargeOperateAllTableMsg>(MessageID.GCRechargeOperateAllTableMsg, HandleRechargeAllTable);
         net.Register<GCPushMonopolyGrid>(MessageID.GCPushMonopolyGrid, HandlePushMonopolyGrid);
         net.Register<GCPushMonopolyConfig>(MessageID.GCPushMonopolyConfig, HandlePushMonopolyConfig);
+        net.Register<GCRechargeOperateInfo>(MessageID.GCRechargeOperateInfo, HandleRechargeOperateInfo);
+        net.Register<GCLoginPushRollInfo>(MessageID.GCLoginPushRollInfo, HandleLoginPushRollInfo);
+        net.Register<GCRollDiceResult>(MessageID.GCRollDiceResult, HandleRollDiceResult);
+        net.Register<GCUpdateMonopolyPoint>(MessageID.GCUpdateMonopolyPoint, HandleUpdateMonopolyPoint);
     }
 
     protected override void OnRelease()
     {
         m_OperateInfos.Clear();
         m_Grids.Clear();
+        m_RechargeInfos.Clear();
+        m_RollInfos.Clear();
     }
 
     /// <summary>
@@ -39,6 +49,26 @@ public class PreferenceModule : BaseObject, IServerMessage
     {
         OperateInfo info;
         m_OperateInfos.TryGetValue(sid, out info);
+        return info;
+    }
+
+    /// <summary>
+    /// The progress, row and top-up counts of recharge activity id; null when none came.
+    /// </summary>
+    public GCRechargeOperateInfo GetDataRechargeOperateInfo(int id)
+    {
+        GCRechargeOperateInfo info;
+        m_RechargeInfos.TryGetValue(id, out info);
+        return info;
+    }
+
+    /// <summary>
+    /// Where the player stands on the board of monopoly activity sid; null when no roll came.
+    /// </summary>
+    public RollInfo GetDataRollInfo(int sid)
+    {
+        RollInfo info;
+        m_RollInfos.TryGetValue(sid, out info);
         return info;
     }
 
@@ -91,5 +121,41 @@ public class PreferenceModule : BaseObject, IServerMessage
         IList<MonopolyGrid> grids;
         m_Grids.TryGetValue(msg.Sid, out grids);
         Singleton<PreferenceManager>.Instance.TempletGridPushMonopolyConfig(msg.Sid, msg.configInfosList, grids);
+    }
+
+    private void HandleRechargeOperateInfo(int id, GCRechargeOperateInfo msg)
+    {
+        m_RechargeInfos[msg.Id] = msg;
+        Singleton<PreferenceManager>.Instance.RefreshProgress(msg.Id, msg.Plan);
+        foreach (SingleRecharge recharge in msg.rechargeList)
+        {
+            Singleton<PreferenceManager>.Instance.RefreshRechargeCount(recharge.CostId, recharge.Times);
+        }
+    }
+
+    private void HandleLoginPushRollInfo(int id, GCLoginPushRollInfo msg)
+    {
+        m_RollInfos[msg.RollInfo.Sid] = msg.RollInfo;
+        Singleton<PreferenceManager>.Instance.RefreshGridData(EnumOperateType.Initial, msg.RollInfo);
+    }
+
+    private void HandleRollDiceResult(int id, GCRollDiceResult msg)
+    {
+        if (!NetManager.ResultSuccess(msg.Result))
+        {
+            return;
+        }
+        m_RollInfos[msg.RollInfo.Sid] = msg.RollInfo;
+        Singleton<PreferenceManager>.Instance.RefreshGridData(EnumOperateType.Refresh, msg.RollInfo, msg.rewardList);
+    }
+
+    private void HandleUpdateMonopolyPoint(int id, GCUpdateMonopolyPoint msg)
+    {
+        RollInfo info = GetDataRollInfo(msg.Sid);
+        if (info != null)
+        {
+            info.Point = msg.Point;
+        }
+        Singleton<PreferenceManager>.Instance.RefreshGridPoint(msg.Sid, msg.Point);
     }
 }

@@ -65,6 +65,59 @@ public class ActivityTests : System.IDisposable
     }
 
     [Fact]
+    public void PushedRechargeProgressAndDiceRollReachTheirActivities()
+    {
+        using (TestServer server = new TestServer())
+        {
+            server.Connect();
+            List<object[]> data = new List<object[]>();
+            Singleton<MessageController>.Instance.AddNotification("preference_refresh_data", n => data.Add(n.Args));
+            RechargeOperateInfo row = new RechargeOperateInfo();
+            row.Id = 1;
+            row.Type = 102;
+            row.State3ButtonParam = 13;
+            GCRechargeOperateAllTableMsg rows = new GCRechargeOperateAllTableMsg();
+            rows.AddRechagreOperate(row);
+            server.Server.Push(rows);
+            GCPushMonopolyGrid grids = new GCPushMonopolyGrid();
+            grids.Sid = 103;
+            grids.AddGridInfos(new MonopolyGrid { Grid = 1 });
+            server.Server.Push(grids);
+            GCPushMonopolyConfig configs = new GCPushMonopolyConfig();
+            configs.Sid = 103;
+            configs.AddConfigInfos(new MonopolyConfig { Id = 1 });
+            server.Server.Push(configs);
+            PreferenceManager manager = Singleton<PreferenceManager>.Instance;
+            Frames.Until(() => manager.ContainType(102) && manager.ContainType(103));
+
+            GCRechargeOperateInfo progress = new GCRechargeOperateInfo();
+            progress.Id = 102;
+            progress.Plan = 500;
+            progress.AddRecharge(new SingleRecharge { CostId = 13, Times = 2 });
+            server.Server.Push(progress);
+            GCRollDiceResult dice = new GCRollDiceResult();
+            dice.Result = 1;
+            dice.RollInfo = new RollInfo { Sid = 103, Grid = 4 };
+            server.Server.Push(dice);
+            PreferenceModule module = manager.GetModule();
+            Frames.Until(() => module.GetDataRollInfo(103) != null);
+            Assert.Equal(500, module.GetDataRechargeOperateInfo(102).Plan);
+            Assert.Equal(4, module.GetDataRollInfo(103).Grid);
+            Assert.Contains(new object[] { EnumOperateType.RefreshAll, EnumPreferenceRefreshIdType.RechargeProgress, 102 }, data);
+            Assert.Contains(new object[] { EnumOperateType.Refresh, EnumPreferenceRefreshIdType.RechargeCount, 102, 1 }, data);
+            Assert.Contains(new object[] { EnumOperateType.Refresh, EnumPreferenceRefreshIdType.LogicId, 103 }, data);
+
+            foreach (int sid in new[] { 102, 103 })
+            {
+                GCOperateEnd end = new GCOperateEnd();
+                end.Sid = sid;
+                server.Server.Push(end);
+            }
+            Frames.Until(() => !manager.ContainType(102) && !manager.ContainType(103));
+        }
+    }
+
+    [Fact]
     public void MonthCardAndDailyGiftRedDotsFollowTheirStates()
     {
         using (TestServer server = new TestServer())
