@@ -6,8 +6,8 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Chat lines: a message's pieces laid out with the sender's name, level and channel icon; the
-/// links and the sender's name clickable.
+/// Chat lines: a message's pieces laid out with the sender's name, level, title and channel icon;
+/// the links and the sender's name clickable.
 /// </summary>
 public class ChatTests : IDisposable
 {
@@ -64,10 +64,13 @@ public class ChatTests : IDisposable
     [Fact]
     public void LineLaysOutPiecesUnderItsTitleAndLinksApply()
     {
-        ChatItem item = Line("ChatItem", Message(Other));
+        ChatMessage message = Message(Other);
+        message.Touxian = 2;
+        ChatItem item = Line("ChatItem", message);
         Assert.Equal("other", item.LblName.text);
         Assert.Equal("12", item.LblLevel.text);
         Assert.Equal("chat_channel_team", item.Icon.mainTexture.name);
+        Assert.Equal("title_02", item.SpTouxian.mainTexture.name);
 
         Transform content = item.Content.transform;
         Assert.Equal("[6EC8FF]hello world[-]", content.Find("string").GetComponent<UILabel>().text);
