@@ -141,8 +141,7 @@ public sealed class TcpClient : INetworkSupport
 
     void OnConnected(IAsyncResult result)
     {   
-        // Unity logs an exception thrown on a socket callback, where .NET would end the process
-        // (a connect still in flight when its socket is closed ends in one).
+        // A connect still in flight when Close drops its socket ends here in an exception: log it.
         try
         {
         if (_socket.Connected)
@@ -210,7 +209,7 @@ public sealed class TcpClient : INetworkSupport
     int currentReceiveThreadId;
     void Receive(object data) 
     {
-        // As on OnConnected: a socket closed under this thread is logged, as Unity does.
+        // A socket closed under this thread ends the loop in an exception: log it.
         try
         {
             ReceiveLoop(data);
@@ -245,7 +244,7 @@ public sealed class TcpClient : INetworkSupport
                 GameLog.LogCtrl.Error("TcpClient 未知id的线程 id改变了 " + currentId);
                 continue; 
             }
-            if ((_socket != null && _socket.Connected && _socket.Available > 0))
+            if ((!end && _socket != null && _socket.Connected && _socket.Available > 0))
             {
                 Array.Clear(_readBuffer, 0, _readBuffer.Length);
                 int revLen = _socket.Receive(_readBuffer);

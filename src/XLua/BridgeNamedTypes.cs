@@ -1,8 +1,7 @@
 /// <summary>
-/// Game types that the Lua bridge (XLua/DelegateBridge*.cs) names in its signatures and that this
-/// fragment does not hold: the plainest declaration of each, with no members (a delegate has the
-/// signature of the bridge method GetDelegateByType gives for it). Sorted by name, so that each can
-/// be dropped when the real type joins the build.
+/// Game types that the Lua bridge (XLua/DelegateBridge*.cs) names in its signatures and that no
+/// other code here uses: the plainest declaration of each, with no members (a delegate has the
+/// signature of the bridge method GetDelegateByType gives for it), sorted by name.
 /// </summary>
 public class ActivityInfo { }
 public class ActivityNotifyData { }

@@ -1,7 +1,7 @@
 // Stand-ins for plug-in and engine types (Unity engine, NGUI, EasyTouch, iTween, vp_Timer, Bugly,
 // UQuadtree, SimplePath) that the Lua bridge (src/XLua/DelegateBridge*.cs) only names: plain
 // declarations with no members (a delegate has the signature of its bridge method), sorted by
-// name, to be replaced by real stand-ins where the game comes to use them.
+// name.
 public class BetterList<T> { }
 public class BuglyAgent
 {

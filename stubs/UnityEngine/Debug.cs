@@ -1,6 +1,6 @@
-// Stand-in for the Unity engine: Debug, Application, PlayerPrefs and their enums (see Object.cs). Log lines
-// go to standard output and to Application.logMessageReceived; a line logged on another thread
-// reaches that event on the next frame, on the main thread, as in Unity.
+// Stand-in for the Unity engine: Debug, Application, SystemInfo, PlayerPrefs and their enums (see
+// Object.cs). Log lines go to standard output and to Application.logMessageReceived; a line logged
+// on another thread reaches that event on the next frame, on the main thread, as in Unity.
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
@@ -163,7 +163,7 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// Nothing has been saved on this machine: every key reads empty.
+    /// The device the game runs on: here, this machine.
     /// </summary>
     public static class SystemInfo
     {

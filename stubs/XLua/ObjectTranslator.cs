@@ -1,9 +1,9 @@
 // Stand-in for the xLua runtime (XLua): ObjectTranslator, which moves values between C# and Lua.
-// nil, booleans, numbers and strings travel as themselves (an enum as its number); Vector3 and
-// Color as tables {x, y, z} and {r, g, b, a}; any other C# object (Quaternion too, which the
-// engine stand-in keeps as Euler angles) as a full userdata holding a handle, which comes back as
-// the very same object (the same object is the same userdata while Lua holds it). A Lua function read as a delegate type becomes a
-// delegate from XLua.DelegateBridge.GetDelegateByType.
+// nil, booleans, numbers and strings travel as themselves (an enum as its number); Vector2,
+// Vector3 and Color as tables {x, y}, {x, y, z} and {r, g, b, a}; any other C# object (Quaternion
+// too, which the engine stand-in keeps as Euler angles) as a full userdata holding a handle, which
+// comes back as the very same object (the same object is the same userdata while Lua holds it). A
+// Lua function read as a delegate type becomes a delegate from XLua.DelegateBridge.GetDelegateByType.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -87,6 +87,10 @@ namespace XLua
             {
                 lua.PushInteger(unchecked((long)(ulong)o));
             }
+            else if (o is Vector2)
+            {
+                PushFields(lua, "x", ((Vector2)o).x, "y", ((Vector2)o).y);
+            }
             else if (o is Vector3)
             {
                 PushUnityEngineVector3(L, (Vector3)o);
@@ -129,7 +133,7 @@ namespace XLua
         /// <summary>
         /// The value at index as type: nil gives null; a number converts to the numeric or enum
         /// type asked for (for object: long if it is an integer, else double); a handle gives its
-        /// object; a table gives Vector3 or Color; a function gives a delegate when type
+        /// object; a table gives Vector2, Vector3 or Color; a function gives a delegate when type
         /// is a delegate type. Values with no C# form give null for object and throw
         /// InvalidCastException for any other type.
         /// </summary>
@@ -163,6 +167,10 @@ namespace XLua
                     value = ToObject(lua, index);
                     break;
                 case KeraLua.LuaType.Table:
+                    if (type == typeof(Vector2))
+                    {
+                        return new Vector2(Field(lua, index, "x"), Field(lua, index, "y"));
+                    }
                     if (type == typeof(Vector3))
                     {
                         return new Vector3(Field(lua, index, "x"), Field(lua, index, "y"), Field(lua, index, "z"));

@@ -70,16 +70,20 @@ public class ActivityTests : System.IDisposable
         using (TestServer server = new TestServer())
         {
             server.Connect();
+            PendingManager dots = Singleton<PendingManager>.Instance;
+            RechargeWelfareModule cards = ModuleManager.Instance.GetModule<RechargeWelfareModule>();
             ReceiveWelfareInfo card = new ReceiveWelfareInfo();
             card.Sid = 1;
             card.State = 1;
             server.Server.Push(card);
-            Frames.Until(() => Singleton<PendingManager>.Instance.GetPendingData(EnumSystemOpen.MonthCard) != null);
+            Frames.Until(() => cards.dic.ContainsKey(1));
+            Assert.NotNull(dots.GetPendingData(EnumSystemOpen.MonthCard));
             GCReceiveWelfare got = new GCReceiveWelfare();
             got.Sid = 1;
             got.Result = 1;
             server.Server.Push(got);
-            Frames.Until(() => Singleton<PendingManager>.Instance.GetPendingData(EnumSystemOpen.MonthCard) == null);
+            Frames.Until(() => cards.dic[1].State == 2);
+            Assert.Null(dots.GetPendingData(EnumSystemOpen.MonthCard));
 
             DailyGiftInfo gift = new DailyGiftInfo();
             gift.Sid = 3;
@@ -87,7 +91,8 @@ public class ActivityTests : System.IDisposable
             GCLoginPushDailyGift daily = new GCLoginPushDailyGift();
             daily.AddInfo(gift);
             server.Server.Push(daily);
-            Frames.Until(() => Singleton<PendingManager>.Instance.GetPendingData(EnumSystemOpen.DayGift) != null);
+            Frames.Until(() => ModuleManager.Instance.GetModule<DailyGiftModule>().dic.ContainsKey(3));
+            Assert.NotNull(dots.GetPendingData(EnumSystemOpen.DayGift));
         }
     }
 

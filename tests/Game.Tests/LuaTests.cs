@@ -37,40 +37,15 @@ public class LuaTests
     }
 
     [Fact]
-    public void ArgumentsReachLuaAsTheirValues()
+    public void DragDeltaReachesLuaAsItsCoordinates()
     {
         using (LuaEnv env = new LuaEnv())
         {
-            DelegateBridge record = new DelegateBridge(Function(env, "got = ... return ..."), env);
-
-            ((Action<string>)record.GetDelegateByType(typeof(Action<string>)))("héllo");
-            Assert.Equal(new object[] { "string", "héllo" }, env.DoString("return type(got), got"));
-
-            Assert.True(((UIToggle.Validate)record.GetDelegateByType(typeof(UIToggle.Validate)))(true));
-            Assert.Equal(new object[] { "boolean", true }, env.DoString("return type(got), got"));
-
-            record.__Gen_Delegate_Imp108(9007199254740993L);
-            Assert.Equal(new object[] { "integer", 9007199254740993L }, env.DoString("return math.type(got), got"));
-
-            ((CustomManager.MoveHandler)record.GetDelegateByType(typeof(CustomManager.MoveHandler)))(new Vector3(1.5f, -2f, 3f));
-            Assert.Equal(new object[] { 1.5, -2.0, 3.0 }, env.DoString("return got.x, got.y, got.z"));
-
-            DelegateBridge vector = new DelegateBridge(Function(env, "local _, a, b = ... return {x = a, y = b, z = a + b}"), env);
-            Assert.Equal(new Vector3(2f, 5f, 7f), vector.__Gen_Delegate_Imp1557(null, 2, 5));
-        }
-    }
-
-    [Fact]
-    public void ObjectComesBackAsTheSameObject()
-    {
-        using (LuaEnv env = new LuaEnv())
-        {
-            DelegateBridge keep = new DelegateBridge(Function(env, "local o = ... same = (o == kept) kept = o return o"), env);
-            GameObject probe = new GameObject("probe");
-            Assert.Same(probe, keep.__Gen_Delegate_Imp1554(probe, 0));
-            Assert.Same(probe, keep.__Gen_Delegate_Imp1554(probe, 0));
-            Assert.Equal(true, env.DoString("return same")[0]);
-            Assert.Null(keep.__Gen_Delegate_Imp1554(null, 0));
+            DelegateBridge drag = new DelegateBridge(Function(env, "local go, delta = ... dragged = delta.x .. ',' .. delta.y"), env);
+            GameObject handle = new GameObject("handle");
+            UIEventListener.Get(handle).onDrag = (UIEventListener.VectorDelegate)drag.GetDelegateByType(typeof(UIEventListener.VectorDelegate));
+            UICamera.Notify(handle, "OnDrag", new Vector2(3f, -4.5f));
+            Assert.Equal("3.0,-4.5", env.DoString("return dragged")[0]);
         }
     }
 

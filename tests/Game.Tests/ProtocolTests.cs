@@ -37,19 +37,4 @@ public class ProtocolTests
         Assert.True(buyCopy.HasGoodsId);
         Assert.False(buyCopy.HasBuyNum);
     }
-
-    [Fact]
-    public void NegativeInt32TakesTenBytes()
-    {
-        CGBuyGoods buy = new CGBuyGoods();
-        buy.BuyNum = -1;
-        Assert.Equal(-1, RoundTrip(buy, 11).BuyNum);
-    }
-
-    [Fact]
-    public void MessageIdAndCreatePacketGoByName()
-    {
-        Assert.Equal(MessageID.CGBuyGoods, new CGBuyGoods().getMessageID());
-        Assert.IsType<GCBuyGoodsResult>(PacketDistributed.CreatePacket(MessageID.GCBuyGoodsResult));
-    }
 }

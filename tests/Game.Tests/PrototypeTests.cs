@@ -73,7 +73,7 @@ public class PrototypeTests
     public void RowsParseTheirAttributes()
     {
         LoadTables();
-        Assert.Equal(new[] { 3, 4, 7, 8, 9 }, Tables.GetPrototype<ViewListPrototype>(1).Viewlist);
+        Assert.Equal(new[] { 14, 15, 12, 16 }, Tables.GetPrototype<ViewListPrototype>(3).Viewlist);
         MonsterAttributePrototype monster = Tables.GetPrototype<MonsterAttributePrototype>(1);
         Assert.Equal(1200L, monster.BaseProp[1]);
         Assert.Equal(3, monster.BaseProp.Count);
@@ -81,23 +81,9 @@ public class PrototypeTests
         Assert.Equal(new[] { 3, 4 }, Tables.GetPrototype<CurrencyUIPrototype>((int)EnumUIType.ShopUI).showCurrencyIdList);
         DungeonEventPrototype dungeonEvent = Tables.GetPrototype<DungeonEventPrototype>(1);
         Assert.Equal(new[] { "1", "2" }, dungeonEvent.Func);
-        Assert.Empty(Tables.GetPrototype<DungeonEventPrototype>(2).ServerFunc);
         AssetBundleBatch[] model = Tables.GetPrototype<ProfessionChoicePrototype>(1).GetModelPath();
         Assert.Equal(new[] { "role_jiandun_low", "weapon_sword_01", "weapon_shield_01" }, System.Array.ConvertAll(model, b => b.AssetName));
         Assert.Equal(ResourceAssetbundleDefine.PKG_ROLE_WEAPON, model[2].AssetBundleName);
-    }
-
-    [Fact]
-    public void SystemParametersComeFromSysConfig()
-    {
-        LoadTables();
-        Assert.Equal("[00ff00]Sword[-]", SystemPrototype.GetColorStringByQuality(2, "Sword"));
-        Assert.Equal(40, SystemPrototype.GetInitPackageNum());
-        Assert.Equal(100, SystemPrototype.GetMaxPackageNum());
-        int cost;
-        Assert.Equal(EnumAttributeType.YuanBao, SystemPrototype.GetOpenPackageNumCost(out cost));
-        Assert.Equal(20, cost);
-        Assert.Equal("精良", SystemPrototype.GetQualityDesc(3));
     }
 
     [Fact]

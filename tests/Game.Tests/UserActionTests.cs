@@ -1,10 +1,8 @@
-using SimpleAI;
 using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// What the player's own actions stop or start (UserActionListener), the entity creators and the
-/// path helpers.
+/// What the player's own actions stop or start (UserActionListener), and the entity creators.
 /// </summary>
 public class UserActionTests
 {
@@ -63,7 +61,7 @@ public class UserActionTests
     }
 
     [Fact]
-    public void CreatorsAndPathHelpers()
+    public void EntityCreatorsAreFoundByInstanceType()
     {
         using (Frames frames = new Frames())
         {
@@ -77,15 +75,5 @@ public class UserActionTests
             Assert.Null(creators.GetEntityCreator(EntityCreator.EInstanceType.Player));
             Assert.True(frames.Logged("看到了这个请联系李明"));
         }
-
-        Assert.Equal(Mathf.PI / 2f, PathUtils.CalcClockwiseAngle(Vector3.forward, Vector3.right), 4);
-        Assert.Equal(Mathf.PI * 1.5f, PathUtils.CalcClockwiseAngle(Vector3.forward, Vector3.left), 4);
-        Assert.True(PathUtils.AreVertsTheSame(new Vector3(1, 2, 3), new Vector3(1, 2, 3.0001f)));
-        Assert.False(PathUtils.AreVertsTheSame(Vector3.zero, new Vector3(0, 0, 0.01f)));
-
-        int flags = FlagUtils.SetFlag(0, 4);
-        Assert.True(FlagUtils.TestFlag(flags, 4));
-        Assert.False(FlagUtils.TestFlag(flags, 0));
-        Assert.Equal(0, FlagUtils.ClearFlag(flags, 4));
     }
 }

@@ -17,8 +17,7 @@ public class PacketHeader
 }
 
 /// <summary>
-/// One packet on the wire: a PacketHeader and a message body. The client and the server
-/// stand-in both frame with it.
+/// One packet on the wire: a PacketHeader and a message body, as the client sends and reads it.
 /// </summary>
 public class Packet
 {

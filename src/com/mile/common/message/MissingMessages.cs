@@ -3,11 +3,9 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using scg = global::System.Collections.Generic;
 
 namespace com.mile.common.message {
-  // Message classes that other files use but that had no declaration. Field numbers are chosen
-  // here (1..n in the order below); the members are only those the callers use. Every field, nested
-  // messages included, is written only when its Has flag is set. MergeFrom skips a field it does
-  // not declare (varint or length-delimited; the protocol has no fixed-width fields), so the
-  // payload of a field the server sends but these classes lack is not misread as tags.
+  // Messages of the team, move, device, task, activity, war-group, chat, order and wings code.
+  // Field numbers run 1..n in the order below; the members are those the callers use. Every field,
+  // nested messages included, is written only when its Has flag is set.
   #region Messages
   /// <summary>
   /// One team member as listed in team, ask and join messages.
@@ -632,7 +630,7 @@ namespace com.mile.common.message {
   }
 
   /// <summary>
-  /// One activity entry of GCActivityDataResult. No caller reads a field of it yet.
+  /// One activity entry of GCActivityDataResult. No caller reads a field of it.
   /// </summary>
   [global::System.Serializable]
   public class ActivityData : PacketDistributed {
@@ -655,7 +653,7 @@ namespace com.mile.common.message {
   }
 
   /// <summary>
-  /// One building level of WarGroupData. No caller reads a field of it yet.
+  /// One building level of WarGroupData. No caller reads a field of it.
   /// </summary>
   [global::System.Serializable]
   public class BuildLevelData : PacketDistributed {
@@ -678,7 +676,7 @@ namespace com.mile.common.message {
   }
 
   /// <summary>
-  /// The chat carried by Social2SceneSendChatMsg. No caller reads a field of it yet.
+  /// The chat carried by Social2SceneSendChatMsg. No caller reads a field of it.
   /// </summary>
   [global::System.Serializable]
   public class ChatInfo : PacketDistributed {
@@ -701,7 +699,7 @@ namespace com.mile.common.message {
   }
 
   /// <summary>
-  /// One order of GCLoginPushOrderInfo. No caller reads a field of it yet.
+  /// One order of GCLoginPushOrderInfo. No caller reads a field of it.
   /// </summary>
   [global::System.Serializable]
   public class OrderInfo : PacketDistributed {
