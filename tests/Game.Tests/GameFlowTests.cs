@@ -64,12 +64,12 @@ public class GameFlowTests
 
                 // No role: enter makes one with the saved name and enters the world with it.
                 PlayerPrefs.SetString(LoginUITemp.key, "Tester");
+                Singleton<EntityManager>.Instance.User = null;
                 Click("btnEnter");
                 Assert.Null(UIControlCenter.UIManager.GetUIObject(EnumUIType.SelectRoleUI));
-                Frames.Until(() => Singleton<EntityManager>.Instance.User != null);
+                Frames.Until(() => Singleton<EntityManager>.Instance.User != null && Singleton<EntityManager>.Instance.User.entityName == "Tester");
                 Assert.Contains("recv 1005 C2LCreateRole {Career=201, RoleName=\"Tester\"}", test.Output.ToString());
                 Assert.Contains("recv 1006 C2LGate {RoleID=100001}", test.Output.ToString());
-                Assert.Equal("Tester", Singleton<EntityManager>.Instance.User.entityName);
                 // With the role there, the gate request goes at once.
                 Singleton<GameStateManager>.Instance.SetActiveState(GameStateType.BrinobexAlphaTest);
                 Frames.Until(() => test.Output.ToString().Split("C2LGate").Length == 3);
@@ -97,9 +97,8 @@ public class GameFlowTests
                 // The second row, then enter: the gate request with its id, into the world as it.
                 UICamera.Notify(Rows()[1].gameObject, "OnClick", null);
                 Click("btnEnter");
-                Frames.Until(() => Singleton<EntityManager>.Instance.User != null);
+                Frames.Until(() => Singleton<EntityManager>.Instance.User != null && Singleton<EntityManager>.Instance.User.entityName == "Second");
                 Assert.Contains("recv 1006 C2LGate {RoleID=" + second + "}", test.Output.ToString());
-                Assert.Equal("Second", Singleton<EntityManager>.Instance.User.entityName);
 
                 // Without a LoginModule the test state falls back to the Login state.
                 ModuleManager.Instance.UnRegisterAllModule();

@@ -110,8 +110,11 @@ public class GiftTests : System.IDisposable
             Assert.Equal(1, page.transform.Find("model").childCount);
 
             user.SetIntAttribute(EnumAttributeType.LockYuanBao, 100);
+            // The server's own answer is handled before the test's shake result goes out.
+            int shaken = 0;
+            Singleton<MessageController>.Instance.AddNotification("gift_money_tree", n => shaken++);
             UICamera.Notify(page.transform.Find("button").gameObject, "OnClick", null);
-            Frames.Until(() => server.Output.ToString().Contains("CGGetMoneyTreeMsg"));
+            Frames.Until(() => server.Output.ToString().Contains("CGGetMoneyTreeMsg") && shaken == 1);
 
             server.Server.Push(Shaken(0, 2));
             Frames.Until(() => page.transform.Find("effect").childCount > 0);
