@@ -41,4 +41,8 @@ public enum EnumAttributeType
     /// 最大体力
     /// </summary>
     MaxSP = 10,
+    /// <summary>
+    /// The character's level ("player_attribute_level_change" when it changes).
+    /// </summary>
+    Level = 12,
 }

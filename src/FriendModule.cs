@@ -1,10 +1,23 @@
 using com.mile.common.message;
 
 /// <summary>
-/// Texts shown for the player's friends.
+/// The friend messages: the friend list the server pushes (GCPushFriends) goes to FriendManager;
+/// texts shown for the player's friends.
 /// </summary>
-public class FriendModule : BaseObject
+public class FriendModule : BaseObject, IServerMessage
 {
+    public void RegisterMessageHandler()
+    {
+        Singleton<NetManager>.Instance.Register<GCPushFriends>(MessageID.GCPushFriends, HandlePushFriends);
+    }
+
+    private void HandlePushFriends(int msgId, GCPushFriends msg)
+    {
+        System.Collections.Generic.List<FriendInfo> friends = Singleton<FriendManager>.Instance.GetList(EnumFriendType.Friend);
+        friends.Clear();
+        friends.AddRange(msg.friendInfosList);
+    }
+
     /// <summary>
     /// The intimacy shown on a friend's cell: the friend's Friendly value.
     /// </summary>

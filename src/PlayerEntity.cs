@@ -21,9 +21,30 @@ public class PlayerEntity : CharacterEntity
         return choice == null ? string.Empty : choice.lowModel;
     }
 
+    /// <summary>
+    /// A player's row (Sid) is its profession, in the ProfessionChoice table.
+    /// </summary>
+    public override void RefreshEntity(PacketDistributed data)
+    {
+        base.RefreshEntity(data);
+        PBCharacterInfo info = data as PBCharacterInfo;
+        if (info != null && info.HasSid)
+        {
+            profession = (EnumCharacterProfession)info.Sid;
+        }
+    }
+
+    /// <summary>
+    /// Makes the model of the profession, anew when the profession changed.
+    /// </summary>
     public override void BuildEntityEnd(PacketDistributed info)
     {
         base.BuildEntityEnd(info);
+        if (_characterInstance != null && _characterInstance.path != GetModelPath())
+        {
+            _characterInstance.Release();
+            _characterInstance = null;
+        }
         if (_characterInstance == null)
         {
             _characterInstance = Singleton<ActorManager>.Instance.GetCharacterInstance(GetModelPath(), this, 0);

@@ -59,7 +59,21 @@ public class PlayerModule : BaseObject, IServerMessage
         Singleton<NetManager>.Instance.Register<GCChangeDirection>(MessageID.GCChangeDirection, HandleEntityDirChange);
         Singleton<NetManager>.Instance.Register<GCPushServerLevelMsg>(MessageID.GCPushServerLevelMsg, HandleGCPushServerLevelMsg);
         Singleton<NetManager>.Instance.Register<GCGather>(MessageID.GCGather, HandleGCGather);
+        Singleton<NetManager>.Instance.Register<GCFreashPlayerAttr>(MessageID.GCFreashPlayerAttr, HandleFreashPlayerAttr);
         
+    }
+
+    /// <summary>
+    /// A player's (the user's) attributes, row and war group changed; its model follows.
+    /// </summary>
+    void HandleFreashPlayerAttr(int msgId, GCFreashPlayerAttr msg)
+    {
+        PlayerEntity player = Singleton<EntityManager>.Instance.GetEntity<PlayerEntity>(msg.CharInfo.ObjId);
+        if (player != null)
+        {
+            player.RefreshEntity(msg.CharInfo);
+            player.BuildEntityEnd(msg.CharInfo);
+        }
     }
 
     void HandleGCPushServerLevelMsg(int msgId, GCPushServerLevelMsg data)

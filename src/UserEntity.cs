@@ -1,3 +1,5 @@
+using com.mile.common.message;
+
 /// <summary>
 /// The player's own character.
 /// </summary>
@@ -98,6 +100,36 @@ public class UserEntity : PlayerEntity
     /// </summary>
     public void CastSkill(int index)
     {
+    }
+
+    /// <summary>
+    /// The war group the server names for the user.
+    /// </summary>
+    public override void RefreshEntity(PacketDistributed data)
+    {
+        base.RefreshEntity(data);
+        PBCharacterInfo info = data as PBCharacterInfo;
+        if (info != null && info.HasWarGroupUid)
+        {
+            warGroupId = info.WarGroupUid;
+        }
+    }
+
+    /// <summary>
+    /// The level follows its attribute; a change after the first value tells
+    /// "player_attribute_level_change".
+    /// </summary>
+    public override void AttributeChange(int key, long curValue, long lastValue)
+    {
+        base.AttributeChange(key, curValue, lastValue);
+        if (key == (int)EnumAttributeType.Level)
+        {
+            level = (int)curValue;
+            if (lastValue >= 0)
+            {
+                Singleton<MessageController>.Instance.SendNotification("player_attribute_level_change", this, level);
+            }
+        }
     }
 
     protected override void PlayDead(long killerId)

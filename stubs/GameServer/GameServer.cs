@@ -4,7 +4,8 @@
 // (id, name, fields). Push sends a message to the connected clients; Answer registers a reply
 // built from a request (LoginService.cs: sign-in, roles, create-role, gate; TeamService.cs: the
 // team and the war group; WorldService.cs: the scene entered and the requests of the world;
-// MissionService.cs: tasks and the mentor system; SurfaceService.cs: the mounts).
+// MissionService.cs: tasks and the mentor system; SurfaceService.cs: the mounts; RoleService.cs:
+// the role's level, war group, currencies, bag and friends).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -39,10 +40,17 @@ public class GameServer
         new LoginService(this);
         Team = new TeamService(this);
         new ShopService(this);
-        new GiftService(this);
+        Gift = new GiftService(this);
         Mission = new MissionService(this);
         Surface = new SurfaceService(this);
+        Role = new RoleService(this);
     }
+
+    /// <summary>
+    /// The welfare gifts (GiftService.cs) and what is kept of each role (RoleService.cs).
+    /// </summary>
+    public readonly GiftService Gift;
+    public readonly RoleService Role;
 
     /// <summary>
     /// The role's mounts (SurfaceService.cs).

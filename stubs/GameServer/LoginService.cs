@@ -94,5 +94,9 @@ public class LoginService
         {
             yield return scene;
         }
+        foreach (PacketDistributed pushed in m_Server.Role.EnterGame(roleId, RolesOf(m_Account)))
+        {
+            yield return pushed;
+        }
     }
 }
