@@ -22,9 +22,12 @@ public enum EnumUIType
     Panel_Helpnote,
     [UIDefine("NewSurfaceUI", typeof(NewSurfaceUI))]
     Panel_NewSurfaceUI,
+    [UIDefine("NovitiateDeleteUI", typeof(NovitiateDeleteUI))]
     Panel_NovitiateDeleteUI,
     Panel_PowerSaving,
+    [UIDefine("PreferenceGridRewardUI", typeof(PreferenceGridRewardUI))]
     Panel_PreferenceGridRewardUI,
+    [UIDefine("SmallProgress", typeof(SmallProgressUI))]
     Panel_SmallProgress,
     [UIDefine("SocialUI", typeof(SocialUI))]
     Panel_SocialUI,

@@ -19,7 +19,7 @@ public class SkillPlayer
 }
 
 /// <summary>
-/// The small progress bar of timed actions (gathering ...).
+/// The small progress bar of timed actions (gathering ...): its screen is open while it runs.
 /// </summary>
 public class SmallProgressManager : Singleton<SmallProgressManager>
 {
@@ -29,7 +29,8 @@ public class SmallProgressManager : Singleton<SmallProgressManager>
     private ActionQueue m_OnEnd;
 
     /// <summary>
-    /// Shows the bar for seconds; when it runs out onFinish runs, when it is stopped onBreak.
+    /// Shows the bar (the screen of type, with the text textId) for seconds; when it runs out
+    /// onFinish runs, when it is stopped onBreak.
     /// </summary>
     public void ShowSmallProgress(int textId, int sid, ActionQueue onFinish, ActionQueue onBreak, float seconds, EnumUIType type)
     {
@@ -37,7 +38,9 @@ public class SmallProgressManager : Singleton<SmallProgressManager>
         ShownType = type;
         m_Finish = onFinish;
         m_OnEnd = onBreak;
-        vp_Timer.In(seconds < 0f ? 0f : seconds, Finish);
+        seconds = seconds < 0f ? 0f : seconds;
+        UIControlCenter.UIManager.OpenUI(type, false, textId, seconds);
+        vp_Timer.In(seconds, Finish);
     }
 
     private void Finish(float deltaTime)
@@ -47,6 +50,7 @@ public class SmallProgressManager : Singleton<SmallProgressManager>
             return;
         }
         IsShown = false;
+        UIControlCenter.UIManager.CloseUI(ShownType);
         if (m_Finish != null)
         {
             m_Finish.Run();
@@ -69,6 +73,7 @@ public class SmallProgressManager : Singleton<SmallProgressManager>
         }
         IsShown = false;
         vp_Timer.Cancel(Finish);
+        UIControlCenter.UIManager.CloseUI(ShownType);
         if (m_OnEnd != null)
         {
             m_OnEnd.Run();
@@ -148,9 +153,13 @@ namespace SR.Follow
 
 public class PetManager : Singleton<PetManager>
 {
+    /// <summary>
+    /// Whether the entity in view is a pet of the user.
+    /// </summary>
     public bool IsUserPet(long entityId)
     {
-        return false;
+        OtherPetEntity pet = Singleton<EntityManager>.Instance.GetEntity<OtherPetEntity>(entityId);
+        return pet != null && pet.masterId == Singleton<EntityManager>.Instance.UserId;
     }
 }
 
@@ -189,14 +198,15 @@ public class RunBusinessCommodityManager : Singleton<RunBusinessCommodityManager
 }
 
 /// <summary>
-/// The kind of a PK mode (PkMode "group").
+/// The kind of a PK mode (PkMode "group"); the identities, the jail among them
+/// (EnumPkGroupType.Jail), are group 1.
 /// </summary>
 public enum EnumPKModeCampType
 {
-    Peace = 1,
-    WarGroup = 2,
-    PK = 3,
-    Identity = 4,
+    Identity = 1,
+    Peace = 2,
+    WarGroup = 3,
+    PK = 4,
 }
 
 /// <summary>

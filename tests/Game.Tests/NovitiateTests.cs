@@ -165,4 +165,26 @@ public class NovitiateTests : IDisposable
         Assert.NotNull(CountDownBox());
         Frames.Until(() => CountDownBox() == null);
     }
+
+    [Fact]
+    public void DiscipleDismissesTheTeacherOnTheDismissScreen()
+    {
+        Singleton<EntityManager>.Instance.User.level = 20;
+        NovitiateInfo teacher = new NovitiateInfo();
+        teacher.PlayerID = 42;
+        teacher.Name = "师父";
+        GCLoginPushNovitiate login = new GCLoginPushNovitiate();
+        login.MasterInfo = teacher;
+        m_Server.Server.Push(login);
+        Frames.Until(() => m_Manager.HasNovitiateInfo(EnumNovitiateLevelType.Teacher));
+
+        m_Manager.ShowDeleteDisciple();
+        UnityEngine.Transform screen = UIControlCenter.UIManager.GetUIObject(EnumUIType.Panel_NovitiateDeleteUI).transform;
+        UnityEngine.Transform row = screen.Find("grid/item");
+        Assert.Equal("师父", row.Find("name").GetComponent<UILabel>().text);
+        UICamera.Notify(row.Find("btnDelete").gameObject, "OnClick", null);
+        PopMenuTests.Confirm(LangStringDefine.GetString(LangStringDefine.Novitiate_Force_Delete_Disciple, "师父"));
+        Received("CGDelMaster");
+        Frames.Until(() => screen.Find("grid").childCount == 0);
+    }
 }

@@ -265,6 +265,16 @@ public class WorldTests
             // The mode's cool-down runs from the answer.
             PlayerModule.SendChangeAttackState(2);
             Assert.True(frames.Logged("tips: 10秒后才能切换模式"));
+
+            // The tip names the mode asked for (fresh modules: no cool-down).
+            foreach ((int mode, string name) in new[] { (2, "帮派"), (1, "和平") })
+            {
+                ModuleManager.Instance.UnRegisterAllModule();
+                ModuleManager.RegisterAllModule();
+                user.SetIntAttribute(EnumAttributeType.PKMode, 3);
+                PlayerModule.SendChangeAttackState(mode);
+                Frames.Until(() => frames.Logged("tips: 已切换到" + name + "模式"));
+            }
         }
     }
 
@@ -281,10 +291,20 @@ public class WorldTests
             Assert.Equal(1, called.Value);
             Assert.True(module.IsGather);
             Assert.Contains("CGGather {Id=3001, Guid=900003, State=1}", test.Output.ToString());
-            // The progress bar runs for the gather's time, then the gather is over.
+            // The progress screen is open for the gather's time, then the gather is over.
+            SmallProgressUI progress = UIControlCenter.UIManager.GetUI<SmallProgressUI>(EnumUIType.Panel_SmallProgress);
+            Assert.Equal("采集中", progress.transform.Find("text").GetComponent<UILabel>().text);
             float started = Time.time;
             Frames.Until(() => !module.IsGather);
             Assert.InRange(Time.time - started, 2.5f, 3.2f);
+            Assert.Null(UIControlCenter.UIManager.GetUIObject(EnumUIType.Panel_SmallProgress));
+            // A joystick move breaks the next one off.
+            module.SendCGGather(3001, WorldService.DeviceId, 1);
+            Frames.Until(() => module.IsGather);
+            Assert.NotNull(UIControlCenter.UIManager.GetUIObject(EnumUIType.Panel_SmallProgress));
+            UserActionListener.ListenControlJoyStickBegin(user);
+            Assert.False(module.IsGather);
+            Assert.Null(UIControlCenter.UIManager.GetUIObject(EnumUIType.Panel_SmallProgress));
 
             GCPushServerLevelMsg level = new GCPushServerLevelMsg();
             level.ServerLevel = 50;
@@ -298,6 +318,34 @@ public class WorldTests
             PlayerModule.SendMsgCGResetPos(7);
             Frames.Until(() => user.position == Vector3.zero);
             Assert.Contains("CGResetPos {SceneLinkId=7}", test.Output.ToString());
+        }
+    }
+
+    [Fact]
+    public void TheUsersPetKeepsItsOwnFacingButOthersPetsTurn()
+    {
+        using (TestServer test = new TestServer())
+        {
+            Enter(test);
+            EntityManager manager = Singleton<EntityManager>.Instance;
+            // Pet 1 is the user's, pet 2 another player's; both are told to turn.
+            foreach (long id in new long[] { 1, 2 })
+            {
+                PBCharacterInfo pet = new PBCharacterInfo();
+                pet.ObjId = id;
+                pet.Sid = 1;
+                pet.Bid = (int)EnumBID.Pet;
+                pet.MasterUid = id == 1 ? UserId : 5;
+                pet.Pos = WorldService.Vector(300, 0, 300);
+                pet.Direction = WorldService.Vector(0, 0, 100);
+                test.Server.Push(pet);
+                GCChangeDirection turn = new GCChangeDirection();
+                turn.ObjectId = id;
+                turn.StopDirection = V(1, 0, 0);
+                test.Server.Push(turn);
+            }
+            Frames.Until(() => manager.GetEntity(2) != null && manager.GetEntity(2).forward == Vector3.right);
+            Assert.Equal(Vector3.forward, manager.GetEntity(1).forward);
         }
     }
 }
