@@ -98,6 +98,7 @@ public class ActivityTests : System.IDisposable
             GCRollDiceResult dice = new GCRollDiceResult();
             dice.Result = 1;
             dice.RollInfo = new RollInfo { Sid = 103, Grid = 4 };
+            dice.AddReward(new Iteminfo { Bid = (int)EnumBID.Item, Sid = 10001, Num = 3 });
             server.Server.Push(dice);
             PreferenceModule module = manager.GetModule();
             Frames.Until(() => module.GetDataRollInfo(103) != null);
@@ -106,6 +107,11 @@ public class ActivityTests : System.IDisposable
             Assert.Contains(new object[] { EnumOperateType.RefreshAll, EnumPreferenceRefreshIdType.RechargeProgress, 102 }, data);
             Assert.Contains(new object[] { EnumOperateType.Refresh, EnumPreferenceRefreshIdType.RechargeCount, 102, 1 }, data);
             Assert.Contains(new object[] { EnumOperateType.Refresh, EnumPreferenceRefreshIdType.LogicId, 103 }, data);
+            // The roll's rewards show on their screen until it is closed.
+            Transform rewards = UIControlCenter.UIManager.GetUIObject(EnumUIType.Panel_PreferenceGridRewardUI).transform;
+            Assert.Equal("3", rewards.Find("grid").GetChild(0).Find("Num").GetComponent<UILabel>().text);
+            UICamera.Notify(rewards.Find("btnClose").gameObject, "OnClick", null);
+            Assert.Null(UIControlCenter.UIManager.GetUIObject(EnumUIType.Panel_PreferenceGridRewardUI));
 
             foreach (int sid in new[] { 102, 103 })
             {
