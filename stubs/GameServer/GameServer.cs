@@ -4,6 +4,7 @@
 // (id, name, fields). Push sends a message to the connected clients; Answer registers a reply
 // built from a request (LoginService.cs: sign-in, roles, create-role, gate; TeamService.cs: the
 // team and the war group; WorldService.cs: the scene entered and the requests of the world;
+// ShopService.cs: orders and currency exchange; GiftService.cs: the welfare gifts;
 // MissionService.cs: tasks and the mentor system; SurfaceService.cs: the mounts; RoleService.cs:
 // the role's level, war group, currencies, bag and friends).
 using System;

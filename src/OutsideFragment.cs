@@ -1,9 +1,9 @@
 using UnityEngine;
 
-// The members that the world's files (PlayerModule, UserActionListener, the entities, the
-// attached effects) call on parts of the game that other issues bring in: each in its plainest
-// form, to be joined with the real class when it comes (MissionManager.cs and SurfaceManager.cs
-// are in src/ but not yet in the build).
+// Members of parts of the larger game that this fragment does not hold (skills, pets, the trade
+// run, maps, the follow directors ...), as far as the fragment's files call them (PlayerModule,
+// UserActionListener, the entities, the attached effects, the missions): each in its plainest
+// form.
 
 /// <summary>
 /// Plays the user's skills.
@@ -182,7 +182,8 @@ public class RunBusinessManager : Singleton<RunBusinessManager>
     }
 
     /// <summary>
-    /// Walks the user to the NPC named by the setting (SysConfig FindNovitiateNpc).
+    /// The NPC named by the setting (SysConfig FindNovitiateNpc) to walk the user to; the walking
+    /// is the trade run's path-finding, outside this fragment, so the request is only logged.
     /// </summary>
     public static void FindNpc(string npc)
     {
