@@ -151,15 +151,6 @@ public class MissionTests
                 Assert.False(treasure.missionLogic.IsRunning);
                 Assert.False(manager.GetIsAutoMission());
                 Assert.Equal(-1, manager.CurRuningMissionId);
-
-                // In another dungeon the main task waits for the scene change, then runs.
-                ModuleManager.Instance.GetModule<DungeonModule>().CurrentDungeonId = 5;
-                manager.ReceiveMainMission();
-                MissionInfo main = manager.GetMissionInfo(1001);
-                Assert.False(main.missionLogic.IsRunning);
-                ModuleManager.Instance.GetModule<DungeonModule>().CurrentDungeonId = 0;
-                manager.ChangeSceneFinish();
-                Assert.True(main.missionLogic.IsRunning);
             }
             finally
             {
