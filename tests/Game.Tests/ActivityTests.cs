@@ -1,32 +1,10 @@
 using System.Collections.Generic;
 using com.mile.common.message;
-using MelreBex.Common.Utility;
 using UnityEngine;
 using Xunit;
 
-public class ActivityTests : System.IDisposable
+public class ActivityTests : ScreenTest
 {
-    private readonly Frames m_Frames = new Frames();
-
-    public ActivityTests()
-    {
-        PrototypeTests.LoadTables();
-        UIControlCenter.UIManager.CloseAllUI();
-        if (ModuleManager.Instance.GetModule<PreferenceModule>() == null)
-        {
-            ModuleManager.Instance.UnRegisterAllModule();
-            ModuleManager.RegisterAllModule();
-        }
-        Singleton<EntityManager>.Instance.User = new UserEntity { level = 20 };
-    }
-
-    public void Dispose()
-    {
-        UIControlCenter.UIManager.CloseAllUI();
-        UIControlCenter.UIPanelManager.CloseAllTopUI();
-        m_Frames.Dispose();
-    }
-
     [Fact]
     public void PushedRankingsFillTheActivitiesAndTheirEndRemovesThem()
     {

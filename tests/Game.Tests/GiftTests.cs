@@ -4,29 +4,14 @@ using MelreBex.Common.Utility;
 using UnityEngine;
 using Xunit;
 
-public class GiftTests : System.IDisposable
+public class GiftTests : ScreenTest
 {
-    private readonly Frames m_Frames = new Frames();
     private GameObject m_Page;
 
-    public GiftTests()
-    {
-        PrototypeTests.LoadTables();
-        UIControlCenter.UIManager.CloseAllUI();
-        if (ModuleManager.Instance.GetModule<GiftOnlineModule>() == null)
-        {
-            ModuleManager.Instance.UnRegisterAllModule();
-            ModuleManager.RegisterAllModule();
-        }
-        Singleton<EntityManager>.Instance.User = new UserEntity { level = 20 };
-    }
-
-    public void Dispose()
+    public override void Dispose()
     {
         Object.Destroy(m_Page);
-        UIControlCenter.UIManager.CloseAllUI();
-        UIControlCenter.UIPanelManager.CloseAllTopUI();
-        m_Frames.Dispose();
+        base.Dispose();
     }
 
     private GameObject Open(string view)

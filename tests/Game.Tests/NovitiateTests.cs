@@ -7,34 +7,23 @@ using Xunit;
 /// teacher, dismissing, graduating and claiming rewards, the graduation range and the level-up
 /// prompt.
 /// </summary>
-public class NovitiateTests : IDisposable
+public class NovitiateTests : ScreenTest
 {
-    private const long User = PopMenuTests.User;
-    private const long Other = PopMenuTests.Other;
     private const long Disciple = 77;
 
-    private readonly TestServer m_Server = new TestServer();
-    private readonly Frames m_Frames = new Frames();
     private readonly NovitiateManager m_Manager;
 
-    public NovitiateTests()
+    public NovitiateTests() : base(true)
     {
-        PopMenuTests.SetUp(m_Server);
         Singleton<NovitiateManager>.Instance.On_Destroy();
         Singleton<NovitiateManager>.Instance.On_Init();
         m_Manager = Singleton<NovitiateManager>.Instance;
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
         Singleton<FriendManager>.Instance.GetList(EnumFriendType.Friend).Clear();
-        m_Frames.Dispose();
-        PopMenuTests.TearDown(m_Server);
-    }
-
-    private void Received(string line)
-    {
-        PopMenuTests.Received(m_Server, line);
+        base.Dispose();
     }
 
     private static MessageBoxCountDown CountDownBox()

@@ -6,30 +6,8 @@ using MelreBex.Common.Utility;
 using UnityEngine;
 using Xunit;
 
-public class ShopTests : System.IDisposable
+public class ShopTests : ScreenTest
 {
-    private readonly Frames m_Frames = new Frames();
-
-    public ShopTests()
-    {
-        PrototypeTests.LoadTables();
-        MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAtlas();
-        UIControlCenter.UIManager.CloseAllUI();
-        if (ModuleManager.Instance.GetModule<ShopModule>() == null)
-        {
-            ModuleManager.Instance.UnRegisterAllModule();
-            ModuleManager.RegisterAllModule();
-        }
-        Singleton<EntityManager>.Instance.User = new UserEntity { level = 20 };
-    }
-
-    public void Dispose()
-    {
-        UIControlCenter.UIManager.CloseAllUI();
-        UIControlCenter.UIPanelManager.CloseAllTopUI();
-        m_Frames.Dispose();
-    }
-
     private static GameObject Open(string view)
     {
         return (GameObject)Object.Instantiate(MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadUI(view));

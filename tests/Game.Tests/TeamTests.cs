@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Xunit;
 
@@ -6,31 +5,15 @@ using Xunit;
 /// The team functions of the pop-up menu, as the team's captain and as a player: each request
 /// reaches the server stand-in with the player the menu was shown for.
 /// </summary>
-public class TeamTests : IDisposable
+public class TeamTests : ScreenTest
 {
-    private const long User = PopMenuTests.User;
-    private const long Other = PopMenuTests.Other;
     private const long Applicant = 3003;
 
-    private readonly TestServer m_Server = new TestServer();
     private readonly TeamModule m_Team;
-    private readonly Frames m_Frames = new Frames();
 
-    public TeamTests()
+    public TeamTests() : base(true)
     {
-        PopMenuTests.SetUp(m_Server);
         m_Team = ModuleManager.Instance.GetModule<TeamModule>();
-    }
-
-    public void Dispose()
-    {
-        m_Frames.Dispose();
-        PopMenuTests.TearDown(m_Server);
-    }
-
-    private void Received(string line)
-    {
-        PopMenuTests.Received(m_Server, line);
     }
 
     [Fact]

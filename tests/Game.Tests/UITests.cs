@@ -4,27 +4,12 @@ using MelreBex.Common.Utility;
 using UnityEngine;
 using Xunit;
 
-public class UITests : System.IDisposable
+public class UITests : ScreenTest
 {
-    private readonly Frames m_Frames = new Frames();
-
-    public UITests()
+    public override void Dispose()
     {
-        PrototypeTests.LoadTables();
-        MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAtlas();
-        UIControlCenter.UIManager.CloseAllUI();
-        if (ModuleManager.Instance.GetModule<PackageModule>() == null)
-        {
-            ModuleManager.RegisterAllModule();
-        }
-    }
-
-    public void Dispose()
-    {
-        UIControlCenter.UIManager.CloseAllUI();
-        UIControlCenter.UIPanelManager.CloseAllTopUI();
+        base.Dispose();
         Frames.UseGame(EnumLanguageType.CN);
-        m_Frames.Dispose();
     }
 
     private static UIManager Screens

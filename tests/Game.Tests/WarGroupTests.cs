@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using Xunit;
 
@@ -6,22 +5,12 @@ using Xunit;
 /// The war-group functions of the pop-up menu: each shows only under the rights it checks, and
 /// its request or screen carries the player the menu was shown for.
 /// </summary>
-public class WarGroupTests : IDisposable
+public class WarGroupTests : ScreenTest
 {
-    private const long User = PopMenuTests.User;
-    private const long Other = PopMenuTests.Other;
     private const long Elder = 3003;
 
-    private readonly TestServer m_Server = new TestServer();
-
-    public WarGroupTests()
+    public WarGroupTests() : base(true)
     {
-        PopMenuTests.SetUp(m_Server);
-    }
-
-    public void Dispose()
-    {
-        PopMenuTests.TearDown(m_Server);
     }
 
     private static bool Shown(string name)
@@ -55,11 +44,11 @@ public class WarGroupTests : IDisposable
         PositionScreenOpenedFor(Other);
 
         PopMenuTests.ShowAndClick(7, Elder, "踢出帮派");
-        PopMenuTests.Received(m_Server, "CGKickMemberMsg {PlayerGuid=" + Elder + "}");
+        Received("CGKickMemberMsg {PlayerGuid=" + Elder + "}");
 
         Singleton<EntityManager>.Instance.User.warGroupId = 9;
         PopMenuTests.ShowAndClick(6, null, "帮派召集");
-        PopMenuTests.Received(m_Server, "CGSendChatMsg {Channel=" + (int)EnumChatChannel.Gang + ", contentList=[\"6\u00011001\u0001\u0001队伍召集中，点击加入\u0001500\"]}");
+        Received("CGSendChatMsg {Channel=" + (int)EnumChatChannel.Gang + ", contentList=[\"6\u00011001\u0001\u0001队伍召集中，点击加入\u0001500\"]}");
 
         // No confirm box for one who is no member.
         PopMenuTests.ShowAndClick(7, 4004L, "转让帮主");
@@ -68,7 +57,7 @@ public class WarGroupTests : IDisposable
         PopMenuTests.ShowAndClick(7, Other, "转让帮主");
         Assert.DoesNotContain("CGChangePositionMsg", m_Server.Output.ToString());
         PopMenuTests.Confirm("确定要把青龙帮的帮主转让给other吗？");
-        PopMenuTests.Received(m_Server, "CGChangePositionMsg {PlayerGuid=" + Other + ", Position=1}");
+        Received("CGChangePositionMsg {PlayerGuid=" + Other + ", Position=1}");
         Frames.Until(() => Singleton<WarGroupManager>.Instance.chairmanId == Other);
 
         // Now a plain member: only leaving is left, through the position screen.
