@@ -223,6 +223,8 @@ public sealed class TcpClient : INetworkSupport
     void ReceiveLoop(object data)
     {
         int currentId = (int)data;
+        // The socket this thread was started for: after a reconnect _socket is the next thread's.
+        Socket socket = _socket;
         bool end = false;
         if (threadEndDict.ContainsKey(currentId))
         {
@@ -244,10 +246,10 @@ public sealed class TcpClient : INetworkSupport
                 GameLog.LogCtrl.Error("TcpClient 未知id的线程 id改变了 " + currentId);
                 continue; 
             }
-            if ((!end && _socket != null && _socket.Connected && _socket.Available > 0))
+            if ((!end && socket != null && socket.Connected && socket.Available > 0))
             {
                 Array.Clear(_readBuffer, 0, _readBuffer.Length);
-                int revLen = _socket.Receive(_readBuffer);
+                int revLen = socket.Receive(_readBuffer);
                 int len = IPAddress.HostToNetworkOrder(BitConverter.ToInt32(_readBuffer, 0));
                 GameLog.LogCtrl.Warn("接受消息 " + revLen + " " + len);
                 try

@@ -9,31 +9,24 @@ using Xunit;
 /// Chat lines: a message's pieces laid out with the sender's name, level, title and channel icon;
 /// the links and the sender's name clickable.
 /// </summary>
-public class ChatTests : IDisposable
+public class ChatTests : ScreenTest
 {
-    private const long User = PopMenuTests.User;
-    private const long Other = PopMenuTests.Other;
-
-    private readonly TestServer m_Server = new TestServer();
-    private readonly Frames m_Frames = new Frames();
     private readonly UILabel m_Template;
     private readonly GameObject m_ChatBox;
 
-    public ChatTests()
+    public ChatTests() : base(true)
     {
-        PopMenuTests.SetUp(m_Server);
         m_ChatBox = NGUITools.AddChild(UIControlCenter.UIParent, UIUtility.LoadUIControl("ChatMainUI"));
         m_Template = new GameObject("template").AddComponent<UILabel>();
         m_Template.fontSize = 20;
         m_Template.gameObject.SetActive(false);
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
         UnityEngine.Object.Destroy(m_ChatBox);
         UnityEngine.Object.Destroy(m_Template.gameObject);
-        m_Frames.Dispose();
-        PopMenuTests.TearDown(m_Server);
+        base.Dispose();
     }
 
     private static ChatMessage Message(long from)
@@ -83,7 +76,7 @@ public class ChatTests : IDisposable
             .Select(n => content.Find(n).localPosition.x));
 
         UICamera.Notify(content.Find("team").gameObject, "OnClick", null);
-        PopMenuTests.Received(m_Server, "CGJoinAskList {TeamId=500, TargetPlayerId=" + Other + "}");
+        Received("CGJoinAskList {TeamId=500, TargetPlayerId=" + Other + "}");
     }
 
     [Fact]

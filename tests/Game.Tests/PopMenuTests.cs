@@ -9,21 +9,10 @@ using Xunit;
 /// functions say, a click running the function, a press outside hiding it. The team and
 /// war-group tests use its helpers.
 /// </summary>
-public class PopMenuTests : IDisposable
+public class PopMenuTests : ScreenTest
 {
-    public const long User = 1001;
-    public const long Other = 2002;
-
-    private readonly TestServer m_Server = new TestServer();
-
-    public PopMenuTests()
+    public PopMenuTests() : base(true)
     {
-        SetUp(m_Server);
-    }
-
-    public void Dispose()
-    {
-        TearDown(m_Server);
     }
 
     /// <summary>

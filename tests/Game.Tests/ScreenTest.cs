@@ -8,8 +8,8 @@ using MelreBex.Common.Utility;
 /// </summary>
 public abstract class ScreenTest : IDisposable
 {
-    protected const long User = PopMenuTests.User;
-    protected const long Other = PopMenuTests.Other;
+    public const long User = 1001;
+    public const long Other = 2002;
 
     protected readonly Frames m_Frames = new Frames();
     protected readonly TestServer m_Server;
