@@ -91,14 +91,16 @@ public class LoginService
         long roleId;
         long.TryParse(request.LoginKey.Split('-')[0], out roleId);
         string roleName = string.Empty;
+        int career = 0;
         foreach (LoginRole role in RolesOf(m_Account))
         {
             if (role.RoleID == roleId)
             {
                 roleName = role.RoleName;
+                career = role.Career;
             }
         }
-        foreach (PacketDistributed scene in m_Server.World.EnterScene(roleId, roleName))
+        foreach (PacketDistributed scene in m_Server.World.EnterScene(roleId, roleName, career))
         {
             yield return scene;
         }

@@ -26,6 +26,7 @@ public class WorldService
     /// </summary>
     private long m_UserId;
     private string m_UserName;
+    private int m_UserProfession;
 
     /// <summary>
     /// The objects of the scene put in view.
@@ -51,12 +52,13 @@ public class WorldService
     }
 
     /// <summary>
-    /// The scene the role enters: itself, then the objects in view.
+    /// The scene the role (of the profession, its row Sid) enters: itself, then the objects in view.
     /// </summary>
-    public IEnumerable<PacketDistributed> EnterScene(long roleId, string roleName)
+    public IEnumerable<PacketDistributed> EnterScene(long roleId, string roleName, int profession = 0)
     {
         m_UserId = roleId;
         m_UserName = roleName;
+        m_UserProfession = profession;
         return ChangeScene(FieldSceneId);
     }
 
@@ -76,7 +78,7 @@ public class WorldService
         }
         GCEnterScene scene = new GCEnterScene();
         scene.SceneId = sceneId;
-        scene.MySelf = Character(m_UserId, 0, 0, m_UserName, 0, 0);
+        scene.MySelf = Character(m_UserId, m_UserProfession, 0, m_UserName, 0, 0);
         yield return scene;
 
         if (sceneId == DungeonSceneId)
