@@ -186,6 +186,10 @@ public sealed class TcpClient : INetworkSupport
 
     void CloseThread() 
     {
+        // Under the lock a receive thread takes to hand its bytes on, so none is handed on after
+        // its connection is closed.
+        lock (threadEndDict)
+        {
         if (_readBuffer != null)
         {
             Array.Clear(_readBuffer, 0, _readBuffer.Length);
@@ -203,6 +207,7 @@ public sealed class TcpClient : INetworkSupport
             }
             
             _Thread = null;
+        }
         }
     }
 
@@ -223,8 +228,10 @@ public sealed class TcpClient : INetworkSupport
     void ReceiveLoop(object data)
     {
         int currentId = (int)data;
-        // The socket this thread was started for: after a reconnect _socket is the next thread's.
+        // The socket and buffer this thread was started for: after a reconnect _socket and
+        // _readBuffer are the next thread's.
         Socket socket = _socket;
+        byte[] buffer = _readBuffer;
         bool end = false;
         if (threadEndDict.ContainsKey(currentId))
         {
@@ -248,13 +255,22 @@ public sealed class TcpClient : INetworkSupport
             }
             if ((!end && socket != null && socket.Connected && socket.Available > 0))
             {
-                Array.Clear(_readBuffer, 0, _readBuffer.Length);
-                int revLen = socket.Receive(_readBuffer);
-                int len = IPAddress.HostToNetworkOrder(BitConverter.ToInt32(_readBuffer, 0));
+                Array.Clear(buffer, 0, buffer.Length);
+                int revLen = socket.Receive(buffer);
+                int len = IPAddress.HostToNetworkOrder(BitConverter.ToInt32(buffer, 0));
                 GameLog.LogCtrl.Warn("接受消息 " + revLen + " " + len);
                 try
                 {
-                    ParseReceiveData(_readBuffer, revLen);
+                    // Bytes read just before Close ended this thread belong to the closed
+                    // connection, not to the next one's stream.
+                    lock (threadEndDict)
+                    {
+                        if (threadEndDict[currentId])
+                        {
+                            break;
+                        }
+                        ParseReceiveData(buffer, revLen);
+                    }
                 }
                 catch (Exception e) 
                 {
