@@ -63,12 +63,11 @@ public class DropTests
             Frames.Until(() => PickUps(test, drop) > 0);
             Frames.Until(() => Singleton<EntityManager>.Instance.GetEntity(drop.entityId) == null);
 
-            // Released, its effect flies from where it lay (it may have left it this frame) to the
-            // player, then goes.
+            // Released, its effect flies from where it lay to the player, then goes.
             GameObject fly = null;
             foreach (Transform child in Singleton<DropItemManager>.Instance.GetParent())
             {
-                if (child.gameObject.activeSelf && Vector3.Distance(child.position, place) < 1f)
+                if (child.gameObject.activeSelf && child.position == place)
                 {
                     fly = child.gameObject;
                 }
