@@ -16,38 +16,6 @@ public class PopMenuTests : ScreenTest
     }
 
     /// <summary>
-    /// Tables, the scene, fresh modules listening on a connection to the server stand-in, the
-    /// user's id, and no menu or screen left by other tests.
-    /// </summary>
-    internal static void SetUp(TestServer server)
-    {
-        PrototypeTests.LoadTables();
-        MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAtlas();
-        UIControlCenter.UIManager.CloseAllUI();
-        PopMenu.Init();
-        // Notices of modules that earlier tests dropped without releasing go with the old
-        // controller.
-        Singleton<MessageController>.Instance.On_Destroy();
-        ModuleManager.Instance.UnRegisterAllModule();
-        ModuleManager.RegisterAllModule();
-        server.Connect();
-        Singleton<EntityManager>.Instance.On_Destroy();
-        foreach (com.mile.common.message.PacketDistributed message in server.Server.World.EnterScene(User, "Tester"))
-        {
-            server.Server.Push(message);
-        }
-        Frames.Until(() => Singleton<EntityManager>.Instance.UserId == User);
-    }
-
-    internal static void TearDown(TestServer server)
-    {
-        UIControlCenter.UIManager.CloseAllUI();
-        UIControlCenter.UIPanelManager.CloseAllTopUI();
-        PopMenu.Init();
-        server.Dispose();
-    }
-
-    /// <summary>
     /// The menu's buttons, in order.
     /// </summary>
     internal static List<UIButton> Buttons()
@@ -91,17 +59,6 @@ public class PopMenuTests : ScreenTest
             all[(EnumButtonFunction)id] = param;
         }
         return all;
-    }
-
-    internal static void Received(TestServer server, string line)
-    {
-        DateTime end = DateTime.UtcNow.AddSeconds(10);
-        while (!server.Output.ToString().Contains(line) && DateTime.UtcNow < end)
-        {
-            Frames.Step();
-            System.Threading.Thread.Sleep(5);
-        }
-        Assert.True(server.Output.ToString().Contains(line), line + " not in:\n" + server.Output);
     }
 
     /// <summary>
@@ -148,7 +105,7 @@ public class PopMenuTests : ScreenTest
         Assert.True(buttons[2].gameObject.activeSelf && buttons[2].isEnabled);
 
         UICamera.Notify(buttons[2].gameObject, "OnClick", null);
-        Received(m_Server, "CGApplyCaptain");
+        Received("CGApplyCaptain");
         Assert.False(PopMenu.currentPopMenu.gameObject.activeSelf);
 
         // A press inside keeps the menu, one outside hides it.

@@ -26,7 +26,7 @@ public class RoleDataTests : IDisposable
     {
         Singleton<FriendManager>.Instance.GetList(EnumFriendType.Friend).Clear();
         m_Frames.Dispose();
-        PopMenuTests.TearDown(m_Server);
+        ScreenTest.TearDown(m_Server);
     }
 
     /// <summary>
@@ -134,7 +134,7 @@ public class RoleDataTests : IDisposable
         Singleton<NovitiateManager>.Instance.TakeAsMaster();
         MessageBoxCountDown box = UIControlCenter.UIParent.GetComponentInChildren<MessageBoxCountDown>();
         UICamera.Notify(box.transform.Find("btnConfirm").gameObject, "OnClick", null);
-        PopMenuTests.Received(m_Server, "CGTakeAsMaster {Guid=" + Other + "}");
+        ScreenTest.Received(m_Server, "CGTakeAsMaster {Guid=" + Other + "}");
         UIControlCenter.UIPanelManager.CloseAllTopUI();
 
         m_Server.Server.Team.SetTeam(501, Id, 4004);
@@ -151,6 +151,6 @@ public class RoleDataTests : IDisposable
         m_Server.Server.Team.SetTeam(500, Id, Other);
         Frames.Until(() => ModuleHelper.teamModule.IsCaptain);
         PopMenuTests.ShowAndClick(6, null, "帮派召集");
-        PopMenuTests.Received(m_Server, "CGSendChatMsg {Channel=" + (int)EnumChatChannel.Gang);
+        ScreenTest.Received(m_Server, "CGSendChatMsg {Channel=" + (int)EnumChatChannel.Gang);
     }
 }

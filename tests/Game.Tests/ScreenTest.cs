@@ -1,10 +1,11 @@
 using System;
 using MelreBex.Common.Utility;
+using Xunit;
 
 /// <summary>
 /// The set-up the screen tests share: the tables and the atlas loaded, no screen left open by
 /// other tests, the modules registered and a user of level 20; or, in the world, the user entered
-/// on a connection to the server stand-in (PopMenuTests.SetUp). The log is collected meanwhile.
+/// on a connection to the server stand-in (SetUp). The log is collected meanwhile.
 /// </summary>
 public abstract class ScreenTest : IDisposable
 {
@@ -19,7 +20,7 @@ public abstract class ScreenTest : IDisposable
         if (inWorld)
         {
             m_Server = new TestServer();
-            PopMenuTests.SetUp(m_Server);
+            SetUp(m_Server);
             return;
         }
         PrototypeTests.LoadTables();
@@ -40,12 +41,55 @@ public abstract class ScreenTest : IDisposable
         m_Frames.Dispose();
         if (m_Server != null)
         {
-            PopMenuTests.TearDown(m_Server);
+            TearDown(m_Server);
         }
     }
 
     protected void Received(string line)
     {
-        PopMenuTests.Received(m_Server, line);
+        Received(m_Server, line);
+    }
+
+    /// <summary>
+    /// Tables, the scene, fresh modules listening on a connection to the server stand-in, the
+    /// user's id, and no menu or screen left by other tests.
+    /// </summary>
+    internal static void SetUp(TestServer server)
+    {
+        PrototypeTests.LoadTables();
+        MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAtlas();
+        UIControlCenter.UIManager.CloseAllUI();
+        PopMenu.Init();
+        // Notices of modules that earlier tests dropped without releasing go with the old
+        // controller.
+        Singleton<MessageController>.Instance.On_Destroy();
+        ModuleManager.Instance.UnRegisterAllModule();
+        ModuleManager.RegisterAllModule();
+        server.Connect();
+        Singleton<EntityManager>.Instance.On_Destroy();
+        foreach (com.mile.common.message.PacketDistributed message in server.Server.World.EnterScene(User, "Tester"))
+        {
+            server.Server.Push(message);
+        }
+        Frames.Until(() => Singleton<EntityManager>.Instance.UserId == User);
+    }
+
+    internal static void TearDown(TestServer server)
+    {
+        UIControlCenter.UIManager.CloseAllUI();
+        UIControlCenter.UIPanelManager.CloseAllTopUI();
+        PopMenu.Init();
+        server.Dispose();
+    }
+
+    internal static void Received(TestServer server, string line)
+    {
+        DateTime end = DateTime.UtcNow.AddSeconds(10);
+        while (!server.Output.ToString().Contains(line) && DateTime.UtcNow < end)
+        {
+            Frames.Step();
+            System.Threading.Thread.Sleep(5);
+        }
+        Assert.True(server.Output.ToString().Contains(line), line + " not in:\n" + server.Output);
     }
 }
