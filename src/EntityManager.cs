@@ -51,8 +51,9 @@ public class EntityManager : Singleton<EntityManager>
 
     /// <summary>
     /// The scene entered: its ground sized from its SceneMap row, with no block on it yet; the
-    /// dungeon the user is in (the scene's id in a dungeon, else 0); the user's own character, and
-    /// with the user in it, the scene change heard.
+    /// dungeon the user is in (the scene's id in a dungeon, else 0); the user's own character
+    /// ("user_build_end" when it is built on entering), and with the user in it, the scene change
+    /// heard.
     /// </summary>
     private void HandleEnterScene(int msgId, GCEnterScene msg)
     {
@@ -67,7 +68,8 @@ public class EntityManager : Singleton<EntityManager>
         {
             return;
         }
-        if (User == null || User.entityId != msg.MySelf.ObjId)
+        bool entering = User == null || User.entityId != msg.MySelf.ObjId;
+        if (entering)
         {
             if (User != null)
             {
@@ -76,6 +78,10 @@ public class EntityManager : Singleton<EntityManager>
             User = new UserEntity();
         }
         Build(User, msg.MySelf);
+        if (entering)
+        {
+            Singleton<MessageController>.Instance.SendNotification("user_build_end", User);
+        }
         UserActionListener.ListenTransfer();
     }
 

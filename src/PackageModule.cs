@@ -5,7 +5,8 @@ using com.mile.common.message;
 /// The player's package: the stacks the server reported, each in its slot (Gid): the list on
 /// entering (GCInitBackpackInfoList, with the number of open slots), the amounts added
 /// (GCPushItemAdd) and the stacks as they now are (GCUpdateBackpackInfoList, 0 for gone).
-/// Tells "refresh_package_all_item" for a new list, "refresh_package_item" for a change.
+/// Tells "refresh_package_all_item" for a new list, "refresh_package_item" for a change; an item
+/// added is offered for use when it is an appearance (SurfaceManager.CheckItemIsSurface).
 /// </summary>
 public class PackageModule : BaseObject, IServerMessage
 {
@@ -49,12 +50,14 @@ public class PackageModule : BaseObject, IServerMessage
             PackageItem item = items.Find(i => i.info.Gid == info.Gid);
             if (item == null)
             {
-                items.Add(new PackageItem(info));
+                item = new PackageItem(info);
+                items.Add(item);
             }
             else
             {
                 item.num += info.Num;
             }
+            SurfaceManager.CheckItemIsSurface(item);
         }
         Singleton<MessageController>.Instance.SendNotification("refresh_package_item");
     }

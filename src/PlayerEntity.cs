@@ -7,6 +7,17 @@ public class PlayerEntity : CharacterEntity
 {
     public EnumCharacterProfession profession;
 
+    /// <summary>
+    /// The character's row (Sid) in the ProfessionChoice table: its model and profession.
+    /// </summary>
+    private int m_ProfessionRow;
+
+    /// <summary>
+    /// What the model wears: the fashion and wings rows shown (0 none).
+    /// </summary>
+    public int ShownExteriorId { get; private set; }
+    public int ShownWingsId { get; private set; }
+
     public override EEntityType GetEntityType()
     {
         return EEntityType.Player;
@@ -17,12 +28,13 @@ public class PlayerEntity : CharacterEntity
     /// </summary>
     public override string GetModelPath()
     {
-        ProfessionChoicePrototype choice = Singleton<PrototypeManager>.Instance.GetPrototype<ProfessionChoicePrototype>((int)profession);
+        ProfessionChoicePrototype choice = Singleton<PrototypeManager>.Instance.GetPrototype<ProfessionChoicePrototype>(m_ProfessionRow);
         return choice == null ? string.Empty : choice.lowModel;
     }
 
     /// <summary>
-    /// A player's row (Sid) is its profession, in the ProfessionChoice table.
+    /// A player's row (Sid) is in the ProfessionChoice table, which gives its profession; what it
+    /// wears is put on.
     /// </summary>
     public override void RefreshEntity(PacketDistributed data)
     {
@@ -30,7 +42,13 @@ public class PlayerEntity : CharacterEntity
         PBCharacterInfo info = data as PBCharacterInfo;
         if (info != null && info.HasSid)
         {
-            profession = (EnumCharacterProfession)info.Sid;
+            m_ProfessionRow = info.Sid;
+            ProfessionChoicePrototype choice = Singleton<PrototypeManager>.Instance.GetPrototype<ProfessionChoicePrototype>(m_ProfessionRow);
+            profession = choice == null ? EnumCharacterProfession.EnumCharacterProfessionInvalid : (EnumCharacterProfession)choice.profession;
+        }
+        if (info != null && info.HasChangeEquipInfo)
+        {
+            ChangeEquip(info.ChangeEquipInfo, true);
         }
     }
 
@@ -82,11 +100,31 @@ public class PlayerEntity : CharacterEntity
     public ChangeEquipInfo EquipInfo { get; private set; }
 
     /// <summary>
-    /// The player put on other equipment.
+    /// The player put on other equipment: its wings and fashion are shown.
     /// </summary>
     public void ChangeEquip(ChangeEquipInfo info, bool force)
     {
         EquipInfo = info;
+        EquipHangingObjs(info.Wing, null);
+        ChangeExterior(info.FashionClothes, null);
+    }
+
+    /// <summary>
+    /// Hangs the wings on the model.
+    /// </summary>
+    public void EquipHangingObjs(int id, System.Action onDone)
+    {
+        ShownWingsId = id;
+        onDone?.Invoke();
+    }
+
+    /// <summary>
+    /// Dresses the model in the fashion.
+    /// </summary>
+    public void ChangeExterior(int id, System.Action onDone)
+    {
+        ShownExteriorId = id;
+        onDone?.Invoke();
     }
 
     /// <summary>

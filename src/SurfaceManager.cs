@@ -25,6 +25,7 @@ using com.game.data;
 using com.game.Public;
 using com.game.module.EntityData;
 using com.game.module.SkillEditor;
+using com.mile.common.message;
 
 public class SurfaceManager : Singleton<SurfaceManager>
 {
@@ -245,7 +246,7 @@ public class SurfaceManager : Singleton<SurfaceManager>
         {
             user.ChangeTransform(user.svrTransformId, null);
             user.StartMount(user.mountId, null);
-            com.mile.common.message.ChangeEquipInfo own = user.EquipInfo ?? new com.mile.common.message.ChangeEquipInfo();
+            ChangeEquipInfo own = user.EquipInfo ?? new ChangeEquipInfo();
             user.EquipHangingObjs(own.Wing, null);
             user.ChangeExterior(own.FashionClothes, null);
         }

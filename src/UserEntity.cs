@@ -21,12 +21,10 @@ public class UserEntity : PlayerEntity
     public int svrTransformId;
 
     /// <summary>
-    /// What the model wears: the transformation, mount, fashion and wings rows shown (0 none).
+    /// What the model wears: the transformation and mount rows shown (0 none).
     /// </summary>
     public int ShownTransformId { get; private set; }
     public int ShownMountId { get; private set; }
-    public int ShownExteriorId { get; private set; }
-    public int ShownWingsId { get; private set; }
 
     /// <summary>
     /// Plays the user's skills; it keeps the positions of the skills under way.
@@ -75,24 +73,6 @@ public class UserEntity : PlayerEntity
     public void ReleaseMount()
     {
         ShownMountId = 0;
-    }
-
-    /// <summary>
-    /// Hangs the wings on the model.
-    /// </summary>
-    public void EquipHangingObjs(int id, System.Action onDone)
-    {
-        ShownWingsId = id;
-        onDone?.Invoke();
-    }
-
-    /// <summary>
-    /// Dresses the model in the fashion.
-    /// </summary>
-    public void ChangeExterior(int id, System.Action onDone)
-    {
-        ShownExteriorId = id;
-        onDone?.Invoke();
     }
 
     /// <summary>

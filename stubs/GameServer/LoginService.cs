@@ -90,20 +90,6 @@ public class LoginService
         C2GLogin request = (C2GLogin)message;
         long roleId;
         long.TryParse(request.LoginKey.Split('-')[0], out roleId);
-        string roleName = string.Empty;
-        int career = 0;
-        foreach (LoginRole role in RolesOf(m_Account))
-        {
-            if (role.RoleID == roleId)
-            {
-                roleName = role.RoleName;
-                career = role.Career;
-            }
-        }
-        foreach (PacketDistributed scene in m_Server.World.EnterScene(roleId, roleName, career))
-        {
-            yield return scene;
-        }
         foreach (PacketDistributed pushed in m_Server.Role.EnterGame(roleId, RolesOf(m_Account)))
         {
             yield return pushed;

@@ -1,8 +1,9 @@
 // Part of the game server stand-in: what it keeps of each role beyond the role list — level, war
-// group, currencies, bag and friends (Of) — and pushes when the role enters the game: the
-// character info (the row Sid is the profession, the role's career), the bag, the friend list,
-// then the welfare state (GiftService). A level set later is pushed as an attribute change, an
-// item added as a bag add; using an item takes from its stack.
+// group, PK mode, equipment worn, currencies, bag, friends and mentor state (Of) — and gives when
+// the role enters the game: the character info (Info: the row Sid is the profession, the role's
+// career), which the scene entered carries (WorldService), then the bag, the friend list, the
+// mentor state and the welfare state (GiftService). A level set later is pushed as an attribute change, an item
+// added as a bag add; using an item takes from its stack.
 using System.Collections.Generic;
 using com.mile.common.message;
 
@@ -16,6 +17,16 @@ public class RoleService
         public int Level;
         public int Profession;
         public long WarGroupId;
+
+        /// <summary>
+        /// The PK mode (PkMode row), peace until changed.
+        /// </summary>
+        public int PkMode = 1;
+
+        /// <summary>
+        /// What the role wears (wings, fashion ...).
+        /// </summary>
+        public readonly ChangeEquipInfo Equip = new ChangeEquipInfo();
         public readonly Dictionary<EnumAttributeType, int> Money = new Dictionary<EnumAttributeType, int>
         {
             { EnumAttributeType.Gold, 0 }, { EnumAttributeType.Coin, 0 }, { EnumAttributeType.YuanBao, 0 }, { EnumAttributeType.LockYuanBao, 0 },
@@ -27,6 +38,11 @@ public class RoleService
         /// </summary>
         public readonly SortedDictionary<int, (int sid, int num)> Bag = new SortedDictionary<int, (int sid, int num)>();
         public readonly List<FriendInfo> Friends = new List<FriendInfo>();
+
+        /// <summary>
+        /// The teacher and disciples: none until given.
+        /// </summary>
+        public readonly GCLoginPushNovitiate Mentor = new GCLoginPushNovitiate();
     }
 
     private readonly GameServer m_Server;
@@ -55,7 +71,8 @@ public class RoleService
     }
 
     /// <summary>
-    /// What the client waits for on entering the game with the role of the list.
+    /// The role of the list enters the game: the scene it enters with its character info, then
+    /// what else the client waits for.
     /// </summary>
     public IEnumerable<PacketDistributed> EnterGame(long roleId, List<LoginRole> roles)
     {
@@ -67,7 +84,10 @@ public class RoleService
             role.Level = role.Level == 0 ? listed.RoleLevel : role.Level;
             role.Profession = listed.Career;
         }
-        yield return Character(roleId, role);
+        foreach (PacketDistributed scene in m_Server.World.EnterScene(roleId, listed == null ? string.Empty : listed.RoleName))
+        {
+            yield return scene;
+        }
 
         GCInitBackpackInfoList bag = new GCInitBackpackInfoList();
         bag.Num = role.BagSize;
@@ -80,6 +100,7 @@ public class RoleService
         GCPushFriends friends = new GCPushFriends();
         role.Friends.ForEach(friends.AddFriendInfos);
         yield return friends;
+        yield return role.Mentor;
 
         foreach (PacketDistributed gift in m_Server.Gift.LoginPushes())
         {
@@ -87,14 +108,20 @@ public class RoleService
         }
     }
 
-    private static PBCharacterInfo Character(long roleId, Role role)
+    /// <summary>
+    /// The role's character info.
+    /// </summary>
+    public PBCharacterInfo Info(long roleId)
     {
+        Role role = Of(roleId);
         PBCharacterInfo info = new PBCharacterInfo();
         info.ObjId = roleId;
         info.Bid = (int)EnumBID.Player;
         info.Sid = role.Profession;
         info.WarGroupUid = role.WarGroupId;
+        info.ChangeEquipInfo = role.Equip;
         info.AddCharAttr(Attr(EnumAttributeType.Level, role.Level));
+        info.AddCharAttr(Attr(EnumAttributeType.PKMode, role.PkMode));
         foreach (KeyValuePair<EnumAttributeType, int> money in role.Money)
         {
             info.AddCharAttr(Attr(money.Key, money.Value));
@@ -102,7 +129,7 @@ public class RoleService
         return info;
     }
 
-    private static CharacterAttr Attr(EnumAttributeType key, int value)
+    public static CharacterAttr Attr(EnumAttributeType key, int value)
     {
         CharacterAttr attr = new CharacterAttr();
         attr.Key = (int)key;
@@ -125,10 +152,9 @@ public class RoleService
     /// </summary>
     public void SetLevel(long roleId, int level)
     {
-        Role role = Of(roleId);
-        role.Level = level;
+        Of(roleId).Level = level;
         GCFreashPlayerAttr change = new GCFreashPlayerAttr();
-        change.CharInfo = Character(roleId, role);
+        change.CharInfo = Info(roleId);
         m_Server.Push(change);
     }
 

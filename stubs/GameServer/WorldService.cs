@@ -1,7 +1,8 @@
 // Part of the game server stand-in: the world of the scene the user enters. Entering puts the
-// user and a few objects in view (an NPC, a monster, a device; in the dungeon two blocking NPCs),
-// and a test may move the user to another scene; it answers picking up drops, reviving, changing
-// the PK mode, gathering and being moved to a scene link, each reply built from its request.
+// user (the role's character info, RoleService) and a few objects in view (an NPC, a monster, a
+// device; in the dungeon two blocking NPCs), and a test may move the user to another scene; it
+// answers picking up drops, reviving, changing the PK mode (kept for the role), gathering and
+// being moved to a scene link, each reply built from its request.
 using System;
 using System.Collections.Generic;
 using com.mile.common.message;
@@ -21,12 +22,13 @@ public class WorldService
     /// </summary>
     public const int GatherTime = 3000;
 
+    private readonly GameServer m_Server;
+
     /// <summary>
     /// The user's character, from the last entered scene.
     /// </summary>
     private long m_UserId;
     private string m_UserName;
-    private int m_UserProfession;
 
     /// <summary>
     /// The objects of the scene put in view.
@@ -35,6 +37,7 @@ public class WorldService
 
     public WorldService(GameServer server)
     {
+        m_Server = server;
         server.Answer(MessageID.CGPickDevice, PickDevice);
         server.Answer(MessageID.CGRebornThere, RebornThere);
         server.Answer(MessageID.CGChangeAttackState, ChangeAttackState);
@@ -52,13 +55,12 @@ public class WorldService
     }
 
     /// <summary>
-    /// The scene the role (of the profession, its row Sid) enters: itself, then the objects in view.
+    /// The scene the role enters: itself, then the objects in view.
     /// </summary>
-    public IEnumerable<PacketDistributed> EnterScene(long roleId, string roleName, int profession = 0)
+    public IEnumerable<PacketDistributed> EnterScene(long roleId, string roleName)
     {
         m_UserId = roleId;
         m_UserName = roleName;
-        m_UserProfession = profession;
         return ChangeScene(FieldSceneId);
     }
 
@@ -78,7 +80,10 @@ public class WorldService
         }
         GCEnterScene scene = new GCEnterScene();
         scene.SceneId = sceneId;
-        scene.MySelf = Character(m_UserId, m_UserProfession, 0, m_UserName, 0, 0);
+        scene.MySelf = m_Server.Role.Info(m_UserId);
+        scene.MySelf.CharName = m_UserName;
+        scene.MySelf.Pos = Vector(0, 0, 0);
+        scene.MySelf.Direction = Vector(0, 0, 100);
         yield return scene;
 
         if (sceneId == DungeonSceneId)
@@ -116,10 +121,7 @@ public class WorldService
         info.CharName = name;
         info.Pos = Vector(x, 0, z);
         info.Direction = Vector(0, 0, 100);
-        CharacterAttr pkMode = new CharacterAttr();
-        pkMode.Key = (int)EnumAttributeType.PKMode;
-        pkMode.Value = 1;
-        info.AddCharAttr(pkMode);
+        info.AddCharAttr(RoleService.Attr(EnumAttributeType.PKMode, 1));
         return info;
     }
 
@@ -155,13 +157,20 @@ public class WorldService
         yield return reborn;
     }
 
+    /// <summary>
+    /// The role takes the PK mode asked for: the result, then the role's character info with it.
+    /// </summary>
     private IEnumerable<PacketDistributed> ChangeAttackState(PacketDistributed message)
     {
         CGChangeAttackState request = (CGChangeAttackState)message;
+        m_Server.Role.Of(m_UserId).PkMode = request.State;
         GCChangeAttackState result = new GCChangeAttackState();
         result.Result = 1;
         result.State = request.State;
         yield return result;
+        GCFreashPlayerAttr change = new GCFreashPlayerAttr();
+        change.CharInfo = m_Server.Role.Info(m_UserId);
+        yield return change;
     }
 
     /// <summary>

@@ -44,6 +44,8 @@ public class GiftTests : ScreenTest
             GameObject row30 = table.GetChild(2).gameObject;
             Assert.Equal("10级", Text(row10, "labLevel"));
             Assert.Equal(2, table.GetChild(1).Find("rewards").childCount);
+            // The coins of level 20 draw the currency's icon.
+            Assert.Equal("money_coin", table.GetChild(1).Find("rewards").GetChild(1).Find("Icon").GetComponent<UITexture>().mainTexture.name);
             Assert.True(Shown(row10, "btnGet"));
             Assert.True(Shown(row30, "labLimit"));
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using com.mile.common.message;
 using MelreBex.Common.Utility;
 using UnityEngine;
@@ -58,19 +59,24 @@ public class RoleDataTests : IDisposable
     public void LevelAndProfessionComeFromTheServerAndALevelUpIsTold()
     {
         Role.Level = 29;
-        UserEntity user = Enter(2);
+        // The row the program's own create path makes: its model, and its profession (2) for
+        // the rewards of a profession.
+        UserEntity user = Enter(201);
         Assert.Equal(29, user.level);
         Frames.Until(() => user.characterInstance.gameObject.name == "role_changdao_low");
+        List<GameReward> rewards = PreferenceManager.ConvertRewardForProfession("5000,31001,31001,1,2|5000,31003,31003,1,1");
+        Assert.Equal(new[] { 31001 }, rewards.ConvertAll(r => r.ID));
+        // The mentor place comes with the login pushes.
+        Frames.Until(() => ModuleHelper.novitiateModule.CurType == EnumNovitiateLevelType.Disciple);
         GameObject page = (GameObject)UnityEngine.Object.Instantiate(MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadUI("GiftNodeLevel"));
         Frames.Step();
         Transform row30 = page.transform.Find("viewContent/table").GetChild(2);
         Assert.True(Shown(row30, "labLimit"));
-        Assert.Equal(EnumNovitiateLevelType.None, ModuleHelper.novitiateModule.CurType);
 
-        m_Server.Server.Role.SetLevel(Id, 30);
+        m_Server.Server.Role.SetLevel(Id, 60);
         Frames.Until(() => Shown(row30, "btnGet"));
-        Assert.Equal(30, user.level);
-        Assert.Equal(EnumNovitiateLevelType.Disciple, ModuleHelper.novitiateModule.CurType);
+        Assert.Equal(60, user.level);
+        Assert.Equal(EnumNovitiateLevelType.Teacher, ModuleHelper.novitiateModule.CurType);
         UnityEngine.Object.Destroy(page);
 
         // Another player's row is its profession too.

@@ -23,22 +23,13 @@ public class SurfaceTests : System.IDisposable
         m_Frames.Dispose();
     }
 
-    private static PackageItem Item(int sid)
-    {
-        BackpackInfo info = new BackpackInfo();
-        info.Bid = (int)EnumBID.Item;
-        info.Sid = sid;
-        info.Gid = 3;
-        info.Pid = 77;
-        info.Num = 1;
-        return new PackageItem(info);
-    }
-
     [Fact]
     public void AppearanceScreenPreviewsNewItemAndAutoMount()
     {
         using (TestServer test = new TestServer())
         {
+            test.Server.Role.Of(WorldTests.UserId).Equip.Wing = 402;
+            test.Server.Role.Of(WorldTests.UserId).Equip.FashionClothes = 301;
             UserEntity user = WorldTests.Enter(test);
             SurfaceManager surface = Singleton<SurfaceManager>.Instance;
 
@@ -68,14 +59,8 @@ public class SurfaceTests : System.IDisposable
             Assert.Equal(3, surface.GetCurrentGroupList()[0].ListTimes.Count);
 
             // Previews go on the user; closing the screen puts back what the server gave: the
-            // user's own form, on foot, its wings and fashion.
-            GCPushChangeEquip equip = new GCPushChangeEquip();
-            equip.Guid = user.entityId;
-            equip.EquipInfo = new ChangeEquipInfo();
-            equip.EquipInfo.Wing = 402;
-            equip.EquipInfo.FashionClothes = 301;
-            test.Server.Push(equip);
-            Frames.Until(() => user.EquipInfo != null);
+            // user's own form, on foot, the wings and fashion worn on entering.
+            Assert.Equal(402, user.ShownWingsId);
             surface.PreviewTransform(502);
             Assert.Equal(502, user.ShownTransformId);
             surface.PreviewMount(201);
@@ -91,6 +76,14 @@ public class SurfaceTests : System.IDisposable
             Assert.Equal(user.svrTransformId, user.ShownTransformId);
             Assert.Equal(402, user.ShownWingsId);
             Assert.Equal(301, user.ShownExteriorId);
+            // Wings put on later show at once.
+            GCPushChangeEquip equip = new GCPushChangeEquip();
+            equip.Guid = user.entityId;
+            equip.EquipInfo = new ChangeEquipInfo();
+            equip.EquipInfo.Wing = 401;
+            test.Server.Push(equip);
+            Frames.Until(() => user.ShownWingsId == 401);
+            Assert.Equal(0, user.ShownExteriorId);
             SurfaceManager.OpenSurfaceUI();
 
             // ListenHit closes the open screen.
@@ -98,15 +91,15 @@ public class SurfaceTests : System.IDisposable
             Assert.Null(UIControlCenter.UIManager.GetUI<SurfaceUI>(EnumUIType.Panel_SurfaceUI));
             Assert.False(surface.IsOpenUI);
 
-            // A new mount card: its box, whose use button uses the item.
-            SurfaceManager.CheckItemIsSurface(Item(20001));
+            // A new mount card in the bag: its box, whose use button uses the item.
+            test.Server.Role.AddItem(WorldTests.UserId, 20001, 1);
+            Frames.Until(() => UIControlCenter.UIManager.GetUI<NewSurfaceUI>(EnumUIType.Panel_NewSurfaceUI) != null);
             NewSurfaceUI box = UIControlCenter.UIManager.GetUI<NewSurfaceUI>(EnumUIType.Panel_NewSurfaceUI);
-            Assert.NotNull(box);
             Assert.Equal("白马", box.transform.Find("name").GetComponent<UILabel>().text);
             Assert.Equal("item_mount_card", box.transform.Find("icon").GetComponent<UISprite>().spriteName);
             UICamera.Notify(box.transform.Find("btnUse").gameObject, "OnClick", null);
             Frames.Until(() => test.Output.ToString().Contains("CGUseItem"));
-            Assert.Contains("CGUseItem {Gid=3, Pid=77, Num=1}", test.Output.ToString());
+            Assert.Contains("CGUseItem {Gid=1, Pid=0, Num=1}", test.Output.ToString());
             Assert.Null(UIControlCenter.UIManager.GetUI<NewSurfaceUI>(EnumUIType.Panel_NewSurfaceUI));
 
             // A long walk with a chosen mount gets on it.

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using com.mile.common.message;
 using UnityEngine;
@@ -139,7 +140,13 @@ public class WorldTests
     {
         using (TestServer test = new TestServer())
         {
+            // The user built on entering is told to the quests and activities.
+            List<object> built = new List<object>();
+            ControllerHandler told = notify => built.Add(notify.Sender);
+            Singleton<MessageController>.Instance.AddNotification("user_build_end", told);
             UserEntity user = Enter(test);
+            Singleton<MessageController>.Instance.RemoveNotification("user_build_end", told);
+            Assert.Equal(new object[] { user }, built);
             EntityManager manager = Singleton<EntityManager>.Instance;
             NPCEntity npc = manager.GetEntity<NPCEntity>(WorldService.NpcId);
             NPCEntity monster = manager.GetEntity<NPCEntity>(WorldService.MonsterId);
@@ -259,19 +266,29 @@ public class WorldTests
             Assert.Equal(1, Count(test, "CGChangeAttackState {"));
             Assert.Contains("CGChangeAttackState {State=3}", test.Output.ToString());
 
+            Frames.Until(() => user.GetIntAttribute(EnumAttributeType.PKMode) == 3);
+
             // The mode's cool-down runs from the answer.
             PlayerModule.SendChangeAttackState(2);
             Assert.True(frames.Logged("tips: 10秒后才能切换模式"));
 
-            // The tip names the mode asked for (fresh modules: no cool-down).
-            foreach ((int mode, string name) in new[] { (2, "帮派"), (1, "和平") })
+            // The tip names the mode asked for (fresh modules: no cool-down); each mode taken is
+            // the user's, so peace can be asked for again.
+            foreach ((int mode, string name) in new[] { (1, "和平"), (2, "帮派") })
             {
                 ModuleManager.Instance.UnRegisterAllModule();
                 ModuleManager.RegisterAllModule();
-                user.SetIntAttribute(EnumAttributeType.PKMode, 3);
                 PlayerModule.SendChangeAttackState(mode);
                 Frames.Until(() => frames.Logged("tips: 已切换到" + name + "模式"));
+                Frames.Until(() => user.GetIntAttribute(EnumAttributeType.PKMode) == mode);
             }
+            // Another scene keeps it.
+            foreach (PacketDistributed message in test.Server.World.ChangeScene(WorldService.DungeonSceneId))
+            {
+                test.Server.Push(message);
+            }
+            Frames.Until(() => ModuleManager.Instance.GetModule<DungeonModule>().CurrentDungeonId == WorldService.DungeonSceneId);
+            Assert.Equal(2, user.GetIntAttribute(EnumAttributeType.PKMode));
         }
     }
 
