@@ -36,12 +36,12 @@ public class GiftOnlineModule : BaseObject, IServerMessage
         Singleton<NetManager>.Instance.Send(msg);
     }
 
-    private void HandleLevelGiftInfo(int id, GCLevelGiftInfo msg)
+    private void HandleLevelGiftInfo(int msgId, GCLevelGiftInfo msg)
     {
         Singleton<GiftManager>.Instance.SetLevelGot(msg.levelGiftIdList);
-        foreach (int level in GiftManager.GetMapLevel().Keys)
+        foreach (int id in GiftManager.GetMapLevel().Keys)
         {
-            Singleton<MessageController>.Instance.SendNotification("gift_level_refresh", null, level);
+            Singleton<MessageController>.Instance.SendNotification("gift_level_refresh", null, id);
         }
     }
 

@@ -3,8 +3,7 @@ using com.mile.common.message;
 
 /// <summary>
 /// The activity messages: the times of each activity (OperateInfo, by Sid), its opening and end,
-/// and the data of the ranking, recharge and monopoly activities, handed to PreferenceManager;
-/// the latest recharge progress (by activity id) and dice roll (by Sid) stay here for the pages.
+/// and the data of the ranking, recharge and monopoly activities, handed to PreferenceManager.
 /// </summary>
 public class PreferenceModule : BaseObject, IServerMessage
 {
@@ -14,9 +13,6 @@ public class PreferenceModule : BaseObject, IServerMessage
     /// The board squares of each monopoly activity, kept until its configuration comes.
     /// </summary>
     private readonly Dictionary<int, IList<MonopolyGrid>> m_Grids = new Dictionary<int, IList<MonopolyGrid>>();
-
-    private readonly Dictionary<int, GCRechargeOperateInfo> m_RechargeInfos = new Dictionary<int, GCRechargeOperateInfo>();
-    private readonly Dictionary<int, RollInfo> m_RollInfos = new Dictionary<int, RollInfo>();
 
     public void RegisterMessageHandler()
     {
@@ -38,8 +34,6 @@ public class PreferenceModule : BaseObject, IServerMessage
     {
         m_OperateInfos.Clear();
         m_Grids.Clear();
-        m_RechargeInfos.Clear();
-        m_RollInfos.Clear();
     }
 
     /// <summary>
@@ -49,26 +43,6 @@ public class PreferenceModule : BaseObject, IServerMessage
     {
         OperateInfo info;
         m_OperateInfos.TryGetValue(sid, out info);
-        return info;
-    }
-
-    /// <summary>
-    /// The progress, row and top-up counts of recharge activity id; null when none came.
-    /// </summary>
-    public GCRechargeOperateInfo GetDataRechargeOperateInfo(int id)
-    {
-        GCRechargeOperateInfo info;
-        m_RechargeInfos.TryGetValue(id, out info);
-        return info;
-    }
-
-    /// <summary>
-    /// Where the player stands on the board of monopoly activity sid; null when no roll came.
-    /// </summary>
-    public RollInfo GetDataRollInfo(int sid)
-    {
-        RollInfo info;
-        m_RollInfos.TryGetValue(sid, out info);
         return info;
     }
 
@@ -125,7 +99,6 @@ public class PreferenceModule : BaseObject, IServerMessage
 
     private void HandleRechargeOperateInfo(int id, GCRechargeOperateInfo msg)
     {
-        m_RechargeInfos[msg.Id] = msg;
         Singleton<PreferenceManager>.Instance.RefreshProgress(msg.Id, msg.Plan);
         foreach (SingleRecharge recharge in msg.rechargeList)
         {
@@ -135,7 +108,6 @@ public class PreferenceModule : BaseObject, IServerMessage
 
     private void HandleLoginPushRollInfo(int id, GCLoginPushRollInfo msg)
     {
-        m_RollInfos[msg.RollInfo.Sid] = msg.RollInfo;
         Singleton<PreferenceManager>.Instance.RefreshGridData(EnumOperateType.Initial, msg.RollInfo);
     }
 
@@ -145,17 +117,11 @@ public class PreferenceModule : BaseObject, IServerMessage
         {
             return;
         }
-        m_RollInfos[msg.RollInfo.Sid] = msg.RollInfo;
         Singleton<PreferenceManager>.Instance.RefreshGridData(EnumOperateType.Refresh, msg.RollInfo, msg.rewardList);
     }
 
     private void HandleUpdateMonopolyPoint(int id, GCUpdateMonopolyPoint msg)
     {
-        RollInfo info = GetDataRollInfo(msg.Sid);
-        if (info != null)
-        {
-            info.Point = msg.Point;
-        }
         Singleton<PreferenceManager>.Instance.RefreshGridPoint(msg.Sid, msg.Point);
     }
 }

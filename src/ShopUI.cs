@@ -25,11 +25,6 @@ public class ShopUI : BaseUI
 
     public int SelectedGroupSon { get; private set; }
 
-    /// <summary>
-    /// The page shown: None for the wares, Charge for the top-up page.
-    /// </summary>
-    public EnumShopUIType SelectedPage { get; private set; }
-
     protected override void OnAwake()
     {
         m_Groups = ObjectCommon.GetChild(gameObject, "groups");
@@ -90,7 +85,6 @@ public class ShopUI : BaseUI
     /// </summary>
     private void ShowPage(EnumShopUIType page)
     {
-        SelectedPage = page;
         m_Tabs.Find(t => t.ID == (int)page).Select(true);
         m_Groups.SetActive(page == EnumShopUIType.None);
         if (page == EnumShopUIType.Charge && m_ChargePage == null)

@@ -144,17 +144,17 @@ public sealed class TcpClient : INetworkSupport
         // A connect still in flight when Close drops its socket ends here in an exception: log it.
         try
         {
-        if (_socket.Connected)
-        {
-            _socket.EndConnect(result);
-            CreateThread();
-            _status = ConnectionStatus.CONNECTED;
-            _isConnectingStateNotiyfied = false;
-        }
-        else
-        {
-            _status = ConnectionStatus.CONNECT_FAILED;
-        }
+            if (_socket.Connected)
+            {
+                _socket.EndConnect(result);
+                CreateThread();
+                _status = ConnectionStatus.CONNECTED;
+                _isConnectingStateNotiyfied = false;
+            }
+            else
+            {
+                _status = ConnectionStatus.CONNECT_FAILED;
+            }
         }
         catch (Exception e)
         {
@@ -190,24 +190,24 @@ public sealed class TcpClient : INetworkSupport
         // its connection is closed.
         lock (threadEndDict)
         {
-        if (_readBuffer != null)
-        {
-            Array.Clear(_readBuffer, 0, _readBuffer.Length);
-        }
+            if (_readBuffer != null)
+            {
+                Array.Clear(_readBuffer, 0, _readBuffer.Length);
+            }
 
-        if (_Thread != null && _Thread.IsAlive)
-        {
-            if (threadEndDict.ContainsKey(currentReceiveThreadId))
+            if (_Thread != null && _Thread.IsAlive)
             {
-                threadEndDict[currentReceiveThreadId] = true;
-            }
-            else
-            {
-                GameLog.LogCtrl.Error("停止了未知id的线程");
-            }
+                if (threadEndDict.ContainsKey(currentReceiveThreadId))
+                {
+                    threadEndDict[currentReceiveThreadId] = true;
+                }
+                else
+                {
+                    GameLog.LogCtrl.Error("停止了未知id的线程");
+                }
             
-            _Thread = null;
-        }
+                _Thread = null;
+            }
         }
     }
 
@@ -253,7 +253,7 @@ public sealed class TcpClient : INetworkSupport
                 GameLog.LogCtrl.Error("TcpClient 未知id的线程 id改变了 " + currentId);
                 continue; 
             }
-            if ((!end && socket != null && socket.Connected && socket.Available > 0))
+            if ((socket != null && socket.Connected && socket.Available > 0))
             {
                 Array.Clear(buffer, 0, buffer.Length);
                 int revLen = socket.Receive(buffer);

@@ -48,9 +48,13 @@ public class GameServer
     }
 
     /// <summary>
-    /// The welfare gifts (GiftService.cs) and what is kept of each role (RoleService.cs).
+    /// The welfare gifts (GiftService.cs).
     /// </summary>
     public readonly GiftService Gift;
+
+    /// <summary>
+    /// What is kept of each role (RoleService.cs).
+    /// </summary>
     public readonly RoleService Role;
 
     /// <summary>

@@ -14,7 +14,7 @@ public class ChatTests : ScreenTest
     private readonly UILabel m_Template;
     private readonly GameObject m_ChatBox;
 
-    public ChatTests() : base(true)
+    public ChatTests()
     {
         m_ChatBox = NGUITools.AddChild(UIControlCenter.UIParent, UIUtility.LoadUIControl("ChatMainUI"));
         m_Template = new GameObject("template").AddComponent<UILabel>();

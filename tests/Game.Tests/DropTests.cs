@@ -7,7 +7,7 @@ using Xunit;
 /// the player. Each test drops its own item, with an id of its own, and leaves none behind: a
 /// pick-up asked for with no connection closes the next one being made.
 /// </summary>
-public class DropTests
+public class DropTests : ScreenTest
 {
     private static long s_NextId = 910001;
 
@@ -18,7 +18,7 @@ public class DropTests
         info.Bid = (int)EnumBID.Item;
         info.Sid = 10001;
         info.Pos = pos.ToPBVector3();
-        info.PlayerID = WorldTests.UserId;
+        info.PlayerID = ScreenTest.User;
         test.Server.Push(info);
         Frames.Until(() => Singleton<EntityManager>.Instance.GetEntity(info.ObjId) != null);
         return Singleton<EntityManager>.Instance.GetEntity<DropEntity>(info.ObjId);
@@ -43,63 +43,56 @@ public class DropTests
     [Fact]
     public void DropBouncesIsPickedUpAndFliesToThePlayer()
     {
-        using (TestServer test = new TestServer())
+        UserEntity user = Singleton<EntityManager>.Instance.User;
+        Singleton<DropItemManager>.Instance.GetPackageModule().capacity = 100;
+        Vector3 place = new Vector3(6, 0, 6);
+        DropEntity drop = Drop(m_Server, place);
+        Assert.Equal(EnumBID.Item, drop.DropItemBid);
+        Assert.Equal(ScreenTest.User, drop.GetPlayerId());
+
+        // Half a second later the model is made with the coloured name, then falls to its place.
+        Frames.Until(() => drop.characterInstance != null);
+        Assert.Equal("[" + SystemPrototype.GetColorStringByQuality(1) + "]小还丹[-]", drop.entityName);
+        Assert.Equal("drop_item", drop.characterInstance.gameObject.name);
+        Frames.Until(() => drop.characterInstance.transform.position.y > 2.5f);
+        Frames.Until(() => drop.characterInstance.transform.position == place);
+
+        // A second after landing the pick-up goes out, every half second, until the answer.
+        Frames.Until(() => PickUps(m_Server, drop) > 0);
+        Frames.Until(() => Singleton<EntityManager>.Instance.GetEntity(drop.entityId) == null);
+
+        // Released, its effect flies from where it lay to the player, then goes.
+        GameObject fly = null;
+        foreach (Transform child in Singleton<DropItemManager>.Instance.GetParent())
         {
-            UserEntity user = WorldTests.Enter(test);
-            Singleton<DropItemManager>.Instance.GetPackageModule().capacity = 100;
-            Vector3 place = new Vector3(6, 0, 6);
-            DropEntity drop = Drop(test, place);
-            Assert.Equal(EnumBID.Item, drop.DropItemBid);
-            Assert.Equal(WorldTests.UserId, drop.GetPlayerId());
-
-            // Half a second later the model is made with the coloured name, then falls to its place.
-            Frames.Until(() => drop.characterInstance != null);
-            Assert.Equal("[" + SystemPrototype.GetColorStringByQuality(1) + "]小还丹[-]", drop.entityName);
-            Assert.Equal("drop_item", drop.characterInstance.gameObject.name);
-            Frames.Until(() => drop.characterInstance.transform.position.y > 2.5f);
-            Frames.Until(() => drop.characterInstance.transform.position == place);
-
-            // A second after landing the pick-up goes out, every half second, until the answer.
-            Frames.Until(() => PickUps(test, drop) > 0);
-            Frames.Until(() => Singleton<EntityManager>.Instance.GetEntity(drop.entityId) == null);
-
-            // Released, its effect flies from where it lay to the player, then goes.
-            GameObject fly = null;
-            foreach (Transform child in Singleton<DropItemManager>.Instance.GetParent())
+            if (child.gameObject.activeSelf && child.position == place)
             {
-                if (child.gameObject.activeSelf && child.position == place)
-                {
-                    fly = child.gameObject;
-                }
+                fly = child.gameObject;
             }
-            Assert.NotNull(fly);
-            Frames.Until(() => !fly.activeSelf);
-            Assert.True(Vector3.Distance(fly.transform.position, user.position) < 0.5f);
-            int sent = PickUps(test, drop);
-            for (int i = 0; i < 30; i++)
-            {
-                Frames.Step();
-            }
-            Assert.Equal(sent, PickUps(test, drop));
         }
+        Assert.NotNull(fly);
+        Frames.Until(() => !fly.activeSelf);
+        Assert.True(Vector3.Distance(fly.transform.position, user.position) < 0.5f);
+        int sent = PickUps(m_Server, drop);
+        for (int i = 0; i < 30; i++)
+        {
+            Frames.Step();
+        }
+        Assert.Equal(sent, PickUps(m_Server, drop));
     }
 
     [Fact]
     public void FullBagSendsNoPickUp()
     {
-        using (TestServer test = new TestServer())
-        {
-            WorldTests.Enter(test);
-            Singleton<DropItemManager>.Instance.GetPackageModule().capacity = 0;
-            DropEntity drop = Drop(test, new Vector3(7, 0, 7));
-            float start = Time.time;
-            Frames.Until(() => Time.time - start > 4f);
-            Assert.Equal(0, PickUps(test, drop));
-            Assert.Same(drop, Singleton<EntityManager>.Instance.GetEntity(drop.entityId));
+        Singleton<DropItemManager>.Instance.GetPackageModule().capacity = 0;
+        DropEntity drop = Drop(m_Server, new Vector3(7, 0, 7));
+        float start = Time.time;
+        Frames.Until(() => Time.time - start > 4f);
+        Assert.Equal(0, PickUps(m_Server, drop));
+        Assert.Same(drop, Singleton<EntityManager>.Instance.GetEntity(drop.entityId));
 
-            // With room again it is picked up.
-            Singleton<DropItemManager>.Instance.GetPackageModule().capacity = 100;
-            Frames.Until(() => Singleton<EntityManager>.Instance.GetEntity(drop.entityId) == null);
-        }
+        // With room again it is picked up.
+        Singleton<DropItemManager>.Instance.GetPackageModule().capacity = 100;
+        Frames.Until(() => Singleton<EntityManager>.Instance.GetEntity(drop.entityId) == null);
     }
 }

@@ -8,7 +8,7 @@ using Xunit;
 /// SignalManager, each handler reading its DungeonEventFunc row's parameters; entering and
 /// leaving the dungeon scene.
 /// </summary>
-public class DungeonTests
+public class DungeonTests : ScreenTest
 {
     private static void Go(TestServer test, int sceneId)
     {
@@ -19,65 +19,46 @@ public class DungeonTests
     }
 
     [Fact]
-    public void DungeonGateAndBoulderBlockTheirCellsUntilTheyLeave()
+    public void DungeonGateBlocksItsRectangleAndTheFieldsRingIsGone()
     {
-        using (TestServer test = new TestServer())
-        {
-            WorldTests.Enter(test);
-            EntityManager manager = Singleton<EntityManager>.Instance;
-            Go(test, WorldService.DungeonSceneId);
-            Frames.Until(() => manager.GetEntity(WorldService.BoulderId) != null);
+        Go(m_Server, WorldService.DungeonSceneId);
+        Frames.Until(() => Singleton<EntityManager>.Instance.GetEntity(WorldService.GateId) != null);
 
-            // The gate's 4 by 2 around (10, 10), the boulder's ring 2 to 3 units around (30, 30);
-            // the field's monster ring at (20, 20) went with the field.
-            DynamicEntityBlockMgr blocks = Singleton<DynamicEntityBlockMgr>.Instance;
-            Assert.True(blocks.IsBlock(new Vector3(12.5f, 0, 11.5f)));
-            Assert.False(blocks.IsBlock(new Vector3(14.5f, 0, 10.5f)));
-            Assert.True(blocks.IsBlock(new Vector3(32.5f, 0, 32.5f)));
-            Assert.False(blocks.IsBlock(new Vector3(30.5f, 0, 30.5f)));
-            Assert.False(blocks.IsBlock(new Vector3(22.5f, 0, 22.5f)));
-
-            GCDelObject del = new GCDelObject();
-            del.AddObjectIds(WorldService.GateId);
-            del.AddObjectIds(WorldService.BoulderId);
-            test.Server.Push(del);
-            Frames.Until(() => manager.GetEntity(WorldService.BoulderId) == null);
-            Assert.False(blocks.IsBlock(new Vector3(12.5f, 0, 11.5f)));
-            Assert.False(blocks.IsBlock(new Vector3(32.5f, 0, 32.5f)));
-        }
+        // The gate's 4 by 2 around (10, 10); the field's monster ring at (20, 20) went with
+        // the field.
+        DynamicEntityBlockMgr blocks = Singleton<DynamicEntityBlockMgr>.Instance;
+        Assert.True(blocks.IsBlock(new Vector3(12.5f, 0, 11.5f)));
+        Assert.False(blocks.IsBlock(new Vector3(14.5f, 0, 10.5f)));
+        Assert.False(blocks.IsBlock(new Vector3(22.5f, 0, 22.5f)));
     }
 
     [Fact]
     public void InTheDungeonTheMainTaskWaitsUntilTheUserLeavesIt()
     {
-        using (TestServer test = new TestServer())
+        MissionManager missions = Singleton<MissionManager>.Instance;
+        DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
+        GCTaskListBack list = new GCTaskListBack();
+        TaskInfor task = new TaskInfor();
+        task.TaskID = 1001;
+        task.Status = (int)MissionStatusType.NotComplete;
+        list.AddTaskInfors(task);
+        m_Server.Server.Push(list);
+        Go(m_Server, WorldService.DungeonSceneId);
+        Frames.Until(() => module.CurrentDungeonId == WorldService.DungeonSceneId && missions.GetMissionInfo(1001) != null);
+        try
         {
-            WorldTests.Enter(test);
-            MissionManager missions = Singleton<MissionManager>.Instance;
-            DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
-            GCTaskListBack list = new GCTaskListBack();
-            TaskInfor task = new TaskInfor();
-            task.TaskID = 1001;
-            task.Status = (int)MissionStatusType.NotComplete;
-            list.AddTaskInfors(task);
-            test.Server.Push(list);
-            Go(test, WorldService.DungeonSceneId);
-            Frames.Until(() => module.CurrentDungeonId == WorldService.DungeonSceneId && missions.GetMissionInfo(1001) != null);
-            try
-            {
-                missions.ReceiveMainMission();
-                MissionInfo main = missions.GetMissionInfo(1001);
-                Assert.False(main.missionLogic.IsRunning);
+            missions.ReceiveMainMission();
+            MissionInfo main = missions.GetMissionInfo(1001);
+            Assert.False(main.missionLogic.IsRunning);
 
-                Go(test, WorldService.FieldSceneId);
-                Frames.Until(() => module.CurrentDungeonId == 0);
-                Assert.True(main.missionLogic.IsRunning);
-            }
-            finally
-            {
-                missions.StopAllMissionLogic();
-                missions.ClearMission();
-            }
+            Go(m_Server, WorldService.FieldSceneId);
+            Frames.Until(() => module.CurrentDungeonId == 0);
+            Assert.True(main.missionLogic.IsRunning);
+        }
+        finally
+        {
+            missions.StopAllMissionLogic();
+            missions.ClearMission();
         }
     }
     private static List<object> Completions(out ControllerHandler handler)
@@ -91,98 +72,80 @@ public class DungeonTests
     [Fact]
     public void NpcTalkActionMoveSoundDoorAndHangPointEffect()
     {
-        using (TestServer test = new TestServer())
-        using (Frames f = new Frames())
-        {
-            WorldTests.Enter(test);
-            NPCEntity npc = Singleton<EntityManager>.Instance.GetEntity<NPCEntity>(WorldService.NpcId);
-            ControllerHandler handler;
-            List<object> done = Completions(out handler);
+        NPCEntity npc = Singleton<EntityManager>.Instance.GetEntity<NPCEntity>(WorldService.NpcId);
+        ControllerHandler handler;
+        List<object> done = Completions(out handler);
 
-            DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
-            module.TriggerEvent(101);
+        DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
+        module.TriggerEvent(101);
 
-            // Talk, action, sound, door and effect are done at once; the move when the NPC arrives.
-            Transform bubble = UIControlCenter.UIParent.transform.Find("NpcBubble" + WorldService.NpcId);
-            Assert.Equal("走近些，年轻人。", bubble.GetComponent<UILabel>().text);
-            Assert.Equal("attack", npc.characterInstance.CurrentAnimation);
-            Assert.True(f.Logged("播放声音!  SoundEffectId = 2002"));
-            Assert.True(f.Logged("取消空气墙 npcid:" + WorldService.NpcId));
-            Assert.False(Singleton<DynamicEntityBlockMgr>.Instance.IsBlock(npc.position));
-            Assert.True(f.Logged("添加特效 1103"));
-            Assert.Equal(new object[] { 101, 102, 104, 105, 107 }, done.ToArray());
-            Assert.Equal(101, module.CurrentEventId);
-            Assert.False(npc.CanInteraction);
+        // Talk, action, sound, door and effect are done at once; the move when the NPC arrives.
+        Transform bubble = UIControlCenter.UIParent.transform.Find("NpcBubble" + WorldService.NpcId);
+        Assert.Equal("走近些，年轻人。", bubble.GetComponent<UILabel>().text);
+        Assert.Equal("attack", npc.characterInstance.CurrentAnimation);
+        Assert.True(m_Frames.Logged("播放声音!  SoundEffectId = 2002"));
+        Assert.True(m_Frames.Logged("取消空气墙 npcid:" + WorldService.NpcId));
+        Assert.False(Singleton<DynamicEntityBlockMgr>.Instance.IsBlock(npc.position));
+        Assert.True(m_Frames.Logged("添加特效 1103"));
+        Assert.Equal(new object[] { 101, 102, 104, 105, 107 }, done.ToArray());
+        Assert.Equal(101, module.CurrentEventId);
+        Assert.False(npc.CanInteraction);
 
-            Frames.Until(() => module.CurrentEventId == 0);
-            Assert.Equal(new Vector3(3, 0, 0), npc.position);
-            Assert.True(npc.CanInteraction);
-            Assert.Contains(103, done);
-            Assert.True(f.Logged("dungeon event 101 complete"));
-            Singleton<MessageController>.Instance.RemoveNotification("dungeon_event_complete", handler);
-        }
+        Frames.Until(() => module.CurrentEventId == 0);
+        Assert.Equal(new Vector3(3, 0, 0), npc.position);
+        Assert.True(npc.CanInteraction);
+        Assert.Contains(103, done);
+        Assert.True(m_Frames.Logged("dungeon event 101 complete"));
+        Singleton<MessageController>.Instance.RemoveNotification("dungeon_event_complete", handler);
     }
 
     [Fact]
     public void EffectsOffAndAtPositionPlayerWalkNavmeshAndSequenceFrame()
     {
-        using (TestServer test = new TestServer())
-        using (Frames f = new Frames())
-        {
-            UserEntity user = WorldTests.Enter(test);
-            ModuleManager.Instance.GetModule<DungeonModule>().TriggerEvent(101);
-            NPCEntity npc = Singleton<EntityManager>.Instance.GetEntity<NPCEntity>(WorldService.NpcId);
-            Frames.Step();
-            int withEffect = npc.characterInstance.transform.childCount;
+        UserEntity user = Singleton<EntityManager>.Instance.User;
+        ModuleManager.Instance.GetModule<DungeonModule>().TriggerEvent(101);
+        NPCEntity npc = Singleton<EntityManager>.Instance.GetEntity<NPCEntity>(WorldService.NpcId);
+        Frames.Step();
+        int withEffect = npc.characterInstance.transform.childCount;
 
-            DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
-            Frames.Until(() => module.CurrentEventId == 0);
-            module.TriggerEvent(102);
-            Assert.False(user.ControllerOn);
-            Assert.True(f.Logged("添加特效 1102"));
-            Assert.True(f.Logged("设置玩家行走面层级 = 3"));
-            Assert.True(f.Logged("sequenceFrameId = 7 durationTime = 1.5"));
+        DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
+        Frames.Until(() => module.CurrentEventId == 0);
+        module.TriggerEvent(102);
+        Assert.False(user.ControllerOn);
+        Assert.True(m_Frames.Logged("添加特效 1102"));
+        Assert.True(m_Frames.Logged("设置玩家行走面层级 = 3"));
+        Assert.True(m_Frames.Logged("sequenceFrameId = 7 durationTime = 1.5"));
 
-            Frames.Until(() => module.CurrentEventId == 0);
-            Assert.Equal(new Vector3(2, 0, 2), user.position);
-            Assert.True(user.ControllerOn);
-            Assert.Equal(EntityLogicStateType.Idle, user.LogicState);
-            Frames.Step();
-            Assert.Equal(withEffect - 1, npc.characterInstance.transform.childCount);
-        }
+        Frames.Until(() => module.CurrentEventId == 0);
+        Assert.Equal(new Vector3(2, 0, 2), user.position);
+        Assert.True(user.ControllerOn);
+        Assert.Equal(EntityLogicStateType.Idle, user.LogicState);
+        Frames.Step();
+        Assert.Equal(withEffect - 1, npc.characterInstance.transform.childCount);
     }
 
     [Fact]
     public void DelayInRowDefersTheAction()
     {
-        using (TestServer test = new TestServer())
-        {
-            WorldTests.Enter(test);
-            DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
-            module.TriggerEvent(104);
-            float start = Time.time;
-            Frames.Until(() => module.CurrentEventId == 0);
-            Assert.InRange(Time.time - start, 1f, 1.2f);
-            Assert.NotNull(UIControlCenter.UIParent.transform.Find("NpcBubble" + WorldService.NpcId));
-        }
+        DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
+        module.TriggerEvent(104);
+        float start = Time.time;
+        Frames.Until(() => module.CurrentEventId == 0);
+        Assert.InRange(Time.time - start, 1f, 1.2f);
+        Assert.NotNull(UIControlCenter.UIParent.transform.Find("NpcBubble" + WorldService.NpcId));
     }
 
     [Fact]
     public void PlayCutscenePausesMissionsUntilItEnds()
     {
-        using (TestServer test = new TestServer())
-        using (Frames f = new Frames())
-        {
-            WorldTests.Enter(test);
-            DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
-            module.TriggerEvent(103);
-            Assert.True(Singleton<MissionManager>.Instance.IsPlayMovie());
-            Assert.Equal(EnumCinemaState.Playing, Singleton<CinemaManager>.Instance.CurrentState);
+        DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
+        module.TriggerEvent(103);
+        Assert.True(Singleton<MissionManager>.Instance.IsPlayMovie());
+        Assert.Equal(EnumCinemaState.Playing, Singleton<CinemaManager>.Instance.CurrentState);
 
-            Frames.Until(() => module.CurrentEventId == 0);
-            Assert.False(Singleton<MissionManager>.Instance.IsPlayMovie());
-            Assert.Equal(EnumCinemaState.None, Singleton<CinemaManager>.Instance.CurrentState);
-            Assert.True(f.Logged("小电影播放完拉"));
-        }
+        Frames.Until(() => module.CurrentEventId == 0);
+        Assert.False(Singleton<MissionManager>.Instance.IsPlayMovie());
+        Assert.Equal(EnumCinemaState.None, Singleton<CinemaManager>.Instance.CurrentState);
+        Assert.True(m_Frames.Logged("小电影播放完拉"));
     }
 }

@@ -11,7 +11,7 @@ public class EffectTests
     {
         using (TestServer test = new TestServer())
         {
-            WorldTests.Enter(test);
+            ScreenTest.SetUp(test);
             NPCEntity npc = Singleton<EntityManager>.Instance.GetEntity<NPCEntity>(WorldService.NpcId);
             Frames.Until(() => npc.characterInstance.gameObject.GetComponent<CharacterInstanceLoaded>() == null);
             ParticelAttachManager effects = Singleton<ParticelAttachManager>.Instance;
@@ -43,7 +43,7 @@ public class EffectTests
     {
         using (TestServer test = new TestServer())
         {
-            UserEntity user = WorldTests.Enter(test);
+            UserEntity user = ScreenTest.SetUp(test);
             NPCEntity monster = Singleton<EntityManager>.Instance.GetEntity<NPCEntity>(WorldService.MonsterId);
             Frames.Until(() => monster.characterInstance != null && user.characterInstance != null && monster.CanSelect);
             Frames.Step();

@@ -70,9 +70,10 @@ public class GameFlowTests
                 Frames.Until(() => Singleton<EntityManager>.Instance.User != null && Singleton<EntityManager>.Instance.User.entityName == "Tester");
                 Assert.Contains("recv 1005 C2LCreateRole {Career=201, RoleName=\"Tester\"}", test.Output.ToString());
                 Assert.Contains("recv 1006 C2LGate {RoleID=100001}", test.Output.ToString());
-                // With the role there, the gate request goes at once.
+                // With the role there, the gate request goes at once, and with its answer the
+                // client signs in to the scene (before the change of character connects anew).
                 Singleton<GameStateManager>.Instance.SetActiveState(GameStateType.BrinobexAlphaTest);
-                Frames.Until(() => test.Output.ToString().Split("C2LGate").Length == 3);
+                Frames.Until(() => test.Output.ToString().Split("C2GLogin").Length == 3);
                 Assert.Single(login.PlayerInfos);
 
                 // Change character: everything but the tables, modules' server and connection

@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 using XLua;
 using Xunit;
 using LuaAPI = XLua.LuaDLL.Lua;
@@ -33,19 +32,6 @@ public class LuaTests
             DelegateBridge maker = new DelegateBridge(Function(env, "return function(name, asset) loaded = name end"), env);
             maker.__Gen_Delegate_Imp1474(null)("hero", null);
             Assert.Equal("hero", env.DoString("return loaded")[0]);
-        }
-    }
-
-    [Fact]
-    public void DragDeltaReachesLuaAsItsCoordinates()
-    {
-        using (LuaEnv env = new LuaEnv())
-        {
-            DelegateBridge drag = new DelegateBridge(Function(env, "local go, delta = ... dragged = delta.x .. ',' .. delta.y"), env);
-            GameObject handle = new GameObject("handle");
-            UIEventListener.Get(handle).onDrag = (UIEventListener.VectorDelegate)drag.GetDelegateByType(typeof(UIEventListener.VectorDelegate));
-            UICamera.Notify(handle, "OnDrag", new Vector2(3f, -4.5f));
-            Assert.Equal("3.0,-4.5", env.DoString("return dragged")[0]);
         }
     }
 

@@ -43,7 +43,7 @@ public class MissionTests
     /// </summary>
     private static MissionManager Enter(TestServer test)
     {
-        WorldTests.Enter(test);
+        ScreenTest.SetUp(test);
         MissionManager manager = Singleton<MissionManager>.Instance;
         manager.StopAllMissionLogic();
         GCTaskListBack list = new GCTaskListBack();

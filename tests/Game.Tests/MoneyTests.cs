@@ -1,19 +1,8 @@
 using UnityEngine;
 using Xunit;
 
-public class MoneyTests : System.IDisposable
+public class MoneyTests : ScreenTest
 {
-    private readonly TestServer m_Test = new TestServer();
-    private readonly Frames m_Frames = new Frames();
-
-    public void Dispose()
-    {
-        UIControlCenter.UIManager.CloseAllUI();
-        UIControlCenter.UIPanelManager.CloseAllTopUI();
-        m_Frames.Dispose();
-        m_Test.Dispose();
-    }
-
     private static string Text(GameObject root, string path)
     {
         return root.transform.Find(path).GetComponent<UILabel>().text;
@@ -22,7 +11,7 @@ public class MoneyTests : System.IDisposable
     [Fact]
     public void ExchangeShowsBalanceCostAndGainThenSendsAndCloses()
     {
-        UserEntity user = WorldTests.Enter(m_Test);
+        UserEntity user = Singleton<EntityManager>.Instance.User;
         AssetBundleManager.Instance.LoadAtlas();
         user.SetIntAttribute(EnumAttributeType.YuanBao, 500);
         UIControlCenter.UIManager.CloseAllUI();
@@ -42,7 +31,7 @@ public class MoneyTests : System.IDisposable
 
         UICamera.Notify(panel.transform.Find("confirmBtn").gameObject, "OnClick", null);
         Frames.Until(() => UIControlCenter.UIManager.GetUIObject(EnumUIType.BuyMoneyPanel) == null);
-        Assert.Contains("recv 3019 CGCurrencyExchange {MoneyType=4, Target=3, Num=12}", m_Test.Output.ToString());
+        Assert.Contains("recv 3019 CGCurrencyExchange {MoneyType=4, Target=3, Num=12}", m_Server.Output.ToString());
         Assert.True(m_Frames.Logged("tips: "));
 
         // An unknown rate is logged and the panel shows nothing.

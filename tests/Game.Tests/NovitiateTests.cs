@@ -10,10 +10,11 @@ using Xunit;
 public class NovitiateTests : ScreenTest
 {
     private const long Disciple = 77;
+    private const long Stranger = 4004;
 
     private readonly NovitiateManager m_Manager;
 
-    public NovitiateTests() : base(true)
+    public NovitiateTests() : base(role => role.Friends.Add(new FriendInfo { PlayerID = Other }))
     {
         Singleton<NovitiateManager>.Instance.On_Destroy();
         Singleton<NovitiateManager>.Instance.On_Init();
@@ -79,7 +80,7 @@ public class NovitiateTests : ScreenTest
         m_Manager.TakeAsMaster();
         Assert.True(Tip(LangStringDefine.Novitiate_Team_Number_Error));
 
-        m_Server.Server.Team.SetTeam(500, User, Other);
+        m_Server.Server.Team.SetTeam(500, User, Stranger);
         Frames.Until(() => ModuleHelper.teamModule.CurrentTeamMemberList.Count == 2);
         PushLogin(DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + 3600 * 1000);
         Frames.Until(() => ModuleHelper.novitiateModule.CDTime > 0);
@@ -91,9 +92,9 @@ public class NovitiateTests : ScreenTest
         m_Manager.TakeAsMaster();
         Assert.True(Tip(LangStringDefine.Novitiate_Is_Friend));
 
-        FriendInfo friend = new FriendInfo();
-        friend.PlayerID = Other;
-        Singleton<FriendManager>.Instance.GetList(EnumFriendType.Friend).Add(friend);
+        // Other is a friend of the server's list.
+        m_Server.Server.Team.SetTeam(501, User, Other);
+        Frames.Until(() => ModuleHelper.teamModule.CurrentTeamMemberList.Exists(m => m.PlayerID == Other));
         m_Manager.TakeAsMaster();
         Assert.NotNull(CountDownBox());
         UICamera.Notify(CountDownBox().transform.Find("btnConfirm").gameObject, "OnClick", null);
@@ -158,7 +159,6 @@ public class NovitiateTests : ScreenTest
     [Fact]
     public void DiscipleDismissesTheTeacherOnTheDismissScreen()
     {
-        Singleton<EntityManager>.Instance.User.level = 20;
         NovitiateInfo teacher = new NovitiateInfo();
         teacher.PlayerID = 42;
         teacher.Name = "师父";

@@ -11,10 +11,6 @@ using Xunit;
 /// </summary>
 public class PopMenuTests : ScreenTest
 {
-    public PopMenuTests() : base(true)
-    {
-    }
-
     /// <summary>
     /// The menu's buttons, in order.
     /// </summary>

@@ -3,46 +3,34 @@ using MelreBex.Common.Utility;
 using Xunit;
 
 /// <summary>
-/// The set-up the screen tests share: the tables and the atlas loaded, no screen left open by
-/// other tests, the modules registered and a user of level 20; or, in the world, the user entered
-/// on a connection to the server stand-in (SetUp). The log is collected meanwhile.
+/// The set-up the screen and world tests share: the server stand-in's role of level 20 entered
+/// (SetUp), and no screen or menu left open after. The log is collected meanwhile.
 /// </summary>
 public abstract class ScreenTest : IDisposable
 {
-    public const long User = 1001;
+    /// <summary>
+    /// The id of the first role the server stand-in makes.
+    /// </summary>
+    public const long User = 100001;
     public const long Other = 2002;
 
     protected readonly Frames m_Frames = new Frames();
-    protected readonly TestServer m_Server;
+    protected readonly TestServer m_Server = new TestServer();
 
-    protected ScreenTest(bool inWorld = false)
+    /// <summary>
+    /// role sets what else the server keeps of the role before it is entered.
+    /// </summary>
+    protected ScreenTest(Action<RoleService.Role> role = null)
     {
-        if (inWorld)
-        {
-            m_Server = new TestServer();
-            SetUp(m_Server);
-            return;
-        }
-        PrototypeTests.LoadTables();
-        MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAtlas();
-        UIControlCenter.UIManager.CloseAllUI();
-        // Other tests may leave no module registered.
-        if (ModuleManager.Instance.GetModule<PackageModule>() == null)
-        {
-            ModuleManager.RegisterAllModule();
-        }
-        Singleton<EntityManager>.Instance.User = new UserEntity { level = 20 };
+        m_Server.Server.Role.SetLevel(User, 20);
+        role?.Invoke(m_Server.Server.Role.Of(User));
+        SetUp(m_Server);
     }
 
     public virtual void Dispose()
     {
-        UIControlCenter.UIManager.CloseAllUI();
-        UIControlCenter.UIPanelManager.CloseAllTopUI();
         m_Frames.Dispose();
-        if (m_Server != null)
-        {
-            TearDown(m_Server);
-        }
+        TearDown(m_Server);
     }
 
     protected void Received(string line)
@@ -51,10 +39,11 @@ public abstract class ScreenTest : IDisposable
     }
 
     /// <summary>
-    /// Tables, the scene, fresh modules listening on a connection to the server stand-in, the
-    /// user's id, and no menu or screen left by other tests.
+    /// Tables, fresh modules and entities, no menu or screen left by other tests; then, on a
+    /// connection to the server stand-in, its first role made with the career and entered as the
+    /// client enters it (role made, gate, scene sign-in), until the scene and the role's data are in.
     /// </summary>
-    internal static void SetUp(TestServer server)
+    internal static UserEntity SetUp(TestServer server, int career = 1)
     {
         PrototypeTests.LoadTables();
         MonoBehaviourSingleton<AssetBundleManager>.Instance.LoadAtlas();
@@ -65,13 +54,17 @@ public abstract class ScreenTest : IDisposable
         Singleton<MessageController>.Instance.On_Destroy();
         ModuleManager.Instance.UnRegisterAllModule();
         ModuleManager.RegisterAllModule();
-        server.Connect();
+        // Effects cached by earlier tests went with the entities they were on.
+        Singleton<ParticleManager>.Instance.On_Destroy();
+        Singleton<ParticelAttachManager>.Instance.On_Destroy();
         Singleton<EntityManager>.Instance.On_Destroy();
-        foreach (com.mile.common.message.PacketDistributed message in server.Server.World.EnterScene(User, "Tester"))
-        {
-            server.Server.Push(message);
-        }
-        Frames.Until(() => Singleton<EntityManager>.Instance.UserId == User);
+        Singleton<EntityManager>.Instance.User = null;
+        server.Connect();
+        LoginModule.SendCreatePlayer(career, "Tester", 1, 1, 1);
+        // The device is the scene's last object in view, the money tree's row the role's last push.
+        Frames.Until(() => Singleton<EntityManager>.Instance.GetEntity(WorldService.DeviceId) != null
+            && ModuleManager.Instance.GetModule<GiftNodeMoneyTreeModule>().gloryId == 1);
+        return Singleton<EntityManager>.Instance.User;
     }
 
     internal static void TearDown(TestServer server)

@@ -18,89 +18,86 @@ public class ShopTests : ScreenTest
         return root.Find(path).GetComponent<UILabel>().text;
     }
 
-    private static GameObject OpenShop(TestServer server, params object[] param)
+    /// <summary>
+    /// The top-up page, made the first time it is shown.
+    /// </summary>
+    private static Transform ChargePage(GameObject shop)
     {
-        WorldTests.Enter(server);
-        UIControlCenter.UIManager.OpenMutexUI(false, EnumUIType.ShopUI, false, param);
+        return shop.transform.Find("page").GetChild(0);
+    }
+
+    private static GameObject OpenShop()
+    {
+        UIControlCenter.UIManager.OpenMutexUI(false, EnumUIType.ShopUI, false);
         return UIControlCenter.UIManager.GetUIObject(EnumUIType.ShopUI);
     }
 
     [Fact]
     public void ShopShowsItsGroupsAndTabsAndSelectsTheClickedOnes()
     {
-        using (TestServer server = new TestServer())
-        {
-            GameObject shop = OpenShop(server);
-            Transform groups = shop.transform.Find("groups");
-            Assert.Equal(new[] { "道具", "珍宝" }, groups.Cast<Transform>().Select(g => Text(g, "name")));
-            Transform rows = groups.GetChild(0).Find("parent");
-            Assert.Equal(new[] { "药品", "材料" }, rows.Cast<Transform>().Select(r => Text(r, "selectName")));
-            Assert.Equal(-68f, rows.GetChild(1).localPosition.y);
-            Transform tabs = shop.transform.Find("tabs");
-            Assert.Equal(new[] { "商城/商城", "充值/充值" }, tabs.Cast<Transform>().Select(t => Text(t, "name") + "/" + Text(t, "selectName")));
-            Assert.True(tabs.GetChild(0).GetComponent<UIToggle>().value);
-            Assert.False(tabs.GetChild(0).Find("red").gameObject.activeSelf);
+        GameObject shop = OpenShop();
+        Transform groups = shop.transform.Find("groups");
+        Assert.Equal(new[] { "道具", "珍宝" }, groups.Cast<Transform>().Select(g => Text(g, "name")));
+        Transform rows = groups.GetChild(0).Find("parent");
+        Assert.Equal(new[] { "药品", "材料" }, rows.Cast<Transform>().Select(r => Text(r, "selectName")));
+        Assert.Equal(-68f, rows.GetChild(1).localPosition.y);
+        Transform tabs = shop.transform.Find("tabs");
+        Assert.Equal(new[] { "商城/商城", "充值/充值" }, tabs.Cast<Transform>().Select(t => Text(t, "name") + "/" + Text(t, "selectName")));
+        Assert.True(tabs.GetChild(0).GetComponent<UIToggle>().value);
+        Assert.False(tabs.GetChild(0).Find("red").gameObject.activeSelf);
 
-            UICamera.Notify(rows.GetChild(1).gameObject, "OnClick", null);
-            ShopUI ui = shop.GetComponent<ShopUI>();
-            Assert.Equal(new[] { 1, 2 }, new[] { ui.SelectedGroup, ui.SelectedGroupSon });
-            UICamera.Notify(tabs.GetChild(1).gameObject, "OnClick", null);
-            Assert.Equal(new[] { false, true }, tabs.Cast<Transform>().Select(t => t.GetComponent<UIToggle>().value));
-            Assert.False(groups.gameObject.activeSelf);
-            Assert.Equal(EnumShopUIType.Charge, ui.SelectedPage);
-        }
+        UICamera.Notify(rows.GetChild(1).gameObject, "OnClick", null);
+        ShopUI ui = shop.GetComponent<ShopUI>();
+        Assert.Equal(new[] { 1, 2 }, new[] { ui.SelectedGroup, ui.SelectedGroupSon });
+        UICamera.Notify(tabs.GetChild(1).gameObject, "OnClick", null);
+        Assert.Equal(new[] { false, true }, tabs.Cast<Transform>().Select(t => t.GetComponent<UIToggle>().value));
+        Assert.False(groups.gameObject.activeSelf);
+        Assert.True(ChargePage(shop).gameObject.activeSelf);
     }
 
     [Fact]
     public void TopUpTabListsPacksOrdersUnpaidAndPlaysTheEffectOnDelivery()
     {
-        using (TestServer server = new TestServer())
-        {
-            GameObject shop = OpenShop(server);
-            UICamera.Notify(shop.transform.Find("tabs").GetChild(1).gameObject, "OnClick", null);
-            Frames.Step();
-            Transform page = shop.transform.Find("page").GetChild(0);
-            Transform grid = page.Find("sv/gd");
-            Assert.Equal(new[] { "60元宝￥6", "300元宝￥30", "980元宝￥98" }, grid.Cast<Transform>().Select(c => Text(c, "name") + Text(c, "price")));
-            Assert.True(grid.GetChild(0).Find("first").gameObject.activeSelf);
+        GameObject shop = OpenShop();
+        UICamera.Notify(shop.transform.Find("tabs").GetChild(1).gameObject, "OnClick", null);
+        Frames.Step();
+        Transform page = ChargePage(shop);
+        Transform grid = page.Find("sv/gd");
+        Assert.Equal(new[] { "60元宝￥6", "300元宝￥30", "980元宝￥98" }, grid.Cast<Transform>().Select(c => Text(c, "name") + Text(c, "price")));
+        Assert.True(grid.GetChild(0).Find("first").gameObject.activeSelf);
 
-            UICamera.Notify(grid.GetChild(0).gameObject, "OnClick", null);
-            Frames.Until(() => m_Frames.Logged("not paid"));
-            Assert.Contains("recv 10601 CGCreateOrder {ChargeId=11}", server.Output.ToString());
-            Assert.DoesNotContain("CGGetOrderState", server.Output.ToString());
+        UICamera.Notify(grid.GetChild(0).gameObject, "OnClick", null);
+        Frames.Until(() => m_Frames.Logged("not paid"));
+        Assert.Contains("recv 10601 CGCreateOrder {ChargeId=11}", m_Server.Output.ToString());
+        Assert.DoesNotContain("CGGetOrderState", m_Server.Output.ToString());
 
-            GCOrderStateBack delivered = new GCOrderStateBack();
-            delivered.OrderId = "order1";
-            delivered.State = 1;
-            delivered.ChargeId = 11;
-            server.Server.Push(delivered);
-            Frames.Until(() => page.Find("goEffect").childCount > 0);
-            Assert.False(grid.GetChild(0).Find("first").gameObject.activeSelf);
+        GCOrderStateBack delivered = new GCOrderStateBack();
+        delivered.OrderId = "order1";
+        delivered.State = 1;
+        delivered.ChargeId = 11;
+        m_Server.Server.Push(delivered);
+        Frames.Until(() => page.Find("goEffect").childCount > 0);
+        Assert.False(grid.GetChild(0).Find("first").gameObject.activeSelf);
 
-            UICamera.Notify(page.Find("tanhao").gameObject, "OnClick", null);
-            Assert.NotNull(UIControlCenter.UIManager.GetUIObject(EnumUIType.Panel_Helpnote));
+        UICamera.Notify(page.Find("tanhao").gameObject, "OnClick", null);
+        Assert.NotNull(UIControlCenter.UIManager.GetUIObject(EnumUIType.Panel_Helpnote));
 
-            // The currencies' "+" opens the shop on the top-up page.
-            UIControlCenter.UIManager.CloseMutexUI(EnumUIType.ShopUI);
-            GameObject tree = Open("GiftNodeMoneyTree");
-            UICamera.Notify(tree.transform.Find("Character_Money_Item/Addition_Button").gameObject, "OnClick", null);
-            Object.Destroy(tree);
-            Assert.Equal(EnumShopUIType.Charge, UIControlCenter.UIManager.GetUI<ShopUI>(EnumUIType.ShopUI).SelectedPage);
-        }
+        // The currencies' "+" opens the shop on the top-up page.
+        UIControlCenter.UIManager.CloseMutexUI(EnumUIType.ShopUI);
+        GameObject tree = Open("GiftNodeMoneyTree");
+        UICamera.Notify(tree.transform.Find("Character_Money_Item/Addition_Button").gameObject, "OnClick", null);
+        Object.Destroy(tree);
+        Assert.True(ChargePage(UIControlCenter.UIManager.GetUIObject(EnumUIType.ShopUI)).gameObject.activeSelf);
     }
 
     [Fact]
     public void APaidOrderIsAskedAfterAndStaysUndeliveredUntilTheServerSaysSo()
     {
-        using (TestServer server = new TestServer())
-        {
-            server.Connect();
-            PaySdk.AnswerNextPaymentPaid();
-            ModuleManager.Instance.GetModule<ShopModule>().SendCreateOrder(12);
-            Frames.Until(() => m_Frames.Logged("state 0"));
-            Assert.Contains("CGGetOrderState", server.Output.ToString());
-            Assert.False(ModuleManager.Instance.GetModule<ShopModule>().IsBought(12));
-        }
+        PaySdk.AnswerNextPaymentPaid();
+        ModuleManager.Instance.GetModule<ShopModule>().SendCreateOrder(12);
+        Frames.Until(() => m_Frames.Logged("state 0"));
+        Assert.Contains("CGGetOrderState", m_Server.Output.ToString());
+        Assert.False(ModuleManager.Instance.GetModule<ShopModule>().IsBought(12));
     }
 
     [Fact]

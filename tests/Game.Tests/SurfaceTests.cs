@@ -39,7 +39,7 @@ public class SurfaceTests : System.IDisposable
     {
         using (TestServer test = new TestServer())
         {
-            UserEntity user = WorldTests.Enter(test);
+            UserEntity user = ScreenTest.SetUp(test);
             SurfaceManager surface = Singleton<SurfaceManager>.Instance;
 
             // In combat, then following the captain: only a tip.
@@ -125,7 +125,7 @@ public class SurfaceTests : System.IDisposable
     {
         using (TestServer test = new TestServer())
         {
-            UserEntity user = WorldTests.Enter(test);
+            UserEntity user = ScreenTest.SetUp(test);
             SurfaceManager surface = Singleton<SurfaceManager>.Instance;
             Vector3 far = user.position + new Vector3(100, 0, 0);
 

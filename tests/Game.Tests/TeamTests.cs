@@ -11,7 +11,7 @@ public class TeamTests : ScreenTest
 
     private readonly TeamModule m_Team;
 
-    public TeamTests() : base(true)
+    public TeamTests()
     {
         m_Team = ModuleManager.Instance.GetModule<TeamModule>();
     }
@@ -42,7 +42,7 @@ public class TeamTests : ScreenTest
         PopMenuTests.Show(6, null);
         Assert.False(PopMenuTests.Button("帮派召集").gameObject.activeSelf);
         PopMenuTests.ShowAndClick(6, null, "队伍召集");
-        Received("CGSendChatMsg {Channel=" + (int)EnumChatChannel.MakeTeam + ", contentList=[\"6\u00011001\u0001\u0001队伍召集中，点击加入\u0001500\"]}");
+        Received("CGSendChatMsg {Channel=" + (int)EnumChatChannel.MakeTeam + ", contentList=[\"6\u0001" + User + "\u0001\u0001队伍召集中，点击加入\u0001500\"]}");
 
         // The captain's own row has no hand-over; handing over to a member ends the captaincy.
         PopMenuTests.Show(3, User);

@@ -138,18 +138,14 @@ public class UITests : ScreenTest
     [Fact]
     public void ServerErrorOfTypeOneShowsTheMessageText()
     {
-        using (TestServer server = new TestServer())
-        {
-            server.Connect();
-            GCPushErrorMsg error = new GCPushErrorMsg();
-            error.SetType(1);
-            error.SetErrorCode(5);
-            error.AddParams("3");
-            error.AddParams("bag");
-            server.Server.Push(error);
-            Frames.Until(() => m_Frames.Logged("tips: "));
-            Assert.Equal("背包空间不足，还需3格（bag）", UIControlCenter.UIParent.transform.Find("MessageTips").GetComponent<UILabel>().text);
-        }
+        GCPushErrorMsg error = new GCPushErrorMsg();
+        error.SetType(1);
+        error.SetErrorCode(5);
+        error.AddParams("3");
+        error.AddParams("bag");
+        m_Server.Server.Push(error);
+        Frames.Until(() => m_Frames.Logged("tips: "));
+        Assert.Equal("背包空间不足，还需3格（bag）", UIControlCenter.UIParent.transform.Find("MessageTips").GetComponent<UILabel>().text);
     }
 
     [Fact]

@@ -12,7 +12,7 @@ public class UserActionTests
         using (TestServer test = new TestServer())
         using (Frames frames = new Frames())
         {
-            UserEntity user = WorldTests.Enter(test);
+            UserEntity user = ScreenTest.SetUp(test);
             AIController ai = Singleton<AIController>.Instance;
             HangUpManager hangUp = Singleton<HangUpManager>.Instance;
             TargetManager targets = Singleton<TargetManager>.Instance;

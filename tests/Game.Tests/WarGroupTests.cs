@@ -9,7 +9,7 @@ public class WarGroupTests : ScreenTest
 {
     private const long Elder = 3003;
 
-    public WarGroupTests() : base(true)
+    public WarGroupTests() : base(role => role.WarGroupId = 9)
     {
     }
 
@@ -46,9 +46,8 @@ public class WarGroupTests : ScreenTest
         PopMenuTests.ShowAndClick(7, Elder, "踢出帮派");
         Received("CGKickMemberMsg {PlayerGuid=" + Elder + "}");
 
-        Singleton<EntityManager>.Instance.User.warGroupId = 9;
         PopMenuTests.ShowAndClick(6, null, "帮派召集");
-        Received("CGSendChatMsg {Channel=" + (int)EnumChatChannel.Gang + ", contentList=[\"6\u00011001\u0001\u0001队伍召集中，点击加入\u0001500\"]}");
+        Received("CGSendChatMsg {Channel=" + (int)EnumChatChannel.Gang + ", contentList=[\"6\u0001" + User + "\u0001\u0001队伍召集中，点击加入\u0001500\"]}");
 
         // No confirm box for one who is no member.
         PopMenuTests.ShowAndClick(7, 4004L, "转让帮主");
