@@ -6,7 +6,7 @@
 // team and the war group; WorldService.cs: the scene entered and the requests of the world;
 // ShopService.cs: orders and currency exchange; GiftService.cs: the welfare gifts;
 // MissionService.cs: tasks and the mentor system; SurfaceService.cs: the mounts; RoleService.cs:
-// the role's level, war group, currencies, bag and friends).
+// the role's level, war group, PK mode, equipment, currencies, bag, friends and mentor state).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -48,9 +48,13 @@ public class GameServer
     }
 
     /// <summary>
-    /// The welfare gifts (GiftService.cs) and what is kept of each role (RoleService.cs).
+    /// The welfare gifts (GiftService.cs).
     /// </summary>
     public readonly GiftService Gift;
+
+    /// <summary>
+    /// What is kept of each role (RoleService.cs).
+    /// </summary>
     public readonly RoleService Role;
 
     /// <summary>

@@ -28,9 +28,9 @@ public class SurfaceTests : System.IDisposable
     {
         using (TestServer test = new TestServer())
         {
-            test.Server.Role.Of(WorldTests.UserId).Equip.Wing = 402;
-            test.Server.Role.Of(WorldTests.UserId).Equip.FashionClothes = 301;
-            UserEntity user = WorldTests.Enter(test);
+            test.Server.Role.Of(ScreenTest.User).Equip.Wing = 402;
+            test.Server.Role.Of(ScreenTest.User).Equip.FashionClothes = 301;
+            UserEntity user = ScreenTest.SetUp(test);
             SurfaceManager surface = Singleton<SurfaceManager>.Instance;
 
             // In combat, then following the captain: only a tip.
@@ -92,7 +92,7 @@ public class SurfaceTests : System.IDisposable
             Assert.False(surface.IsOpenUI);
 
             // A new mount card in the bag: its box, whose use button uses the item.
-            test.Server.Role.AddItem(WorldTests.UserId, 20001, 1);
+            test.Server.Role.AddItem(ScreenTest.User, 20001, 1);
             Frames.Until(() => UIControlCenter.UIManager.GetUI<NewSurfaceUI>(EnumUIType.Panel_NewSurfaceUI) != null);
             NewSurfaceUI box = UIControlCenter.UIManager.GetUI<NewSurfaceUI>(EnumUIType.Panel_NewSurfaceUI);
             Assert.Equal("白马", box.transform.Find("name").GetComponent<UILabel>().text);
@@ -118,7 +118,7 @@ public class SurfaceTests : System.IDisposable
     {
         using (TestServer test = new TestServer())
         {
-            UserEntity user = WorldTests.Enter(test);
+            UserEntity user = ScreenTest.SetUp(test);
             SurfaceManager surface = Singleton<SurfaceManager>.Instance;
             Vector3 far = user.position + new Vector3(100, 0, 0);
 
