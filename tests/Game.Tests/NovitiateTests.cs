@@ -140,19 +140,18 @@ public class NovitiateTests : ScreenTest
     public void LevelUpPromptsForATeacherAtTheConfiguredLevels()
     {
         UserEntity user = Singleton<EntityManager>.Instance.User;
-        user.level = 21;
-        Singleton<MessageController>.Instance.SendNotification("player_attribute_level_change");
+        m_Server.Server.Role.SetLevel(User, 21);
+        Frames.Until(() => user.level == 21);
         Assert.Null(CountDownBox());
 
-        user.level = 20;
-        Singleton<MessageController>.Instance.SendNotification("player_attribute_level_change");
+        m_Server.Server.Role.SetLevel(User, 20);
+        Frames.Until(() => user.level == 20);
         Assert.Equal(EnumNovitiateLevelType.Disciple, m_Manager.GetCurrentType());
         Press(LangStringDefine.GetString(LangStringDefine.Novitiate_Need_Teacher), "btnCancel");
 
         // The count-down presses cancel when it runs out.
-        user.level = 30;
-        Singleton<MessageController>.Instance.SendNotification("player_attribute_level_change");
-        Assert.NotNull(CountDownBox());
+        m_Server.Server.Role.SetLevel(User, 30);
+        Frames.Until(() => CountDownBox() != null);
         Frames.Until(() => CountDownBox() == null);
     }
 
