@@ -384,6 +384,10 @@ public class AssetBundleManager : MonoBehaviourSingleton<AssetBundleManager>
             LoadAssetBundle(assetBundleName);
             dictLoadedBundles.TryGetValue(assetBundleName, out package);
         }
+        if (package == null)
+        {
+            return asset;
+        }
         return package.AB.LoadAsset<T>(assetName);
     }
 
@@ -483,9 +487,15 @@ public class AssetBundleManager : MonoBehaviourSingleton<AssetBundleManager>
         }
 
         // A bundle already loading is reported as done so it is not requested twice. In that case
-        // the new callback is dropped and never runs.
-        if (dictLoadingFiles.ContainsKey(abName))
+        // the new callback runs once the load finishes.
+        AssetBundleAsyncLoader loading = null;
+        if (dictLoadingFiles.TryGetValue(abName, out loading))
         {
+            if (isAddRefCount)
+            {
+                loading.Callback += () => { LoadedAssetBundle loaded; if (dictLoadedBundles.TryGetValue(abName, out loaded)) loaded.ReferenceCount++; };
+            }
+            loading.Callback += callback;
             return true;
         }
 
@@ -522,9 +532,15 @@ public class AssetBundleManager : MonoBehaviourSingleton<AssetBundleManager>
         }
 
         string url = Path.Combine(AppConst.GetDataPath(), abName);
-        // The new entry starts with a reference count of 1 and is added even if LoadFromFile
-        // returns null.
-        dictLoadedBundles.Add(abName, new LoadedAssetBundle(AssetBundle.LoadFromFile(url)));
+        // The new entry starts with a reference count of 1 and is added only when LoadFromFile
+        // returns a bundle.
+        AssetBundle loadedAB = AssetBundle.LoadFromFile(url);
+        if (loadedAB == null)
+        {
+            Debug.LogError(abName + "是一个不合法的AssetBundle");
+            return true;
+        }
+        dictLoadedBundles.Add(abName, new LoadedAssetBundle(loadedAB));
 
         return false;
     }
@@ -634,10 +650,11 @@ public class AssetBundleManager : MonoBehaviourSingleton<AssetBundleManager>
                 }
             }
 
-            // An operation whose bundle has not arrived is skipped, so later operations in the
-            // list can still start.
+            // No bundle file is loading here, so an operation whose bundle is missing is dropped,
+            // and later operations in the list can still start.
             if (!IsContainsAssetBundle(loadOperation.LoadBatches[0].AssetBundleName))
             {
+                lsKeyToRemove.Add(loadOperation.Id);
                 continue;
             }
 
@@ -727,8 +744,9 @@ public class AssetBundleManager : MonoBehaviourSingleton<AssetBundleManager>
 
             if (!IsContainsAssetBundle(loadOperation.LoadBatches[loadOperation.CurrentBatchIndex].AssetBundleName))
             {
-                // If the needed bundle is not loaded yet, the batch waits. When the bundle failed
-                // to load, it waits forever.
+                // No bundle file is loading here, so an entry whose bundle is missing is skipped
+                // like a missing asset, which resumes on the next frame.
+                loadOperation.CurrentBatchIndex++;
                 break;
             }
             LoadedAssetBundle package = null;

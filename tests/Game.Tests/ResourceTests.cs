@@ -55,6 +55,28 @@ public class ResourceTests
     }
 
     [Fact]
+    public void AMissingBundleGivesNothingAndHoldsUpNoLaterLoad()
+    {
+        Frames.UseGame(EnumLanguageType.CN);
+        // Listed in the version file, but its file is not there (as after a failed download).
+        List<VersionItem> listed = MonoBehaviourSingleton<ResourcesManager>.Instance.CurrentVersionInfo.ItemList;
+        listed.Add(new VersionItem { Name = "pkg_missing.slr", Dep = new string[0] });
+        Assert.Null(Bundles.LoadAsset<Object>("pkg_missing.slr", "none"));
+        bool missingCalled = false;
+        Bundles.LoadAssetAsync("pkg_missing.slr", "none", asset => missingCalled = true);
+        Object[] batch = null;
+        Bundles.LoadAssetBatchAsync(new[]
+        {
+            new AssetBundleBatch { AssetBundleName = "pkg_missing.slr", AssetName = "none" },
+            new AssetBundleBatch { AssetBundleName = "pkg_audio_ui.slr", AssetName = "ui_click" },
+        }, assets => batch = assets);
+        Frames.Until(() => batch != null);
+        Assert.Equal("ui_click", Assert.Single(batch).name);
+        Assert.False(missingCalled);
+        listed.RemoveAt(listed.Count - 1);
+    }
+
+    [Fact]
     public void LocalisedNamesAndTexturesComeFirst()
     {
         Frames.UseGame(EnumLanguageType.HK);
