@@ -69,6 +69,10 @@ public class ChatItem : MonoBehaviour
 
     private bool isInMainUI = false;
 
+    private bool isOriginSaved = false;
+    private Vector3 contentOriginPos;
+    private int backgroundOriginWidth;
+
     void Start()
     {
         // Runs after InitData and one frame of layout, so measured bounds include all built
@@ -380,6 +384,20 @@ public class ChatItem : MonoBehaviour
     /// </summary>
     private void buildContent()
     {
+        // The first build records the layout base; later builds start again from it.
+        if (!isOriginSaved)
+        {
+            contentOriginPos = Content.transform.localPosition;
+            if (ContentBackground != null)
+                backgroundOriginWidth = ContentBackground.width;
+            isOriginSaved = true;
+        }
+        else
+        {
+            Content.transform.localPosition = contentOriginPos;
+            if (ContentBackground != null)
+                ContentBackground.width = backgroundOriginWidth;
+        }
         if (!isInMainUI)
         {
 
