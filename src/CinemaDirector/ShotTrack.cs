@@ -89,7 +89,7 @@ namespace CinemaDirector
                 float actionEnd = action.Firetime + action.Duration;
 
                 //FireTime <= Old Time < Current Time < Action End: Invoke Update
-                if (oldTime <= action.Firetime && elapsedTime >= action.Firetime && elapsedTime < actionEnd)
+                if (oldTime < action.Firetime && elapsedTime >= action.Firetime && elapsedTime < actionEnd)
                 {
                     action.Trigger();
                     if (ShotBegins != null)
