@@ -14,6 +14,7 @@ public sealed class DropEntity : CharacterEntity
     /// </summary>
     private float _buildLimitTime = 5;
     private bool _isDropFinish;
+    private bool _isReleased;
     /// <summary>
     /// 数据源
     /// </summary>
@@ -45,6 +46,7 @@ public sealed class DropEntity : CharacterEntity
     {
         // Model creation is delayed 0.5 seconds; _buildTime starts the 5 second limit checked in
         // OnUpdate.
+        _isReleased = false;
         vp_Timer.In(0.5f, this.DelayCreateAndDrop);
         _buildTime = Time.time;
     }
@@ -185,6 +187,10 @@ public sealed class DropEntity : CharacterEntity
     /// </summary>
     public void DropFinish()
     {
+        if (_isReleased)
+        {
+            return;
+        }
         // The quality effect is attached before the one second wait that starts the pick-up step.
         if (_showEffectId > 0)
         {//显示品质动作 和拾取  顺序不能变吧
@@ -257,6 +263,9 @@ public sealed class DropEntity : CharacterEntity
     /// </summary>
     public override void Release()
     {
+        _isReleased = true;
+        vp_Timer.Cancel(this.DelayCreateAndDrop);
+        vp_Timer.Cancel(PlayPickAction);
         //销毁当前特效
         if (_effectId > 0)
         {

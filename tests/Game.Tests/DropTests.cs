@@ -82,6 +82,22 @@ public class DropTests : ScreenTest
     }
 
     [Fact]
+    public void ADropGoneBeforeItsModelIsMadeMakesNoneAndIsNotAskedFor()
+    {
+        Singleton<DropItemManager>.Instance.GetPackageModule().capacity = 100;
+        DropEntity drop = Drop(m_Server, new Vector3(8, 0, 8));
+        // another player picks it up at once
+        GCDelObject gone = new GCDelObject();
+        gone.AddObjectIds(drop.entityId);
+        m_Server.Server.Push(gone);
+        Frames.Until(() => Singleton<EntityManager>.Instance.GetEntity(drop.entityId) == null);
+        float start = Time.time;
+        Frames.Until(() => Time.time - start > 3f);
+        Assert.Null(drop.characterInstance);
+        Assert.Equal(0, PickUps(m_Server, drop));
+    }
+
+    [Fact]
     public void FullBagSendsNoPickUp()
     {
         Singleton<DropItemManager>.Instance.GetPackageModule().capacity = 0;
