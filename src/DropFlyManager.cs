@@ -66,7 +66,12 @@ public class DropFlyManager : Singleton<DropFlyManager>
             for (int i = _listFllows.Count; i > 0; i--)
             {
                 int index = i - 1;
-                _listFllows[index].RefreshFollow(user.position);
+                DropFollowTween tween = _listFllows[index];
+                tween.RefreshFollow(user.position);
+                if (tween.IsFinish())
+                {
+                    _listFllows.Remove(tween);
+                }
             }
         }
     }
@@ -187,7 +192,15 @@ public class DropFlyTween
 
     public void Finish(bool res)
     {
+        if (_isFinish)
+        {
+            return;
+        }
         _isFinish = true;
+        if (!res && TweenTrans != null)
+        {
+            iTween.Stop(TweenTrans.gameObject);
+        }
         if (_callback != null)
         {
             _callback();
@@ -239,6 +252,10 @@ public class DropFollowTween
 
     public void Finish(bool res)
     {
+        if (_isFinish)
+        {
+            return;
+        }
         _isFinish = true;
         if (_callback != null)
         {
