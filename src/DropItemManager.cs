@@ -179,6 +179,10 @@ public class DropItemManager : Singleton<DropItemManager>
                 AddToCacheList(obj);
             });
         }
+        else
+        {
+            AddToCacheList(obj);
+        }
     }
 
     public void AddToCacheList(GameObject obj)
