@@ -30,8 +30,8 @@ public class DungeonFinishUI : BaseUI
     }
 
     /// <summary>
-    /// uiParams[0] is the countdown in seconds and uiParams[1] the tip text id. Both are read
-    /// whenever the array is not empty.
+    /// uiParams[0] is the countdown in seconds and uiParams[1] the tip text id. The countdown is
+    /// read whenever the array is not empty; the tip text id only when it is present.
     /// </summary>
     protected override void SetUI(params object[] uiParams)
     {
@@ -43,8 +43,11 @@ public class DungeonFinishUI : BaseUI
         if (uiParams != null && uiParams.Length > 0)
         {
             int.TryParse(uiParams[0].ToString(), out countDownTime);
-            int.TryParse(uiParams[1].ToString(), out tipsId);
-            lblTips.text = LangStringDefine.GetString(tipsId);
+            if (uiParams.Length > 1)
+            {
+                int.TryParse(uiParams[1].ToString(), out tipsId);
+                lblTips.text = LangStringDefine.GetString(tipsId);
+            }
             lblCountDown.text = countDownTime.ToString();
             // Ticks once a second, starting one second from now. OnRelease cancels it.
             InvokeRepeating("countDown", 1.0f, 1.0f);
