@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Walks an NPC to a point by A* pathing. The step completes only when the path callback runs, not
-/// when DoMove returns.
+/// Walks an NPC to a point by A* pathing. The step completes when the path callback runs, not
+/// when DoMove returns, unless the NPC is missing, in which case it completes at once.
 /// </summary>
 public class DungeonSignalNPCMoveAffect : DungeonSignalAffectHandle
 {
@@ -43,6 +43,7 @@ public class DungeonSignalNPCMoveAffect : DungeonSignalAffectHandle
         if (null == npc || npc.Equals(null))
         {
             GameLog.LogCtrl.Error("npc == null!!!!!!");
+            SetComplete();
             return;
         }
         // Interaction is turned off for the walk and turned back on in callBackComplete.
@@ -54,7 +55,8 @@ public class DungeonSignalNPCMoveAffect : DungeonSignalAffectHandle
     }
 
     /// <summary>
-    /// Called by the move event when the NPC arrives. This is the only place this step completes.
+    /// Called by the move event when the NPC arrives. Apart from a missing NPC, this is the only
+    /// place this step completes.
     /// </summary>
     void callBackComplete()
     {
