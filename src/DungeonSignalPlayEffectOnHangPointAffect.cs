@@ -43,12 +43,14 @@ public class DungeonSignalPlayEffectOnHangPointAffect : DungeonSignalAffectHandl
         if (sw == 1)
         {
             BaseEntity entity = EntityManager.Instance.GetEntity<BaseEntity>((long)(npcId));
-           ParticelAttachManager.Instance.AddAttachFxByEffectID((int)effectId, entity.entityId, null, 0, 0, 0, 0, 0, 0, 0, 0, false);
+            if (entity != null)
+                ParticelAttachManager.Instance.AddAttachFxByEffectID((int)effectId, entity.entityId, null, 0, 0, 0, 0, 0, 0, 0, 0, false);
         }
         else
         {
             BaseEntity entity = EntityManager.Instance.GetEntity<BaseEntity>((long)(npcId));
-            ParticelAttachManager.Instance.DestoryAttachedFxByEntityId(entity.entityId, effectId, 0);
+            if (entity != null)
+                ParticelAttachManager.Instance.DestoryAttachedFxByEntityId(entity.entityId, effectId, 0);
         }
         SetComplete();
     }

@@ -125,6 +125,19 @@ public class DungeonTests : ScreenTest
     }
 
     [Fact]
+    public void AnAbsentNpcsMoveAndHangPointEffectCompleteAtOnce()
+    {
+        ControllerHandler handler;
+        List<object> done = Completions(out handler);
+        Singleton<SignalManager>.Instance.HandleSignal("DungeonSignalNPCMoveAffect",
+            9001, (int)DungeonSignalAffectType.NPCMove, 0f, 0, "999999", "1,0,1");
+        Singleton<SignalManager>.Instance.HandleSignal("DungeonSignalPlayEffectOnHangPointAffect",
+            9002, (int)DungeonSignalAffectType.PlayEffectOnHangPoint, 0f, 1, "1103", "999999", "1");
+        Assert.Equal(new object[] { 9001, 9002 }, done.ToArray());
+        Singleton<MessageController>.Instance.RemoveNotification("dungeon_event_complete", handler);
+    }
+
+    [Fact]
     public void DelayInRowDefersTheAction()
     {
         DungeonModule module = ModuleManager.Instance.GetModule<DungeonModule>();
