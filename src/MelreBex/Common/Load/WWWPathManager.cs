@@ -41,15 +41,15 @@ namespace MelreBex.Common.Load
             }
             else if (Application.platform == RuntimePlatform.OSXEditor)
             {
-                tmpDownLoadPath = Application.dataPath.Replace("/s", string.Empty) + AssetPath;
+                tmpDownLoadPath = Application.dataPath.Replace("/Assets", string.Empty) + AssetPath;
             }
 
             // Every platform branch appends AssetPath, so the last character is always '/';
             // dropping it gives a directory name without the trailing slash. On a platform not
-            // listed, tmpDownLoadPath is still empty here.
-            string downLoadDirectoryName = tmpDownLoadPath.Remove(tmpDownLoadPath.Length - 1);
+            // listed, tmpDownLoadPath is still empty here and no directory is made.
+            string downLoadDirectoryName = tmpDownLoadPath.Length > 0 ? tmpDownLoadPath.Remove(tmpDownLoadPath.Length - 1) : string.Empty;
 
-            if (!Directory.Exists(downLoadDirectoryName))
+            if (downLoadDirectoryName.Length > 0 && !Directory.Exists(downLoadDirectoryName))
             {
                 Directory.CreateDirectory(downLoadDirectoryName);
             }
