@@ -13,6 +13,7 @@ public class NPCEntity : CharacterEntity
     private bool _canInteraction = true;
     private long _effectId = -1;
     private List<long> _birthEffectList = new List<long>();
+    private bool _birthEffectHidden = false;
 
     public bool CanInteraction
     {
@@ -368,29 +369,32 @@ public class NPCEntity : CharacterEntity
 
     public override void ActiveCharacterInstance(bool active)
     {
-        // Effects are only toggled when birth effects were recorded before.
-        if (_birthEffectList != null && _birthEffectList.Count != 0)
+        // Effects are hidden only when birth effects were recorded, and re-created only after
+        // being hidden.
+        if (active)
         {
-            if (active)
+            if (_birthEffectHidden)
             {
                 for (int i = 0; i < npcPrototype.birthEffectList.Length; ++i)
                 {
                     long fxEntityId = Singleton<ParticelAttachManager>.Instance.AddAttachFxByEffectID(npcPrototype.birthEffectList[i], entityId, null);
                     _birthEffectList.Add(fxEntityId);
                 }
+                _birthEffectHidden = false;
             }
-            else
+        }
+        else if (_birthEffectList != null && _birthEffectList.Count != 0)
+        {
+            foreach (var fxentityId in _birthEffectList)
             {
-                foreach (var fxentityId in _birthEffectList)
-                {
-                    Singleton<ParticelAttachManager>.Instance.DestoryAttachedFx(fxentityId, 0);
-                }
-                // The list is cleared so the effects are not destroyed twice, and the target is
-                // dropped while hidden.
-                _birthEffectList.Clear();
-
-                Singleton<TargetManager>.Instance.ClearTarget(entityId);
+                Singleton<ParticelAttachManager>.Instance.DestoryAttachedFx(fxentityId, 0);
             }
+            // The list is cleared so the effects are not destroyed twice, and the target is
+            // dropped while hidden.
+            _birthEffectList.Clear();
+            _birthEffectHidden = true;
+
+            Singleton<TargetManager>.Instance.ClearTarget(entityId);
         }
         base.ActiveCharacterInstance(active);
     }
