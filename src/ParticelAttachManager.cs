@@ -47,6 +47,11 @@ public class AttachedSet
 			m_Particle = null;
 		}
 		
+		if(expFly!=null)
+		{
+			GameObject.Destroy(expFly);
+			expFly = null;
+		}
 		Offset = Vector3.zero;
 		attachMode= EAttachMode.None;
 		StickBone = (int)EStickBone.None;
@@ -229,6 +234,7 @@ public class AttachedSet
 
             EParticleType type = EParticleType.Unknown;
             m_Particle = ParticleManager.Instance.GetParticleInstance(pPrototype, type, 0);
+            if (m_Particle == null) return;
 
             m_Particle.transform.parent = obj;
             m_Particle.transform.transform.localPosition = pPrototype.offset;
@@ -241,6 +247,7 @@ public class AttachedSet
         {
             EParticleType type = EParticleType.Unknown;
             m_Particle = ParticleManager.Instance.GetParticleInstance(pPrototype, type, 0);
+            if (m_Particle == null) return;
             m_Particle.SetPostion(this.position);
             m_Particle.SetEulerAngles(this.eulerAngles);
             // ExpFly drives the motion; Update destroys it and ends the set once its isEnd is set.
@@ -250,6 +257,7 @@ public class AttachedSet
         {
             EParticleType type = EParticleType.Unknown;
             m_Particle = ParticleManager.Instance.GetParticleInstance(pPrototype, type, 0);
+            if (m_Particle == null) return;
             m_Particle.transform.parent = parent;
             m_Particle.transform.localPosition = Vector3.zero;
             m_Particle.transform.localRotation = Quaternion.identity;
@@ -472,10 +480,12 @@ public class ParticelAttachManager : Singleton<ParticelAttachManager>
             //如果当前特效可以添加则添加特效
             if (item.startTime > Time.time)
                 continue;
-            // The stored parent is not passed on, so delayed effects are always built without a
-            // parent.
-            AddAttachFxByEffectID(item.effectId, item.entityId, null, 0,
-                   item.deleteTime, item.x, item.y, item.z, item.faceX, item.faceY, item.faceZ);
+            // The stored parent and cinema flag are passed on, and the built set keeps the ID
+            // returned when the effect was queued.
+            long builtId = AddAttachFxByEffectID(item.effectId, item.entityId, item.parent, 0,
+                   item.deleteTime, item.x, item.y, item.z, item.faceX, item.faceY, item.faceZ, item.cinema);
+            if (builtId != 0)
+                mAttachedList[mAttachedList.Count - 1].attachID = item.attachID;
             mWaitAttachedInfoList.RemoveAt(i);
         }
     }
@@ -530,7 +540,10 @@ public class ParticelAttachManager : Singleton<ParticelAttachManager>
         if (delayTime > 0.001f)
         {
             //添加到待加载特效列表
-            return Add2WaitList(entityId, parent, effectID, delayTime, deleteTime, x, y, z, faceX, faceY, faceZ);
+            long waitId = Add2WaitList(entityId, parent, effectID, delayTime, deleteTime, x, y, z, faceX, faceY, faceZ);
+            if (waitId != 0)
+                mWaitAttachedInfoList[mWaitAttachedInfoList.Count - 1].cinema = cinema;
+            return waitId;
         }
 
 
@@ -830,6 +843,7 @@ public class WaitingAttachedSet {
     public long attachID; //唯一ID
 
     public Transform parent;
+    public bool cinema;
     public int deleteTime;
     public float x;
     public float y;
