@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using UnityEngine;
 
@@ -369,7 +370,7 @@ public class SceneNPCPrototype : BasePrototype
 
 	public string ConvertToString(Vector3 pos)
 	{
-		return pos.x + "," + pos.y + "," + pos.z;
+		return pos.x.ToString(CultureInfo.InvariantCulture) + "," + pos.y.ToString(CultureInfo.InvariantCulture) + "," + pos.z.ToString(CultureInfo.InvariantCulture);
 	}
 
 	/// <summary>
@@ -493,9 +494,16 @@ public class SceneNPCPrototype : BasePrototype
 		sceneNPCPrototype.PatrolParams = PatrolParams;
 		sceneNPCPrototype.PatrolType = PatrolType;
 		// The copy always faces (0,0,1) rather than inheriting ToDirection, and its path map
-		// starts empty.
+		// holds copies of this record's points.
 		sceneNPCPrototype.ToDirection = new Vector3(0f, 0f, 1f);
 		sceneNPCPrototype.EditorRadiusParam = EditorRadiusParam;
+		foreach (KeyValuePair<int, EditorNPCPathParam> mapPathParam in _mapPathParams)
+		{
+			EditorNPCPathParam editorNPCPathParam = new EditorNPCPathParam();
+			editorNPCPathParam.Key = mapPathParam.Value.Key;
+			editorNPCPathParam.PathObjPoint = mapPathParam.Value.PathObjPoint;
+			sceneNPCPrototype.AddPathToMap(editorNPCPathParam);
+		}
 		return sceneNPCPrototype;
 	}
 }
