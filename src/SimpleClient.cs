@@ -99,6 +99,7 @@ public class SimpleClient : ISimpleNet
     {
         m_receivePackage.Clear();
         m_Active = false;
+        TempPos = 0;
         if (m_OnConnectionClosedNotify != null)
         {
             m_OnConnectionClosedNotify();
@@ -119,6 +120,7 @@ public class SimpleClient : ISimpleNet
     public void DisConnect(int timeout)
     {
         m_Active = false;
+        TempPos = 0;
         m_TcpClient.Close();
         //同IOCP一样，不要用Socket.Shutdown
         //Socket的CLose就是Shutdown再释放资源
@@ -185,17 +187,21 @@ public class SimpleClient : ISimpleNet
     private bool DoReceiveDataFromNet(byte[] data, int length)
     {
 
-        // The chunk is dropped and TempPos left unchanged when it would overflow the buffer.
-        if (TempPos + length > NetManager.ReceiveLen)
+        // The chunk is copied in pieces that fit the buffer, parsing after each piece to free
+        // space.
+        int offset = 0;
+        while (offset < length)
         {
-            Debug.LogError("DoReceiveDataFromNet : TempPos + length > ReceiveLen");
-            return false;
-        }
-        if (length > 0)
-        {
-            Buffer.BlockCopy(data, 0, TempBuff, TempPos, length);
+            int count = Math.Min(length - offset, NetManager.ReceiveLen - TempPos);
+            if (count <= 0)
+            {
+                Debug.LogError("DoReceiveDataFromNet : TempPos + length > ReceiveLen");
+                return false;
+            }
+            Buffer.BlockCopy(data, offset, TempBuff, TempPos, count);
 
-            TempPos = TempPos + length;
+            TempPos = TempPos + count;
+            offset = offset + count;
 
             ParseServerPacket();
         }

@@ -123,8 +123,16 @@ public class NetworkTests : IDisposable
     public void DisconnectThenConnectAgain()
     {
         Connect();
+        List<int> results = new List<int>();
+        NetManager.Instance.Register<GCBuyGoodsResult>(MessageID.GCBuyGoodsResult, (id, data) => results.Add(data.Result));
+        // the connection ends in the middle of a packet
+        m_Server.PushRaw(GameServer.Encode(Result(1)).Take(5).ToArray());
+        System.Threading.Thread.Sleep(100);
         NetManager.Instance.DisConnect();
         Frames.Until(() => m_Server.ClientCount == 0);
         Connect();
+        m_Server.PushRaw(GameServer.Encode(Result(2)));
+        Frames.Until(() => results.Count == 1);
+        Assert.Equal(2, results[0]);
     }
 }
