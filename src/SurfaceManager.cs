@@ -740,7 +740,7 @@ public class SurfaceManager : Singleton<SurfaceManager>
         }
         else if (data.typeDetail == (int)SurfaceDefine.Exterior)
         {
-            UseItemHasExterior(data.stringParam, action);
+            return UseItemHasExterior(data.stringParam, action);
         }
         return false;
     }
