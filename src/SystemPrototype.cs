@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
 using UnityEngine;
@@ -29,9 +30,9 @@ public class SystemPrototype : BasePrototype
         var pro = Singleton<PrototypeManager>.Instance.GetPrototype<SystemPrototype>(id);
         if (pro != null)
         {
-            // float.Parse uses the current culture, so the decimal separator in the table must
-            // match it. A missing row gives 0.
-            return float.Parse(pro.param);
+            // float.Parse uses the invariant culture, so the table uses '.' as the decimal
+            // separator. A missing row gives 0.
+            return float.Parse(pro.param, CultureInfo.InvariantCulture);
         }
 
         return 0;
