@@ -278,7 +278,7 @@ public class TimeManager : Singleton<TimeManager>
             return -1;
 
         TimeSpan tm = dateTime - currenTime;
-        return tm.Hours * 3600 + tm.Minutes * 60 + tm.Seconds;
+        return tm.Days * 86400L + tm.Hours * 3600 + tm.Minutes * 60 + tm.Seconds;
     }
 
     /// <summary>
