@@ -430,6 +430,10 @@ public class UIItemFreshUtility
         {
             ItemPrototype conf = PrototypeManager.Instance.GetPrototype<ItemPrototype>(sid);
             FreshUIItemWithName(item, conf, count);
+            if (item != null)
+            {
+                item.SetBID(bid, sid);
+            }
         }
         else if (bid == (int)EnumBID.Equip)
         {
