@@ -79,6 +79,45 @@ namespace Google.ProtocolBuffers
             limit = oldLimit;
         }
 
+        /// <summary>
+        /// Reads past the value of the field whose tag was just read, by the tag's wire type; false
+        /// for an end-group tag, which has no value.
+        /// </summary>
+        public bool SkipField(uint tag)
+        {
+            switch ((WireFormat.WireType)(tag & 7))
+            {
+                case WireFormat.WireType.Varint:
+                    ReadRawVarint64();
+                    return true;
+                case WireFormat.WireType.Fixed64:
+                    SkipRawBytes(8);
+                    return true;
+                case WireFormat.WireType.LengthDelimited:
+                    SkipRawBytes((int)ReadRawVarint32());
+                    return true;
+                case WireFormat.WireType.StartGroup:
+                    uint inner;
+                    while ((inner = ReadTag()) != 0 && SkipField(inner))
+                    {
+                    }
+                    return true;
+                case WireFormat.WireType.EndGroup:
+                    return false;
+                case WireFormat.WireType.Fixed32:
+                    SkipRawBytes(4);
+                    return true;
+                default:
+                    throw new InvalidProtocolBufferException("invalid wire type");
+            }
+        }
+
+        private void SkipRawBytes(int count)
+        {
+            CheckAvailable(count);
+            position += count;
+        }
+
         public uint ReadRawVarint32()
         {
             return (uint)ReadRawVarint64();

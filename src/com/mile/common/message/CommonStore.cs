@@ -114,6 +114,12 @@ namespace com.mile.common.message {
           case 0: {
             return _this;
           }
+          default: {
+            if (!input.SkipField(tag)) {
+              return _this;
+            }
+            break;
+          }
           case 8: {
             // Each read goes through the setter. If a field appears twice, the last value wins,
             // and the field counts as present even when the value read is 0.
