@@ -31,8 +31,8 @@ namespace com.mile.common.message {
     }
 
     /// <summary>
-    /// Returns on tag 0; since no field is known, any other tag goes to default without its payload
-    /// being consumed.
+    /// Returns on tag 0; since no field is known, any other tag goes to default, where its payload
+    /// is skipped.
     /// </summary>
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       G2CChangeSceneServerResult _this = (G2CChangeSceneServerResult) _base;
@@ -42,6 +42,7 @@ namespace com.mile.common.message {
           case 0:
             return _this;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
