@@ -95,6 +95,7 @@ namespace com.mile.common.message {
           case 0:
             return _this;
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is field 1 as length-delimited, 18 is field 2 as length-delimited.
