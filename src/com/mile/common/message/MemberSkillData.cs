@@ -56,6 +56,8 @@ namespace com.mile.common.message {
                             data.SkillId = input.ReadInt32();
                         } else if (num == 0x10) {
                             data.NowExp = input.ReadInt32();
+                        } else if (!input.SkipField(num)) {
+                            return data;
                         }
                         break;
                     }
