@@ -125,9 +125,10 @@ namespace com.mile.common.message {
             case 0: {
               return _this;
             }
-            // Unknown tags, including a packed encoding of field 3 (tag 26), are not skipped;
-            // their payload is read as the next tag.
+            // Unknown tags, including a packed encoding of field 3 (tag 26), are skipped with
+            // their payload.
             default: {
+              input.SkipField(tag);
               break;
             }
             case 8: {
