@@ -658,6 +658,7 @@ namespace com.mile.common.message {
               return _result;
             }
             default: {
+              input.SkipField(tag);
               break;
             }
             // Case labels are full tags, not field numbers: 8 = field 1 varint, 26 = field 3
