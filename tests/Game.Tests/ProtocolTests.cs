@@ -37,4 +37,27 @@ public class ProtocolTests
         Assert.True(buyCopy.HasGoodsId);
         Assert.False(buyCopy.HasBuyNum);
     }
+
+    [Fact]
+    public void FieldsAfterAnUnknownFieldAreRead()
+    {
+        PBCharacterInfo info = new PBCharacterInfo();
+        info.ObjId = 7;
+        info.CharName = "Ann";
+        info.Pos = new Vector3Info();
+        info.Sid = 201;
+        byte[] known = info.ToByteArray();
+        // A newer peer's field 30, a varint of value 0, ahead of the known fields.
+        byte[] bytes = new byte[known.Length + 3];
+        bytes[0] = 0xF0;
+        bytes[1] = 0x01;
+        bytes[2] = 0;
+        known.CopyTo(bytes, 3);
+
+        PBCharacterInfo copy = new PBCharacterInfo();
+        copy.MergeFrom(bytes, 0, bytes.Length);
+        Assert.Equal(7, copy.ObjId);
+        Assert.Equal("Ann", copy.CharName);
+        Assert.Equal(201, copy.Sid);
+    }
 }

@@ -674,6 +674,12 @@ namespace com.mile.common.message
 							builder.GatherState = input.ReadInt64();
 							break;
 						}
+					default:
+						{
+							if (!input.SkipField(tag))
+								return builder;
+							break;
+						}
 				}
 			}
 			return builder;
