@@ -93,6 +93,12 @@ namespace com.mile.common.message {
             result.SkillSid = input.ReadInt32();
             break;
           }
+          default: {
+            if (!input.SkipField(tag)) {
+              return result;
+            }
+            break;
+          }
         }
       }
     }
