@@ -126,6 +126,11 @@ namespace com.mile.common.message
 							builder.Level = input.ReadInt32();
 							break;
 						}
+					default:
+						{
+							input.SkipField(tag);
+							break;
+						}
 				}
 			}
 			return builder;
