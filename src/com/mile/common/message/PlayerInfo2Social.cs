@@ -466,6 +466,7 @@ namespace com.mile.common.message {
               return result;
             }
           default: {
+              input.SkipField(tag);
               break;
             }
           // 8 = (1 << 3) | 0, field 1 varint. Each case below follows the same rule.
