@@ -92,6 +92,7 @@ namespace com.mile.common.message {
               return result;
             }
           default: {
+              if (!input.SkipField(tag)) return result;
               break;
             }
           case 8: {
