@@ -106,6 +106,7 @@ namespace com.mile.common.message {
 		            return _res;
 		          }
 		        default: {
+		            input.SkipField(tag);
 		            break;
 		          }
 		        // Tag 8 is field 1 with wire type 0 (varint): 1 << 3 | 0.
