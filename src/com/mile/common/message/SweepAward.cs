@@ -63,6 +63,10 @@ namespace com.mile.common.message {
               input.ReadMessage(element);
             _this.AddItemData(element);
             break;
+          }
+          default: {
+            input.SkipField(tag);
+            break;
           }}
       }
     }
