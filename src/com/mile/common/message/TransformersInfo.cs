@@ -93,8 +93,9 @@ namespace com.mile.common.message {
             _result.IsExpiration = input.ReadInt32();
             break;
           }
-          // Unknown tags are ignored without consuming their payload.
+          // Unknown tags are skipped along with their payload.
           default: {
+              input.SkipField(tag);
               break;
           }
         }
