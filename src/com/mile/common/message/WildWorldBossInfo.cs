@@ -141,9 +141,9 @@ namespace com.mile.common.message {
             _result.Sid = input.ReadInt32();
             break;
           }
-           // Unknown tags are ignored without reading their payload, so the bytes that follow are
-           // then read as a tag.
+           // Unknown tags are skipped together with their payload, so later fields still parse.
            default: {
+              input.SkipField(tag);
               break;
           }
         }
