@@ -96,7 +96,9 @@ namespace com.mile.common.message
                 if (tag == 8)
                 {
                     result.OnlineId = input.ReadInt32();
+                    continue;
                 }
+                input.SkipField(tag);
             }
         }
 
@@ -831,6 +833,7 @@ namespace com.mile.common.message
                     result.AddReward(iteminfo);
                     continue;
                 }
+                input.SkipField(tag);
             }
             return result;
         }
