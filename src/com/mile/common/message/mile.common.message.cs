@@ -219,6 +219,10 @@ namespace com.mile.common.message {
                         result.Param = input.ReadInt32();
                         break;
                     }
+                    default: {
+                        if (!input.SkipField(tag)) return result;
+                        break;
+                    }
                 }
             }
         }
