@@ -80,6 +80,10 @@ namespace com.mile.common.message {
             _baseT.AddTimeData(msgtmp_timeData);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -234,6 +238,10 @@ namespace com.mile.common.message {
             _baseT.GmState = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -367,6 +375,10 @@ namespace com.mile.common.message {
             _baseT.AddActData(msgtmp_actData);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -406,6 +418,10 @@ namespace com.mile.common.message {
           // The only tag this message handles is 0, which ends the parse.
           case 0: {
             return _baseT;
+          }
+          default: {
+            input.SkipField(tag);
+            break;
           }
         }
       }
@@ -466,6 +482,10 @@ namespace com.mile.common.message {
           }
           case 8: {
             _baseT.AwardId = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -555,6 +575,10 @@ namespace com.mile.common.message {
             _baseT.Result = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -613,6 +637,10 @@ namespace com.mile.common.message {
           }
           case 8: {
             _baseT.ActId = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -699,6 +727,10 @@ namespace com.mile.common.message {
           }
           case 16: {
             _baseT.ActId = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -211,6 +211,10 @@ namespace com.mile.common.message {
             self.ApplyMessage = input.ReadString();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

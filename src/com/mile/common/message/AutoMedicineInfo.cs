@@ -145,6 +145,10 @@ namespace com.mile.common.message {
                 newValue.HpMedicineId = input.ReadInt32();
                 break;
               }
+              default: {
+                input.SkipField(tag);
+                break;
+              }
             }
           }
         }

@@ -312,6 +312,7 @@ namespace com.mile.common.message {
             return target;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -417,6 +418,7 @@ namespace com.mile.common.message {
           case 0: {
             return target;
           } default: {
+            input.SkipField(tag);
             continue;
           }
         }
@@ -497,6 +499,7 @@ namespace com.mile.common.message {
             return target;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -562,6 +565,7 @@ namespace com.mile.common.message {
             return target;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -623,6 +627,7 @@ namespace com.mile.common.message {
             return target;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -728,6 +733,7 @@ namespace com.mile.common.message {
             return target;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -842,6 +848,7 @@ namespace com.mile.common.message {
             return target;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -960,6 +967,7 @@ namespace com.mile.common.message {
             return target;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -1054,6 +1062,7 @@ namespace com.mile.common.message {
             return target;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 48: {
@@ -1163,6 +1172,7 @@ namespace com.mile.common.message {
               return target;
             }
             default: {
+              input.SkipField(tag);
               break;
             }
             case 8: {
@@ -1269,6 +1279,7 @@ namespace com.mile.common.message {
             return target;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {

@@ -185,6 +185,10 @@ namespace com.mile.common.message {
             _this.MemberNum = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -310,6 +314,10 @@ namespace com.mile.common.message {
             _this.Pos = _val2_;
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -390,6 +398,10 @@ namespace com.mile.common.message {
             return _this;
           case 8: {
             _this.PlayerID = input.ReadInt64();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -498,6 +510,10 @@ namespace com.mile.common.message {
             _this.Name = input.ReadString();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -573,6 +589,10 @@ namespace com.mile.common.message {
             _this.PlayerID = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -646,6 +666,10 @@ namespace com.mile.common.message {
             return _this;
           case 8: {
             _this.Guid = input.ReadInt64();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -753,6 +777,10 @@ namespace com.mile.common.message {
             _this.Name = input.ReadString();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -828,6 +856,10 @@ namespace com.mile.common.message {
             _this.Flag = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -876,6 +908,9 @@ namespace com.mile.common.message {
         switch (tag) {
           case 0:
             return _this;
+          default:
+            input.SkipField(tag);
+            break;
         }
       }
     }
@@ -1226,6 +1261,10 @@ namespace com.mile.common.message {
             _this.Identity = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -1303,6 +1342,10 @@ namespace com.mile.common.message {
             _this.ErrorCode = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -1376,6 +1419,10 @@ namespace com.mile.common.message {
             return _this;
           case 8: {
             _this.ErrorCode = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -1453,6 +1500,10 @@ namespace com.mile.common.message {
             _this.ErrorCode = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -1526,6 +1577,10 @@ namespace com.mile.common.message {
             return _this;
           case 8: {
             _this.ErrorCode = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -72,6 +72,7 @@ namespace com.mile.common.message
                     case 0:
                         return _base2;
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                     // Tag 8 is field 1 with wire type 0, read as an int64.

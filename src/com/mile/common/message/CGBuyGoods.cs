@@ -72,6 +72,7 @@ namespace com.mile.common.message {
       while ((tag = input.ReadTag()) != 0) {
         switch (tag) {
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag = field number << 3 | wire type, so field 1 as a varint is 8 and field 2 is 16.

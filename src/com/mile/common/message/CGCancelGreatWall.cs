@@ -41,6 +41,10 @@ namespace com.mile.common.message {
           case 0: {
             return targetMsg;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

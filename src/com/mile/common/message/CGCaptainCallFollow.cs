@@ -60,6 +60,7 @@ namespace com.mile.common.message
                 // A tag of 0 marks the end of input, so the loop reads tags until it sees one.
                 if (tag != 0u)
                 {
+                    input.SkipField(tag);
                     continue;
                 }
                 break;

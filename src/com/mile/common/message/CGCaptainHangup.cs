@@ -156,6 +156,7 @@ namespace com.mile.common.message
                 {
                     if (tag != 18u)
                     {
+                        input.SkipField(tag);
                         continue;
                     }
                     // Each field-2 occurrence replaces Pos with a freshly read instance and sets

@@ -71,6 +71,10 @@ namespace com.mile.common.message {
             output.State = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

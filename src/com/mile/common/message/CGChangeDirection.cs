@@ -88,6 +88,7 @@ namespace com.mile.common.message {
           // from inside that field's data.
           default: 
           {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 as a varint: (1 << 3) | 0.

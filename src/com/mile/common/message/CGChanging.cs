@@ -54,6 +54,7 @@ namespace com.mile.common.message {
           }
           // Other tags are skipped without consuming their payload.
           default: {
+              input.SkipField(tag);
               break;
           }
         }

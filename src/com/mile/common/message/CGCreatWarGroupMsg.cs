@@ -175,6 +175,7 @@ namespace com.mile.common.message
                     case 0:
                         return _base2;
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                     // Tags 10 and 18 are fields 1 and 2 with wire type 2, length-delimited

@@ -109,6 +109,7 @@ namespace com.mile.common.message
                 // earlier value.
                 if (tag != 8u)
                 {
+                    input.SkipField(tag);
                     continue;
                 }
                 _otherBase.TargetID = input.ReadInt32();

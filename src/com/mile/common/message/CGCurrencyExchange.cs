@@ -111,6 +111,7 @@ namespace com.mile.common.message {
           // tag.
           default: 
           {
+            input.SkipField(tag);
             break;
           }
           case 8: {

@@ -31,6 +31,10 @@ namespace com.mile.common.message {
           case 0: {
             return _this;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

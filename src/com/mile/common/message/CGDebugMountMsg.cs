@@ -53,6 +53,7 @@ namespace com.mile.common.message
 					case 0:
 					return _this;
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 				}

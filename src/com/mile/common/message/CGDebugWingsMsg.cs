@@ -41,6 +41,7 @@ namespace com.mile.common.message
 						return result;
 					}
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 				}

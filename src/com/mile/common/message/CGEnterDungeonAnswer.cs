@@ -109,6 +109,7 @@ namespace com.mile.common.message
                 // one.
                 if (tag != 8u)
                 {
+                    input.SkipField(tag);
                     continue;
                 }
                 _otherBase.Type = input.ReadInt32();

@@ -83,6 +83,7 @@ namespace com.mile.common.message {
             return parent;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {

@@ -59,6 +59,10 @@ namespace com.mile.common.message {
             _this.ExteriorId = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

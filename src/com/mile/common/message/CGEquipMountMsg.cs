@@ -83,6 +83,10 @@ namespace com.mile.common.message
 						_this.MountId = input.ReadInt32();
 						break;
 					}
+					default: {
+						input.SkipField(tag);
+						break;
+					}
 				}
 			}
 		}

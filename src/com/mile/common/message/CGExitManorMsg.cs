@@ -38,6 +38,7 @@ namespace com.mile.common.message
                     case 0:
                         return _base2;
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                 }

@@ -150,6 +150,10 @@ namespace com.mile.common.message
 					_object.Pid = input.ReadInt64();
 					break;
 				}
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}

@@ -58,6 +58,10 @@ namespace com.mile.common.message {
             _this.FortWarId = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -32,11 +32,12 @@ namespace com.mile.common.message
 			CGGetCanJoinFortWarMsg _result = (CGGetCanJoinFortWarMsg)_base;
 			while (true) {
 				// Tag 0 signals end of input; this body has no other case, so any other tag is
-				// read and dropped without consuming its value.
+				// skipped with its payload.
 				uint tag = input.ReadTag();
 				if (tag == 0) {
 					return _result;
 				}
+				input.SkipField(tag);
 			}
 		}
 

@@ -61,6 +61,7 @@ namespace com.mile.common.message
 					}
 					// Unknown tags fall through to the next read without skipping their payload.
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 					// Tag 8 is field 1 with varint wire type (1 << 3 | 0).

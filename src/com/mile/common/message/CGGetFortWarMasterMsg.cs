@@ -31,10 +31,11 @@ namespace com.mile.common.message
 			CGGetFortWarMasterMsg _result = (CGGetFortWarMasterMsg)_base;
 			while (true) {
 				uint tag = input.ReadTag();
-				// Only tag 0 ends the loop; other tags are ignored without skipping their values.
+				// Only tag 0 ends the loop; other tags are skipped with their payload.
 				if (tag == 0) {
 					return _result;
 				}
+				input.SkipField(tag);
 			}
 		}
 

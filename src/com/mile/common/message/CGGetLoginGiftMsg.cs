@@ -57,6 +57,10 @@ namespace com.mile.common.message {
           case 8: {
               _this.LoginGiftId = input.ReadInt32();
             break;
+          }
+          default: {
+              input.SkipField(tag);
+              break;
           }}
       }
     }

@@ -107,6 +107,7 @@ namespace com.mile.common.message
                 // Tag 8 is field 1 as a varint. A second occurrence overwrites the first.
                 if (tag != 8u)
                 {
+                    input.SkipField(tag);
                     continue;
                 }
                 _otherBase.PlayerID = input.ReadInt64();

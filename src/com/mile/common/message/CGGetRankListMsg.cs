@@ -67,6 +67,10 @@ namespace com.mile.common.message {
             _b.Type = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       

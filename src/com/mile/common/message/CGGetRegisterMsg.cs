@@ -56,6 +56,10 @@ namespace com.mile.common.message {
           case 8: {
               _this.RegisterId = input.ReadInt32();
             break;
+          }
+          default: {
+              input.SkipField(tag);
+              break;
           }}
       }
     }

@@ -58,6 +58,7 @@ namespace com.mile.common.message
 					}
 					// Unknown tags are ignored without skipping their payload.
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 					// Tag 8 is field 1 as a varint.

@@ -31,10 +31,11 @@ namespace com.mile.common.message
 			CGGetSignUpInfoMsg _result = (CGGetSignUpInfoMsg)_base;
 			while (true) {
 				uint tag = input.ReadTag();
-				// Tag 0 ends the read; other tags are dropped without consuming values.
+				// Tag 0 ends the read; other tags are skipped with their payload.
 				if (tag == 0) {
 					return _result;
 				}
+				input.SkipField(tag);
 			}
 		}
 

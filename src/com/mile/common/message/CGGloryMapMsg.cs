@@ -48,6 +48,9 @@ namespace com.mile.common.message {
         switch (tag) {
           case 0:
             return myclass;
+          default:
+            input.SkipField(tag);
+            break;
         }
       }
     }

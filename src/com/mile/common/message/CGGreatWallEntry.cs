@@ -38,6 +38,7 @@ namespace com.mile.common.message {
             return parent;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -60,6 +60,7 @@ namespace com.mile.common.message {
             return parent;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 with varint wire type.

@@ -34,6 +34,10 @@ namespace com.mile.common.message {
               case 0: {
                 return newValue;
               }
+              default: {
+                input.SkipField(tag);
+                break;
+              }
             }
           }
         }

@@ -67,6 +67,10 @@ namespace com.mile.common.message {
                 newValue.Type = input.ReadInt32();
                 break;
               }
+              default: {
+                input.SkipField(tag);
+                break;
+              }
             }
           }
         }

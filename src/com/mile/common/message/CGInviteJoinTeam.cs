@@ -113,6 +113,7 @@ namespace com.mile.common.message
                 }
                 if (tag != 8u)
                 {
+                    input.SkipField(tag);
                     continue;
                 }
                 // Each tag-8 occurrence appends, so merging into a non-empty _base extends its

@@ -154,6 +154,7 @@ namespace com.mile.common.message
                 {
                     if (tag != 16u)
                     {
+                        input.SkipField(tag);
                         continue;
                     }
                     _otherBase.InviterId = input.ReadInt64();

@@ -58,6 +58,7 @@ namespace com.mile.common.message
 					}
 					// Unknown tags are passed over without skipping their bytes.
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 					// Tag 8 is field 1 encoded as a varint.

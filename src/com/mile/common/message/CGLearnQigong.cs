@@ -92,6 +92,10 @@ namespace com.mile.common.message {
                         result.Operate = input.ReadInt32();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }

@@ -155,6 +155,7 @@ namespace com.mile.common.message
                 {
                     if (tag != 16u)
                     {
+                        input.SkipField(tag);
                         continue;
                     }
                     _otherBase.BeLeaveMember = input.ReadInt64();

@@ -159,6 +159,7 @@ namespace com.mile.common.message
                 {
                     if (tag != 18u)
                     {
+                        input.SkipField(tag);
                         continue;
                     }
                     _otherBase.AddParam(input.ReadString());

@@ -106,6 +106,7 @@ namespace com.mile.common.message
                     case 0:
                         return _base2;
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                     // Tags 8 and 16 are fields 1 and 2 as varints; any other tag is ignored.

@@ -98,6 +98,10 @@ namespace com.mile.common.message
 					_object.Type = input.ReadInt32();
 					break;
 				}
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}

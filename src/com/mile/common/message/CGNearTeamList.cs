@@ -106,6 +106,7 @@ namespace com.mile.common.message
                 // Tag 8 is field 1 as a varint. A later occurrence overwrites an earlier one.
                 if (tag != 8u)
                 {
+                    input.SkipField(tag);
                     continue;
                 }
                 _otherBase.TargetID = input.ReadInt32();

@@ -66,6 +66,10 @@ namespace com.mile.common.message {
                 newValue.SkipId = input.ReadInt32();
                 break;
               }
+              default: {
+                input.SkipField(tag);
+                break;
+              }
             }
           }
         }

@@ -96,6 +96,10 @@ namespace com.mile.common.message
 					_object.Pid = input.ReadInt64();
 					break;
 				}
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}

@@ -73,6 +73,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // 8 = field 1 as a varint.

@@ -94,6 +94,10 @@ namespace com.mile.common.message {
                         result.SkillId = input.ReadInt32();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }

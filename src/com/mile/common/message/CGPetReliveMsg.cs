@@ -36,6 +36,10 @@ namespace com.mile.common.message {
 					return this_;
 				}
 					
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}

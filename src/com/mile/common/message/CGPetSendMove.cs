@@ -112,6 +112,7 @@ namespace com.mile.common.message {
           // An unknown tag is not skipped, so its payload is read next as another tag.
           default: 
           {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is field 1 length-delimited: (1 << 3) | 2.

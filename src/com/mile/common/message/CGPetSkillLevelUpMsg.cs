@@ -58,6 +58,7 @@ namespace com.mile.common.message {
 					return this_;
 				}
 				default: {
+						input.SkipField(tag);
 						break;
 				}
 				// A later tag 8 overwrites an earlier Grid value.

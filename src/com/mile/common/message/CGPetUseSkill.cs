@@ -207,6 +207,7 @@ namespace com.mile.common.message {
             return _value;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is field 1 with wire type 2 (1 << 3 | 2). The other cases follow the same rule:

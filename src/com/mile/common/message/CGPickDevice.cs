@@ -69,6 +69,7 @@ namespace com.mile.common.message {
 	          return result;
 	        }
 	        default: {
+	          input.SkipField(tag);
 	          break;
 	        }
 	        case 8: {

@@ -106,6 +106,7 @@ namespace com.mile.common.message
                 // Tag 8 is field 1 as a varint. The value from the last occurrence wins.
                 if (tag != 8u)
                 {
+                    input.SkipField(tag);
                     continue;
                 }
                 _otherBase.TargetId = input.ReadInt32();

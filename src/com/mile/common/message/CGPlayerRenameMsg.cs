@@ -84,6 +84,7 @@ namespace com.mile.common.message {
           // An unknown tag is not skipped, so its payload is read next as another tag.
           default: 
           {
+            input.SkipField(tag);
             break;
           }
           case 8: {

@@ -58,6 +58,7 @@ namespace com.mile.common.message {
           // An unknown tag is not skipped, so its payload is read next as another tag.
           default: 
           {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 as a varint: (1 << 3) | 0.

@@ -73,6 +73,7 @@ namespace com.mile.common.message {
                     }
                     default: {
                         
+                        input.SkipField(tag);
                         break;
                     }
                     case 8: {

@@ -74,6 +74,7 @@ namespace com.mile.common.message {
           }
           // Unknown tags are skipped with their payload unread.
           default: {
+              input.SkipField(tag);
               break;
           }
         }

@@ -76,6 +76,9 @@ namespace com.mile.common.message
 					_object.EquipRefine = subBuilder;
 					break;
 				}
+				default:
+					input.SkipField(tag);
+					break;
 				}
 			}
 		}

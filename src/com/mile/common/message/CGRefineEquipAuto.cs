@@ -44,6 +44,9 @@ namespace com.mile.common.message
 				switch (tag) {
 				case 0:
 					return _object;
+				default:
+					input.SkipField(tag);
+					break;
 				}
 			}
 		}

@@ -105,6 +105,7 @@ namespace com.mile.common.message
                 // Tag 8 is field 1 as a varint. Repeated occurrences overwrite.
                 if (tag != 8u)
                 {
+                    input.SkipField(tag);
                     continue;
                 }
                 _otherBase.PlayerId = input.ReadInt64();

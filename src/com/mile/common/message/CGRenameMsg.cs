@@ -57,6 +57,7 @@ namespace com.mile.common.message {
 					return this_;
 				}
 				default: {
+						input.SkipField(tag);
 						break;
 				}
 				// Tag 10 is field 1 with length-delimited wire type 2: (1 << 3) | 2 = 10.

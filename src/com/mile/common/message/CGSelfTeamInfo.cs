@@ -59,6 +59,7 @@ namespace com.mile.common.message
                 // Reads tags until tag 0, which marks the end of input.
                 if (tag != 0u)
                 {
+                    input.SkipField(tag);
                     continue;
                 }
                 break;

@@ -115,6 +115,10 @@ namespace com.mile.common.message
 					_object.AddQualityList(input.ReadInt32());
 					break;
 				}
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}

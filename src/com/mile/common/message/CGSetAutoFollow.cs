@@ -67,6 +67,10 @@ namespace com.mile.common.message {
                 newValue.AutoFollow = input.ReadInt32();
                 break;
               }
+              default: {
+                input.SkipField(tag);
+                break;
+              }
             }
           }
         }

@@ -82,6 +82,7 @@ namespace com.mile.common.message
 					}
 					// Unrecognised tags are ignored without consuming their payload.
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 					// Tag 8 is field 1 as varint; tag 16 below is field 2 (2 << 3).

@@ -103,6 +103,7 @@ namespace com.mile.common.message {
             return _value;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tags 8, 16 and 24 are fields 1, 2 and 3 with varint wire type (n << 3). Changing a

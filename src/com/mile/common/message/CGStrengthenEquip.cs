@@ -74,6 +74,9 @@ namespace com.mile.common.message
 					_object.EquipStrengthen = subBuilder;
 					break;
 				}
+				default:
+					input.SkipField(tag);
+					break;
 				}
 			}
 		}

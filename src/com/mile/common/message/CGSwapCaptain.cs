@@ -105,6 +105,7 @@ namespace com.mile.common.message
                 // Tag 8 is field 1 as a varint. The last occurrence wins.
                 if (tag != 8u)
                 {
+                    input.SkipField(tag);
                     continue;
                 }
                 _otherBase.PlayerID = input.ReadInt64();

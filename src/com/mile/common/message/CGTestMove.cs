@@ -92,6 +92,10 @@ namespace com.mile.common.message {
             o.Direction = subBuilder;
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

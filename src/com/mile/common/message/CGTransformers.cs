@@ -54,6 +54,7 @@ namespace com.mile.common.message {
           // The payload of an unknown tag is not consumed, so the stream loses alignment after
           // one.
           default: {
+              input.SkipField(tag);
               break;
           }
         }

@@ -33,6 +33,10 @@ namespace com.mile.common.message {
 					return this_;
 				}
 					
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}

@@ -126,6 +126,7 @@ namespace com.mile.common.message {
           // An unknown tag is neither skipped nor stored, so its payload bytes are next read as a
           // tag.
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {

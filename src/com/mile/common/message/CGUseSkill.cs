@@ -206,6 +206,7 @@ namespace com.mile.common.message {
             return _value;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 means field 1, length-delimited; each case value is field << 3 | wire type.

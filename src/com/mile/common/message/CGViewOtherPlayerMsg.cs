@@ -65,6 +65,10 @@ namespace com.mile.common.message {
             o.PlayerID = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -72,6 +72,7 @@ namespace com.mile.common.message
                     case 0:
                         return _base2;
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                     // Tag 10 is field 1 with wire type 2; the string replaces any value read

@@ -131,6 +131,10 @@ namespace com.mile.common.message
 					_object.AddLockAttrList(input.ReadInt32());
 					break;
 				}
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}

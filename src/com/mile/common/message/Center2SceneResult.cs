@@ -100,6 +100,7 @@ namespace com.mile.common.message {
             // Unknown tags only break out of the switch without skipping their payload, so the
             // next loop iteration reads payload bytes as a tag.
             default: {
+              input.SkipField(tag);
               break;
             }
             case 10: {

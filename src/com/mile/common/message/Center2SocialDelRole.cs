@@ -107,6 +107,7 @@ namespace com.mile.common.message {
             }
             // Unknown tags are not skipped; their payload is read as the next tag.
             default: {
+              input.SkipField(tag);
               break;
             }
             case 8: {

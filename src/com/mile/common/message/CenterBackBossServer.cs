@@ -60,6 +60,7 @@ namespace com.mile.common.message {
               return _this;
             }
             default: {
+              input.SkipField(tag);
               break;
             }
             // Each read replaces BossInfo with a fresh message rather than merging into the

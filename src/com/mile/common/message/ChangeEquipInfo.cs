@@ -254,6 +254,7 @@ namespace com.mile.common.message {
             return msg;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Each tag is the field number times 8 plus wire type 0 (varint). Field 1 gives 8, field

@@ -226,6 +226,10 @@ namespace com.mile.common.message {
                     _this.AddAccessoryList(subMessage);
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
                 }
             }
         }
@@ -314,6 +318,10 @@ namespace com.mile.common.message {
                     _this.Num = input.ReadInt32();
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
                 }
             }
         }
@@ -391,6 +399,10 @@ namespace com.mile.common.message {
                 }
                 case 16: {
                     _this.Sid = input.ReadInt32();
+                    break;
+                }
+                default: {
+                    input.SkipField(tag);
                     break;
                 }
                 }
@@ -496,6 +508,10 @@ namespace com.mile.common.message {
                     _this.PageNum = input.ReadInt32();
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
                 }
             }
         }
@@ -549,6 +565,10 @@ namespace com.mile.common.message {
                 return _this;
                 case 8: {
                     _this.TypeDetail = input.ReadInt32();
+                    break;
+                }
+                default: {
+                    input.SkipField(tag);
                     break;
                 }
                 }
@@ -606,6 +626,10 @@ namespace com.mile.common.message {
                     _this.StallID = input.ReadInt64();
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
                 }
             }
         }
@@ -659,6 +683,10 @@ namespace com.mile.common.message {
                 return _this;
                 case 8: {
                     _this.StallID = input.ReadInt64();
+                    break;
+                }
+                default: {
+                    input.SkipField(tag);
                     break;
                 }
                 }
@@ -791,6 +819,10 @@ namespace com.mile.common.message {
                     _this.Price = input.ReadInt32();
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
                 }
             }
         }
@@ -895,6 +927,10 @@ namespace com.mile.common.message {
                     _this.Result = input.ReadInt32();
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
                 }
             }
         }
@@ -958,6 +994,10 @@ namespace com.mile.common.message {
                     StallItemDetailInfo subMessage = new StallItemDetailInfo();
                     input.ReadMessage(subMessage);
                     _this.AddDetailInfo(subMessage);
+                    break;
+                }
+                default: {
+                    input.SkipField(tag);
                     break;
                 }
                 }
@@ -1043,6 +1083,10 @@ namespace com.mile.common.message {
                     _this.StallID = input.ReadInt64();
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
                 }
             }
         }
@@ -1109,6 +1153,10 @@ namespace com.mile.common.message {
                 case 8: {
                     // Only the unpacked form, tag 8, is read here.
                     _this.AddPriceList(input.ReadInt32());
+                    break;
+                }
+                default: {
+                    input.SkipField(tag);
                     break;
                 }
                 }

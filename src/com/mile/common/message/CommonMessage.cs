@@ -69,6 +69,10 @@ namespace com.mile.common.message {
             v.AddCooldownInfo(subBuilder);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -192,6 +196,10 @@ namespace com.mile.common.message {
             Vector3Info subBuilder = new Vector3Info();
             input.ReadMessage(subBuilder);
             v.SetPos(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -330,6 +338,10 @@ namespace com.mile.common.message {
             v.SetWifi(input.ReadInt32());
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -414,6 +426,10 @@ namespace com.mile.common.message {
           // 18 = field 2 length-delimited.
           case 18: {
             v.SetChannelId(input.ReadString());
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -511,6 +527,10 @@ namespace com.mile.common.message {
             v.SetOperate(input.ReadInt32());
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -576,6 +596,10 @@ namespace com.mile.common.message {
             LampData subBuilder = new LampData();
             input.ReadMessage(subBuilder);
             v.AddLampDatas(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -705,6 +729,10 @@ namespace com.mile.common.message {
             v.SetWifi(input.ReadInt32());
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -765,6 +793,10 @@ namespace com.mile.common.message {
             // Must stay ReadInt64 to match WriteInt64, because ids outside the int range would not
             // survive a 32-bit read.
             v.SetRoomId(input.ReadInt64());
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

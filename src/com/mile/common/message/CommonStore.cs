@@ -248,6 +248,10 @@ namespace com.mile.common.message {
             _this.Pid = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -355,6 +359,10 @@ namespace com.mile.common.message {
             _this.Result = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -447,6 +455,10 @@ namespace com.mile.common.message {
             _this.TotalPage = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -524,6 +536,10 @@ namespace com.mile.common.message {
             // Each field-1 record appends one entry. Merging into an instance that already has
             // entries keeps the old entries in front.
             _this.AddStoreInfoList(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -638,6 +654,10 @@ namespace com.mile.common.message {
           }
           case 24: {
             _this.Result = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -763,6 +783,10 @@ namespace com.mile.common.message {
             _this.Result = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -862,6 +886,10 @@ namespace com.mile.common.message {
             _this.AddPackInfo(subBuilder);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -927,6 +955,10 @@ namespace com.mile.common.message {
           }
           case 8: {
             _this.Sid = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -543,6 +543,11 @@ namespace com.mile.common.message
                             _this.MakeType = input.ReadInt32();
                             break;
                         }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
+                        }
                 }
             }
         }
@@ -681,6 +686,11 @@ namespace com.mile.common.message
                     case 16:
                         {
                             _this.Pid = input.ReadInt64();
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
                             break;
                         }
                 }
@@ -835,6 +845,11 @@ namespace com.mile.common.message
                             _this.Pid = input.ReadInt64();
                             break;
                         }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
+                        }
                 }
             }
         }
@@ -987,6 +1002,11 @@ namespace com.mile.common.message
                             _this.IsLock = input.ReadInt32();
                             break;
                         }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
+                        }
                 }
             }
         }
@@ -1137,6 +1157,11 @@ namespace com.mile.common.message
                     case 24:
                         {
                             _this.Type = input.ReadInt32();
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
                             break;
                         }
                 }
@@ -1341,6 +1366,11 @@ namespace com.mile.common.message
                             _this.Action = input.ReadInt32();
                             break;
                         }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
+                        }
                 }
             }
         }
@@ -1446,6 +1476,11 @@ namespace com.mile.common.message
                             global::com.mile.common.message.EquipInfo subBuilder = new global::com.mile.common.message.EquipInfo();
                             input.ReadMessage(subBuilder);
                             _this.AddEquipInfo(subBuilder);
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
                             break;
                         }
                 }
@@ -1562,6 +1597,11 @@ namespace com.mile.common.message
                             // Repeated tag 8 entries append in arrival order, so duplicates are
                             // kept as separate list items.
                             _this.AddQualityList(input.ReadInt32());
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
                             break;
                         }
                 }

@@ -107,6 +107,7 @@ namespace com.mile.common.message
 					}
 					// Unknown tags are ignored without skipping their payload.
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 					case 8: {

@@ -54,6 +54,9 @@ namespace com.mile.common.message {
         switch (tag) {
           case 0:
             return myclass;
+          default:
+            input.SkipField(tag);
+            break;
         }
       }
     }
@@ -181,6 +184,10 @@ namespace com.mile.common.message {
             myclass.FriendInfo = subBuilder;
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -266,6 +273,10 @@ namespace com.mile.common.message {
             myclass.Flag = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -314,6 +325,9 @@ namespace com.mile.common.message {
         switch (tag) {
           case 0:
             return myclass;
+          default:
+            input.SkipField(tag);
+            break;
         }
       }
     }
@@ -417,6 +431,10 @@ namespace com.mile.common.message {
             myclass.Online = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -506,6 +524,10 @@ namespace com.mile.common.message {
             global::com.mile.common.message.FriendInfo subBuilder = new global::com.mile.common.message.FriendInfo();
             input.ReadMessage(subBuilder);
             myclass.AddFriendInfos(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -623,6 +645,10 @@ namespace com.mile.common.message {
             myclass.Operate = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -706,6 +732,10 @@ namespace com.mile.common.message {
             global::com.mile.common.message.FriendInfo subBuilder = new global::com.mile.common.message.FriendInfo();
             input.ReadMessage(subBuilder);
             myclass.AddFriendInfos(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -822,6 +852,10 @@ namespace com.mile.common.message {
             myclass.Operate = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -936,6 +970,10 @@ namespace com.mile.common.message {
             myclass.Operate = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -1047,6 +1085,10 @@ namespace com.mile.common.message {
           }
           case 16: {
             myclass.Operate = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -1166,6 +1208,10 @@ namespace com.mile.common.message {
             myclass.Operate = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -1273,6 +1319,10 @@ namespace com.mile.common.message {
           }
           case 16: {
             myclass.Operate = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -56,6 +56,7 @@ namespace com.mile.common.message {
             return _value;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 as a varint. Any other tag falls to the default case, and the loop

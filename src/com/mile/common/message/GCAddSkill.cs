@@ -58,6 +58,7 @@ namespace com.mile.common.message {
             return _value;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is field 1, length-delimited. A repeated tag replaces Info rather than merging

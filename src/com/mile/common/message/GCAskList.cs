@@ -86,6 +86,7 @@ namespace com.mile.common.message {
           case 0:
             return _this;
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is field 1 as length-delimited; each occurrence appends, so repeats add

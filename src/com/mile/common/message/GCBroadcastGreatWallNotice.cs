@@ -63,6 +63,7 @@ namespace com.mile.common.message {
             return parent;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 with varint wire type ((1 << 3) | 0).

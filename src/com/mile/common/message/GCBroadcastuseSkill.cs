@@ -206,6 +206,7 @@ namespace com.mile.common.message {
                             return _value;
                         }
                     default: {
+                            input.SkipField(tag);
                             break;
                         }
                     // Cases are field << 3 | wire type: 8 is field 1 varint, 50 is field 6

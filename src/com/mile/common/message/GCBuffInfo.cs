@@ -110,6 +110,7 @@ namespace com.mile.common.message {
                             return _value;
                         }
                     default: {
+                            input.SkipField(tag);
                             break;
                         }
                     case 8: {

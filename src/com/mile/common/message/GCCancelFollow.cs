@@ -79,6 +79,7 @@ namespace com.mile.common.message {
           case 0:
             return _this;
           default: {
+            input.SkipField(tag);
             break;
           }
           // A repeated field 1 replaces the earlier team info instead of merging with it.

@@ -91,6 +91,10 @@ namespace com.mile.common.message {
             o.StopDirection = subBuilder;
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -171,6 +171,10 @@ namespace com.mile.common.message {
             output.Status = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -132,6 +132,10 @@ namespace com.mile.common.message {
             _this.Reason = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -106,6 +106,7 @@ namespace com.mile.common.message {
             return msg;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {

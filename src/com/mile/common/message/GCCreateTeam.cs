@@ -78,6 +78,7 @@ namespace com.mile.common.message {
           case 0:
             return _this;
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is field 1 as length-delimited; a new TeamInfo replaces the old one.

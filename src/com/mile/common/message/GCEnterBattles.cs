@@ -76,6 +76,10 @@ namespace com.mile.common.message {
             value.AddGuid(input.ReadInt64());
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -36,6 +36,7 @@ namespace com.mile.common.message {
 
 	            return result;
 	          }
+	          input.SkipField(tag);
 	          break;
 	        }
 	      }

@@ -71,6 +71,7 @@ namespace com.mile.common.message
                     case 0:
                         return _base2;
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                     // Tag 8 is field 1 as a varint; unknown tags fall through to the default case.

@@ -60,6 +60,7 @@ namespace com.mile.common.message
 					}
 					// Unknown tags are ignored without consuming their bytes.
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 					// Tag 8 is field 1 encoded as a varint.

@@ -103,6 +103,10 @@ namespace com.mile.common.message {
             _this.AddExteriorInfo(subBuilder);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

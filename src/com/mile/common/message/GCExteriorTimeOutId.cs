@@ -71,6 +71,10 @@ namespace com.mile.common.message {
             _this.AddExteriorId(input.ReadInt32());
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

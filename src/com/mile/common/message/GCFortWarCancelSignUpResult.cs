@@ -81,6 +81,7 @@ namespace com.mile.common.message
 					}
 					// Unrecognised tags are ignored without skipping their payload.
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 					// Tag 8 is field 1 (Result); tag 16 is field 2 (FortWarId), both as varints.

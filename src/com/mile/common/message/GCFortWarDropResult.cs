@@ -80,6 +80,7 @@ namespace com.mile.common.message
 					}
 					// Unknown tags are ignored without skipping their value.
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 					// Tag 8 maps to field 1 (Result) and tag 16 to field 2 (FortWarId).

@@ -163,6 +163,7 @@ namespace com.mile.common.message
 					}
 					// Unknown tags are passed over without skipping their payload.
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 					case 8: {

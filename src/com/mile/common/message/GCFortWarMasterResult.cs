@@ -67,6 +67,7 @@ namespace com.mile.common.message
 					}
 					// Unknown tags are ignored without consuming their bytes.
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 					// Tag 10 is field 1 as length-delimited; each occurrence adds one master entry

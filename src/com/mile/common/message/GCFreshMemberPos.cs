@@ -74,6 +74,10 @@ namespace com.mile.common.message {
             o.AddData(subBuilder);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

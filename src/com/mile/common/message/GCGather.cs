@@ -117,6 +117,10 @@ namespace com.mile.common.message {
             o.Time = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

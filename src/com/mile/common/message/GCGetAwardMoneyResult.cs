@@ -72,6 +72,7 @@ namespace com.mile.common.message {
                         return _this;
                     default:
                         {
+                            input.SkipField(tag);
                             break;
                         }
                     // Tag 8 is field 1 shifted left three bits, with varint wire type 0.

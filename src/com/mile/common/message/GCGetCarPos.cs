@@ -159,6 +159,10 @@ namespace com.mile.common.message {
             output.SceneId = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

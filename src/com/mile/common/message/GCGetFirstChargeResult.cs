@@ -84,6 +84,10 @@ namespace com.mile.common.message {
             _this.Result = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

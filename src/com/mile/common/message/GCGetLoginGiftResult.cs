@@ -86,6 +86,10 @@ namespace com.mile.common.message {
           case 16: {
               _this.Result = input.ReadInt32();
             break;
+          }
+          default: {
+              input.SkipField(tag);
+              break;
           }}
       }
     }

@@ -109,6 +109,10 @@ namespace com.mile.common.message
 						_this.Result = input.ReadInt32();
 						break;
 					}
+					default: {
+						input.SkipField(tag);
+						break;
+					}
 				}
 			}
 		}

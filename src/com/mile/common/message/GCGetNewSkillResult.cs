@@ -96,6 +96,10 @@ namespace com.mile.common.message {
             value.SkillInfo = subBuilder;
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

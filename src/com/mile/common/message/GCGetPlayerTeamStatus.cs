@@ -73,6 +73,7 @@ namespace com.mile.common.message {
           case 0:
             return _this;
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 and tag 16 is field 2, both varints.

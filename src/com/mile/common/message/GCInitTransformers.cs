@@ -127,6 +127,7 @@ namespace com.mile.common.message {
           }
           // Unknown tags are ignored with their payload left in the stream.
           default: {
+              input.SkipField(tag);
               break;
           }
         }

@@ -124,6 +124,7 @@ namespace com.mile.common.message {
             return _this;
           // An unknown tag is not skipped, so any payload it carries is read as the next tag.
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {

@@ -147,6 +147,7 @@ namespace com.mile.common.message {
                         return _this;
                     default:
                         {
+                            input.SkipField(tag);
                             break;
                         }
                     // Tags 8, 16, 24 and 32 are fields 1 to 4 with varint wire type: the field

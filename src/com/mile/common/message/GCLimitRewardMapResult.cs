@@ -113,6 +113,10 @@ namespace com.mile.common.message {
                 base_.AddUnReward(element);
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }

@@ -122,6 +122,10 @@ namespace com.mile.common.message {
           case 24: {
               _this.AddLoginGiftId(input.ReadInt32());
             break;
+          }
+          default: {
+              input.SkipField(tag);
+              break;
           }}
       }
     }

@@ -65,6 +65,10 @@ namespace com.mile.common.message {
             o.DrugId = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -97,6 +97,10 @@ namespace com.mile.common.message
 						_this.AddInfo(subBuilder);
 						break;
 					}
+					default: {
+						input.SkipField(tag);
+						break;
+					}
 				}
 			}
 		}

@@ -71,6 +71,7 @@ namespace com.mile.common.message {
             break;
           }
           default: {
+              input.SkipField(tag);
               break;
           }
         }

@@ -86,6 +86,7 @@ namespace com.mile.common.message {
                     }
                     default: {
                         
+                        input.SkipField(tag);
                         break;
                     }
                     case 10: {

@@ -93,6 +93,7 @@ namespace com.mile.common.message {
                     }
                     default: {
                         
+                        input.SkipField(tag);
                         break;
                     }
                     // 8 = field 1, varint (deleted uid).

@@ -124,6 +124,10 @@ namespace com.mile.common.message
 						_this.AddMountInfo(subBuilder);
 						break;
 					}
+					default: {
+						input.SkipField(tag);
+						break;
+					}
 				}
 			}
 		}

@@ -136,6 +136,10 @@ namespace com.mile.common.message
 						_this.TimeLimit = input.ReadInt64();
 						break;
 					}
+					default: {
+						input.SkipField(tag);
+						break;
+					}
 				}
 			}
 		}

@@ -67,6 +67,10 @@ namespace com.mile.common.message {
                 newValue.NextSkipId = input.ReadInt32();
                 break;
               }
+              default: {
+                input.SkipField(tag);
+                break;
+              }
             }
           }
         }

@@ -128,6 +128,7 @@ namespace com.mile.common.message {
             return msg;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {

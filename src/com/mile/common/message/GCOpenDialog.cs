@@ -70,6 +70,7 @@ namespace com.mile.common.message {
             return msg;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 with varint wire type.

@@ -74,6 +74,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // 8 = field 1 as a varint; a repeat overwrites the earlier Sid.

@@ -75,6 +75,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Each field-1 entry is appended as a new OperateLimitBuyInfo; order follows the stream.

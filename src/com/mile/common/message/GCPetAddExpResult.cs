@@ -95,6 +95,7 @@ namespace com.mile.common.message
 					return this_;
 				}
 				default: {
+						input.SkipField(tag);
 						break;
 				}
 				// Tags 8, 16 and 24 are fields 1, 2 and 3 as varints: (n << 3) | 0.

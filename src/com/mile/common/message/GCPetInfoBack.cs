@@ -54,6 +54,7 @@ namespace com.mile.common.message {
 					return this_;
 				}
 				default: {
+						input.SkipField(tag);
 						break;
 				}
 				// Tag 10 is field 1, length-delimited. A fresh PetInfo replaces any earlier one.

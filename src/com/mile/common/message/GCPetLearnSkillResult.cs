@@ -122,6 +122,7 @@ namespace com.mile.common.message
 					return this_;
 				}
 				default: {
+						input.SkipField(tag);
 						break;
 				}
 				case 8: {

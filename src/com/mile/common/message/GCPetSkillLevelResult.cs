@@ -97,6 +97,7 @@ namespace com.mile.common.message
 					return this_;
 				}
 				default: {
+						input.SkipField(tag);
 						break;
 				}
 				// Fields 1 to 3 arrive as varints with tags 8, 16 and 24.

@@ -52,6 +52,7 @@ namespace com.mile.common.message {
 					return this_;
 				}
 				default: {
+						input.SkipField(tag);
 						break;
 				}
 				// Tag 8 is field 1 as a varint: (1 << 3) | 0 = 8.

@@ -65,6 +65,10 @@ namespace com.mile.common.message {
             o.Result = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

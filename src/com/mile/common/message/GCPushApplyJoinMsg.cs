@@ -37,6 +37,7 @@ namespace com.mile.common.message {
                         return msg;
 
                     default:
+                        input.SkipField(num);
                         break;
                 }
             }

@@ -211,6 +211,10 @@ namespace com.mile.common.message {
             result.AddAttributeTrain(subMessage);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

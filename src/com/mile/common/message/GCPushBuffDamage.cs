@@ -174,6 +174,10 @@ namespace com.mile.common.message {
             value.FromID = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

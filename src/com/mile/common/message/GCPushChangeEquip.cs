@@ -98,6 +98,7 @@ namespace com.mile.common.message
                         }
                     default:
                         {
+                            input.SkipField(tag);
                             break;
                         }
                     case 10:

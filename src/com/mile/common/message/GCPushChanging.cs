@@ -104,6 +104,7 @@ namespace com.mile.common.message {
           }
           // Unknown tags are ignored without skipping their payload.
           default: {
+              input.SkipField(tag);
               break;
           }
         }

@@ -72,6 +72,10 @@ namespace com.mile.common.message {
 						_b.Result = input.ReadInt32();
 						break;
 					}
+					default: {
+						input.SkipField(tag);
+						break;
+					}
 				}
 			}
 		}

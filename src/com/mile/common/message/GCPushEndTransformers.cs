@@ -26,13 +26,14 @@ namespace com.mile.common.message {
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       uint tag;
       GCPushEndTransformers _result = (GCPushEndTransformers)_base;
-      // Any nonzero tag is discarded without reading its payload, and reading continues until end
+      // Any nonzero tag is skipped with its payload, and reading continues until end
       // of input returns tag 0.
       while (true) {
         tag = input.ReadTag();
         if(tag == 0) {
             return _result;
         }
+        input.SkipField(tag);
       }
     }
 

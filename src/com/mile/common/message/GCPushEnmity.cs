@@ -91,6 +91,10 @@ namespace com.mile.common.message {
             value.Type = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

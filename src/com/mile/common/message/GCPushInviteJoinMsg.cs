@@ -65,6 +65,8 @@ namespace com.mile.common.message {
                             msg.WarGroupName = input.ReadString();
                         } else if (num == 26) {
                             msg.PlayerName = input.ReadString();
+                        } else {
+                            input.SkipField(num);
                         }
                         break;
                     }

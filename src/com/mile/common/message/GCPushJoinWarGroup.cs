@@ -45,6 +45,7 @@ namespace com.mile.common.message {
                     default:
                         // Only tag 10 (field 1, length-delimited, since 1 << 3 | 2 = 10) is read.
                         if (num != 10) {
+                            input.SkipField(num);
                             break;
                         }
                         group.WarGroupName = input.ReadString();

@@ -128,6 +128,10 @@ namespace com.mile.common.message {
                 newValue.Id = input.ReadInt64();
                 break;
               }
+              default: {
+                input.SkipField(tag);
+                break;
+              }
             }
           }
         }

@@ -39,6 +39,9 @@ namespace com.mile.common.message {
 				switch (tag) {
 					case 0:
 						return _b;
+					default:
+						input.SkipField(tag);
+						break;
 				}
 			}
 		}

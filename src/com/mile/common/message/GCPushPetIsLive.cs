@@ -95,6 +95,10 @@ namespace com.mile.common.message {
             result.ReliveTime = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -54,6 +54,7 @@ namespace com.mile.common.message {
       while ((tag = input.ReadTag()) != 0) {
         switch (tag) {
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is field 1, length-delimited (1 << 3 | 2). Each occurrence appends a new entry,

@@ -109,6 +109,7 @@ namespace com.mile.common.message
                         }
                     default:
                         {
+                            input.SkipField(tag);
                             break;
                         }
                     case 8:

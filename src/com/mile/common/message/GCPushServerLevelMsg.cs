@@ -117,6 +117,10 @@ namespace com.mile.common.message {
             o.ExpAdd = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -117,6 +117,10 @@ namespace com.mile.common.message {
             value.Hp = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -83,6 +83,10 @@ namespace com.mile.common.message {
                         result.AddShrineRank(element);
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }

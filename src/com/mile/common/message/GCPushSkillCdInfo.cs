@@ -69,6 +69,10 @@ namespace com.mile.common.message {
             value.AddCdInfos(subBuilder);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

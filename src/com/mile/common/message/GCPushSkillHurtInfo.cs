@@ -119,6 +119,10 @@ namespace com.mile.common.message {
             value.SkillId = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -71,6 +71,7 @@ namespace com.mile.common.message {
           }
           // Unknown tags are passed over without reading their payload.
           default: {
+              input.SkipField(tag);
               break;
           }
         }

@@ -110,6 +110,7 @@ namespace com.mile.common.message {
           }
           // Skipped tags leave their payload unread.
           default: {
+              input.SkipField(tag);
               break;
           }
         }

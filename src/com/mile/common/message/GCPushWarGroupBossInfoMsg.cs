@@ -171,6 +171,7 @@ namespace com.mile.common.message {
                         return _this;
                     default:
                         {
+                            input.SkipField(tag);
                             break;
                         }
                     case 8: {

@@ -42,6 +42,7 @@ namespace com.mile.common.message {
 
                     default:
                         if (num != 10) {
+                            input.SkipField(num);
                             break;
                         }
                         // Each occurrence is read into a fresh instance, so a repeated field 1

@@ -136,6 +136,10 @@ namespace com.mile.common.message {
             _b.AddRankInfo(subBuilder);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       

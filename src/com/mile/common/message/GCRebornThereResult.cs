@@ -146,6 +146,10 @@ namespace com.mile.common.message {
             o.FreeCount = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

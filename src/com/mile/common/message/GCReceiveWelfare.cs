@@ -111,6 +111,10 @@ namespace com.mile.common.message
 						_this.Sid = input.ReadInt32();
 						break;
 					}
+					default: {
+						input.SkipField(tag);
+						break;
+					}
 				}
 			}
 		}

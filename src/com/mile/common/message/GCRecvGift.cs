@@ -94,6 +94,7 @@ namespace com.mile.common.message {
           }
           // Unknown tags are ignored without reading their payload.
           default: {
+              input.SkipField(tag);
               break;
           }
         }

@@ -137,6 +137,10 @@ namespace com.mile.common.message {
             output.ExpectReward = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -95,6 +95,10 @@ namespace com.mile.common.message {
             result.PetName = input.ReadString();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -141,6 +141,10 @@ namespace com.mile.common.message {
             _b.StopDirection = subBuilder;
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       

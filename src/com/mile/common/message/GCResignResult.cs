@@ -47,6 +47,7 @@ namespace com.mile.common.message {
                         // Tag 8 is field 1 with varint wire type; other tags are not read into any
                         // field.
                         if (num != 8) {
+                            input.SkipField(num);
                             break;
                         }
                         result.Result = input.ReadInt32();

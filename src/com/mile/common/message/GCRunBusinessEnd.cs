@@ -124,6 +124,10 @@ namespace com.mile.common.message {
             output.Result = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -70,6 +70,10 @@ namespace com.mile.common.message {
             output.Result = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -181,6 +181,10 @@ namespace com.mile.common.message {
             output.IsMember = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

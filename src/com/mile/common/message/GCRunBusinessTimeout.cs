@@ -40,6 +40,10 @@ namespace com.mile.common.message {
           case 0: {
             return output;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

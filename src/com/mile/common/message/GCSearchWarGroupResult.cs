@@ -55,6 +55,8 @@ namespace com.mile.common.message {
                             WarGroupSimpleData data = new WarGroupSimpleData();
                             input.ReadMessage(data);
                             result.WarGroupSimple = data;
+                        } else {
+                            input.SkipField(num);
                         }
                         break;
                     }

@@ -92,6 +92,10 @@ namespace com.mile.common.message {
             _this.Number = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -54,6 +54,8 @@ namespace com.mile.common.message {
                             result.Result = input.ReadInt32();
                         } else if (num == 16) {
                             result.IsAutoCome = input.ReadInt32();
+                        } else {
+                            input.SkipField(num);
                         }
                         break;
                     }

@@ -92,6 +92,10 @@ namespace com.mile.common.message {
                         result.Name = input.ReadString();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }

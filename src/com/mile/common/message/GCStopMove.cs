@@ -140,6 +140,10 @@ namespace com.mile.common.message {
             _b.StopDirection = subBuilder;
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       

@@ -164,6 +164,10 @@ namespace com.mile.common.message {
               input.ReadMessage(element);
             _this.AddSweepAward(element);
             break;
+          }
+          default: {
+              input.SkipField(tag);
+              break;
           }}
       }
     }

@@ -113,6 +113,10 @@ namespace com.mile.common.message {
             _b.Direction = subBuilder;
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       

@@ -94,6 +94,10 @@ namespace com.mile.common.message {
             result.StageLevel = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

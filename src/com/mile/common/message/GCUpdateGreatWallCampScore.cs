@@ -118,6 +118,10 @@ namespace com.mile.common.message {
                 newValue.CampBlueScore = input.ReadInt32();
                 break;
               }
+              default: {
+                input.SkipField(tag);
+                break;
+              }
             }
           }
         }

@@ -145,6 +145,10 @@ namespace com.mile.common.message {
                 newValue.RewardTime = input.ReadInt64();
                 break;
               }
+              default: {
+                input.SkipField(tag);
+                break;
+              }
             }
           }
         }

@@ -70,6 +70,10 @@ namespace com.mile.common.message {
                 result.IdentiyPoint = subBuilder;
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }

@@ -216,6 +216,10 @@ namespace com.mile.common.message {
             _b.AddEquipInfo(subBuilder);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       

@@ -78,6 +78,7 @@ namespace com.mile.common.message {
                             // handled below, is Page.
                             if (num != 0x10) {
                                 if (num != 0x1a) {
+                                    input.SkipField(num);
                                     break;
                                 }
                                 WarGroupSimpleData data = new WarGroupSimpleData();

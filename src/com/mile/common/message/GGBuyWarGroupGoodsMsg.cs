@@ -95,6 +95,7 @@ namespace com.mile.common.message {
       while ((tag = input.ReadTag()) != 0) {
         switch (tag) {
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 must be read with ReadInt64; reading it as int32 would cut off uids beyond the

@@ -95,6 +95,7 @@ namespace com.mile.common.message {
       while ((tag = input.ReadTag()) != 0) {
         switch (tag) {
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {

@@ -84,6 +84,10 @@ namespace com.mile.common.message {
             self.AddInfo(subMessage);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

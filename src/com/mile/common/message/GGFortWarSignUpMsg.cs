@@ -104,6 +104,10 @@ namespace com.mile.common.message {
             self.OpenTime = input.ReadString();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -232,6 +232,10 @@ namespace com.mile.common.message {
             self.ParamInt = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

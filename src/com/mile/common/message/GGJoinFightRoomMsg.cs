@@ -113,6 +113,10 @@ namespace com.mile.common.message {
             _this.DesrotyTime = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

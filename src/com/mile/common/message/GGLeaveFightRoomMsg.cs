@@ -84,6 +84,10 @@ namespace com.mile.common.message {
             _this.PlayerUid = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -99,6 +99,10 @@ namespace com.mile.common.message {
             self.Name = input.ReadString();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

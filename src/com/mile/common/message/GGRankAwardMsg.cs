@@ -111,6 +111,7 @@ namespace com.mile.common.message {
                 return _res;
               }
             default: {
+              input.SkipField(tag);
               break;
             }
             // Tag 16 is field 2 with wire type 0 (varint): (2 << 3) | 0 = 16. Tag 24 below is
@@ -523,6 +524,7 @@ namespace com.mile.common.message {
                 return _res;
               }
             default: {
+              input.SkipField(tag);
               break;
             }
             // Tag 8 is field 1 as a varint. Tags 18 and 26 are fields 2 and 3 as length-delimited
@@ -659,6 +661,7 @@ namespace com.mile.common.message {
                 return _res;
               }
             default: {
+              input.SkipField(tag);
               break;
             }
             case 8: {
@@ -763,6 +766,7 @@ namespace com.mile.common.message {
                 return _res;
               }
             default: {
+              input.SkipField(tag);
               break;
             }
             case 8: {
@@ -871,6 +875,7 @@ namespace com.mile.common.message {
                 return _res;
               }
             default: {
+              input.SkipField(tag);
               break;
             }
             case 8: {
@@ -1003,6 +1008,7 @@ namespace com.mile.common.message {
                 return _res;
               }
             default: {
+              input.SkipField(tag);
               break;
             }
             case 8: {
@@ -1102,6 +1108,7 @@ namespace com.mile.common.message {
                 return _res;
               }
             default: {
+              input.SkipField(tag);
               break;
             }
             // Tag 10 is field 1 shifted left by three, with wire type 2 (length-delimited): (1 <<
@@ -1277,6 +1284,7 @@ namespace com.mile.common.message {
                 return _res;
               }
             default: {
+              input.SkipField(tag);
               break;
             }
             case 8: {
@@ -1413,6 +1421,7 @@ namespace com.mile.common.message {
                 return _res;
               }
             default: {
+              input.SkipField(tag);
               break;
             }
             case 8: {

@@ -108,6 +108,10 @@ namespace com.mile.common.message {
             _this.Content = input.ReadString();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

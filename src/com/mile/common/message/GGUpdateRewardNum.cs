@@ -128,6 +128,10 @@ namespace com.mile.common.message {
                 base_.RewardId = input.ReadInt32();
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }

@@ -125,6 +125,10 @@ namespace com.mile.common.message {
             self.Reason = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -70,6 +70,10 @@ namespace com.mile.common.message {
             self.Uid = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

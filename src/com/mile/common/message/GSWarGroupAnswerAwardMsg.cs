@@ -42,6 +42,10 @@ namespace com.mile.common.message {
           case 0: {
             return self;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

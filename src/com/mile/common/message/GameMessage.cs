@@ -84,6 +84,10 @@ namespace com.mile.common.message {
 						_this.Sid = input.ReadInt32();
 						break;
 					}
+					default: {
+						input.SkipField(tag);
+						break;
+					}
 				}
 			}
 		}
@@ -170,6 +174,10 @@ namespace com.mile.common.message {
 						global::com.mile.common.message.OperateInfo subMessage = new global::com.mile.common.message.OperateInfo();
 						input.ReadMessage(subMessage);
 						_this.AddOperateInfos(subMessage);
+						break;
+					}
+					default: {
+						input.SkipField(tag);
 						break;
 					}
 				}
@@ -431,6 +439,10 @@ namespace com.mile.common.message {
 						_this.Status = input.ReadInt32();
 						break;
 					}
+					default: {
+						input.SkipField(tag);
+						break;
+					}
 				}
 			}
 		}
@@ -546,6 +558,10 @@ namespace com.mile.common.message {
 						_this.Operate = input.ReadInt32();
 						break;
 					}
+					default: {
+						input.SkipField(tag);
+						break;
+					}
 				}
 			}
 		}
@@ -629,6 +645,10 @@ namespace com.mile.common.message {
 					}
 					case 10: {
 						_this.Param = input.ReadString();
+						break;
+					}
+					default: {
+						input.SkipField(tag);
 						break;
 					}
 				}
@@ -719,6 +739,10 @@ namespace com.mile.common.message {
 						global::com.mile.common.message.OperateRankInfo subMessage = new global::com.mile.common.message.OperateRankInfo();
 						input.ReadMessage(subMessage);
 						_this.AddOperateRank(subMessage);
+						break;
+					}
+					default: {
+						input.SkipField(tag);
 						break;
 					}
 				}
@@ -1555,6 +1579,10 @@ namespace com.mile.common.message {
 					}
 					case 176: {
 						_this.ListCondition2 = input.ReadInt32();
+						break;
+					}
+					default: {
+						input.SkipField(tag);
 						break;
 					}
 				}

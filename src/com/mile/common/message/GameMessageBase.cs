@@ -138,6 +138,7 @@ namespace com.mile.common.message
                         }
                     default:
                         {
+                            input.SkipField(tag);
                             break;
                         }
                     case 8:
@@ -297,6 +298,7 @@ namespace com.mile.common.message
                         }
                     default:
                         {
+                            input.SkipField(tag);
                             break;
                         }
                     // 10 = 1 * 8 + 2. The field is read into a fresh ServerInfo and replaces Info;
@@ -436,6 +438,7 @@ namespace com.mile.common.message
                         }
                     default:
                         {
+                            input.SkipField(tag);
                             break;
                         }
                     case 10:
@@ -503,6 +506,7 @@ namespace com.mile.common.message
                         }
                     default:
                         {
+                            input.SkipField(tag);
                             break;
                         }
                 }
@@ -589,6 +593,11 @@ namespace com.mile.common.message
                     case 8:
                         {
                             _this.PlayerID = input.ReadInt64();
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
                             break;
                         }
                 }
@@ -686,6 +695,7 @@ namespace com.mile.common.message
                         return _this;
                     }
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                     // 10 = 1 * 8 + 2. A fresh StallData from the stream replaces the current one.
@@ -787,6 +797,7 @@ namespace com.mile.common.message
                         return _this;
                     }
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                     case 8: {
@@ -928,6 +939,7 @@ namespace com.mile.common.message
                         return _this;
                     }
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                     case 8: {
@@ -990,6 +1002,7 @@ namespace com.mile.common.message
                         return _this;
                     }
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                 }
@@ -1070,6 +1083,7 @@ namespace com.mile.common.message
                         return _this;
                     }
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                     // Each tag-8 record appends one id, so duplicates are kept in order.

@@ -100,6 +100,10 @@ namespace com.mile.common.message {
             targetMsg.TitleId=input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -184,6 +188,10 @@ namespace com.mile.common.message {
           }
           case 8: {
             targetMsg.GloryId=input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -302,6 +310,10 @@ namespace com.mile.common.message {
           }
           case 16: {
             targetMsg.LastGloryId=input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -458,6 +470,10 @@ namespace com.mile.common.message {
             targetMsg.TimeLimit=input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -555,6 +571,10 @@ namespace com.mile.common.message {
             GloryGetInfoMsg subBuilder = new GloryGetInfoMsg();
             input.ReadMessage(subBuilder);
             targetMsg.GloryInfo=subBuilder;
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -728,6 +748,10 @@ namespace com.mile.common.message {
             targetMsg.AddGloryNotInfo(subBuilder);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -818,6 +842,10 @@ namespace com.mile.common.message {
           case 8: {
             // Each tag 8 appends one id. Duplicates and order are kept as received.
             targetMsg.AddGloryId(input.ReadInt32());
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -923,6 +951,10 @@ namespace com.mile.common.message {
           }
           case 16: {
             targetMsg.Result=input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -1064,6 +1096,10 @@ namespace com.mile.common.message {
             targetMsg.LastGloryId=input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -1110,6 +1146,10 @@ namespace com.mile.common.message {
         switch(tag) {
           case 0: {
             return targetMsg;
+          }
+          default: {
+            input.SkipField(tag);
+            break;
           }
         }
       }
@@ -1216,6 +1256,10 @@ namespace com.mile.common.message {
           }
           case 16: {
             targetMsg.Params=input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -1368,6 +1412,10 @@ namespace com.mile.common.message {
             targetMsg.TimeOutDate=input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -1481,6 +1529,10 @@ namespace com.mile.common.message {
           }
           case 16: {
             targetMsg.Progress=input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -72,6 +72,7 @@ namespace com.mile.common.message {
       while ((tag = input.ReadTag()) != 0) {
         switch (tag) {
           default: {
+            input.SkipField(tag);
             break;
           }
           // Repeated tags overwrite: if field 1 appears twice, the last value wins.

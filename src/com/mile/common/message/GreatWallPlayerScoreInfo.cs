@@ -280,6 +280,10 @@ namespace com.mile.common.message {
                 newValue.Level = input.ReadInt32();
                 break;
               }
+              default: {
+                input.SkipField(tag);
+                break;
+              }
             }
           }
         }

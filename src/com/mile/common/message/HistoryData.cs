@@ -81,6 +81,8 @@ namespace com.mile.common.message {
                             // Each occurrence of tag 0x1a appends one parameter, keeping the wire
                             // order.
                             data.AddParams(input.ReadString());
+                        } else {
+                            input.SkipField(num);
                         }
                         break;
                     }

@@ -88,6 +88,10 @@ namespace com.mile.common.message {
                         result.Point = input.ReadInt32();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }

@@ -116,6 +116,10 @@ namespace com.mile.common.message {
           case 24: {
               _this.Num = input.ReadInt32();
             break;
+          }
+          default: {
+              input.SkipField(tag);
+              break;
           }}
       }
     }

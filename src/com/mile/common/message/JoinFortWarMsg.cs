@@ -73,7 +73,8 @@ namespace com.mile.common.message {
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
       JoinFortWarMsg _inst = (JoinFortWarMsg) _base;
       while (true) {
-        switch (input.ReadTag()) {
+        uint tag = input.ReadTag();
+        switch (tag) {
           case 0:
             return _inst;
           case 8: {
@@ -82,6 +83,10 @@ namespace com.mile.common.message {
           }
           case 16: {
             _inst.FortWarId = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -95,6 +95,7 @@ namespace com.mile.common.message {
               return result;
             }
           default: {
+              input.SkipField(tag);
               break;
             }
           // Tag is (field << 3) | wire type. Here 8 = (1 << 3) | 0, field 1 as a varint.

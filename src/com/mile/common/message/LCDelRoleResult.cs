@@ -94,6 +94,10 @@ namespace com.mile.common.message {
             _this.SetPlayerID(input.ReadInt64());
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -134,6 +134,10 @@ namespace com.mile.common.message {
             _this.Priority = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

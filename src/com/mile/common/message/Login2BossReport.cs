@@ -60,6 +60,7 @@ namespace com.mile.common.message {
               return _this;
             }
             default: {
+              input.SkipField(tag);
               break;
             }
             // Tag 10 is field 1 length-delimited; each occurrence replaces Info.

@@ -279,6 +279,10 @@ namespace com.mile.common.message {
             _this.SetCreateTime(input.ReadInt64());
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -116,6 +116,11 @@ namespace com.mile.common.message
 		            _this.SetMailUid(input.ReadInt64());
 		            break;
 		          }
+		          default:
+		          {
+		            input.SkipField(tag);
+		            break;
+		          }
         		}
       		}
     	}
@@ -231,6 +236,11 @@ namespace com.mile.common.message
 		            _this.SetMailUid(input.ReadInt64());
 		            break;
 		          }
+		          default:
+		          {
+		            input.SkipField(tag);
+		            break;
+		          }
         		}
       		}
     	}
@@ -281,6 +291,11 @@ namespace com.mile.common.message
 		          case 0: 
 		          {
 		            return _this;
+		          }
+		          default:
+		          {
+		            input.SkipField(tag);
+		            break;
 		          }
         		}
       		}
@@ -363,6 +378,11 @@ namespace com.mile.common.message
 		          case 8: 
 		          {
 		            _this.SetMailUid(input.ReadInt64());
+		            break;
+		          }
+		          default:
+		          {
+		            input.SkipField(tag);
 		            break;
 		          }
         		}
@@ -544,6 +564,11 @@ namespace com.mile.common.message
 		            break;
 		          }
 		          
+		          default:
+		          {
+		            input.SkipField(tag);
+		            break;
+		          }
         		}
       		}
     	}
@@ -707,6 +732,11 @@ namespace com.mile.common.message
 		            break;
 		          }
 		          
+		          default:
+		          {
+		            input.SkipField(tag);
+		            break;
+		          }
         		}
       		}
     	}

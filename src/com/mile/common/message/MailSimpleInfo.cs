@@ -206,6 +206,7 @@ namespace com.mile.common.message {
                     }
                     default: {
                         
+                        input.SkipField(tag);
                         break;
                     }
                     case 8: {

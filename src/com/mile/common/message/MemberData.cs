@@ -136,6 +136,8 @@ namespace com.mile.common.message {
                             data.ExitTime = input.ReadInt64();
                         } else if (num == 0x58) {
                             data.FightScore = input.ReadInt32();
+                        } else {
+                            input.SkipField(num);
                         }
                         // Later occurrences of a field overwrite earlier ones.
                         break;

@@ -939,6 +939,9 @@ namespace com.mile.common.message
                     case 234:
                         __base.Message4 = input.ReadString();
                         break;
+                    default:
+                        input.SkipField(tag);
+                        break;
                 }
             }
             return __base;
@@ -1068,6 +1071,9 @@ namespace com.mile.common.message
                         break;
                     case 16:
                         __base.Times = input.ReadInt32();
+                        break;
+                    default:
+                        input.SkipField(tag);
                         break;
                 }
             }
@@ -1290,6 +1296,9 @@ namespace com.mile.common.message
                     case 42:
                         __base.Desc = input.ReadString();
                         break;
+                    default:
+                        input.SkipField(tag);
+                        break;
                 }
             }
             return __base;
@@ -1390,6 +1399,9 @@ namespace com.mile.common.message
                     case 8:
                         __base.Uid = input.ReadInt64();
                         break;
+                    default:
+                        input.SkipField(tag);
+                        break;
                 }
             }
             return __base;
@@ -1488,6 +1500,9 @@ namespace com.mile.common.message
                     case 8:
                         __base.Uid = input.ReadInt64();
                         break;
+                    default:
+                        input.SkipField(tag);
+                        break;
                 }
             }
             return __base;
@@ -1555,6 +1570,9 @@ namespace com.mile.common.message
             {
                 switch (tag)
                 {
+                    default:
+                        input.SkipField(tag);
+                        break;
                 }
             }
             return __base;

@@ -128,6 +128,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 with the varint wire type: (1 << 3) | 0.
@@ -214,6 +215,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -380,6 +382,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -608,6 +611,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -728,6 +732,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -820,6 +825,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -917,6 +923,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -1038,6 +1045,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -1117,6 +1125,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {

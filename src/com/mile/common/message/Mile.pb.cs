@@ -105,6 +105,11 @@ namespace com.mile.common.message {
           GGUpdateTeamState.State = input.ReadInt32();
           break;
             }
+          default:
+          {
+            input.SkipField(tag);
+            break;
+          }
         }
         
       }
@@ -178,6 +183,11 @@ namespace com.mile.common.message {
           Scene2SocialCancelFollow.PlayerID = input.ReadInt64();
           break;
             }
+          default:
+          {
+            input.SkipField(tag);
+            break;
+          }
         }
         
       }
@@ -225,6 +235,11 @@ namespace com.mile.common.message {
             return GCOpenTimeBossResult;
           }
           
+          default:
+          {
+            input.SkipField(tag);
+            break;
+          }
         }
         
       }
@@ -306,6 +321,11 @@ namespace com.mile.common.message {
           GCPushWildWorldBossList.AddBossInfos(element);
           break;
             }
+          default:
+          {
+            input.SkipField(tag);
+            break;
+          }
         }
         
       }
@@ -377,6 +397,11 @@ namespace com.mile.common.message {
           GCStartActivityBossMsg.NpcId = input.ReadInt64();
           break;
             }
+          default:
+          {
+            input.SkipField(tag);
+            break;
+          }
         }
         
       }
@@ -481,6 +506,11 @@ private global::com.mile.common.message.WildWorldBossInfo bossInfo_ = new global
           GCUpdateWildWorldBossStatus.Status = input.ReadInt32();
           break;
             }
+          default:
+          {
+            input.SkipField(tag);
+            break;
+          }
         }
         
       }

@@ -84,6 +84,7 @@ namespace com.mile.common.message {
           case 32: result.ProfessionId = input.ReadInt32(); break;
           case 40: result.IdentityId = input.ReadInt32(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -165,6 +166,7 @@ namespace com.mile.common.message {
             break;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -254,6 +256,7 @@ namespace com.mile.common.message {
           }
           case 24: result.ObjectId = input.ReadInt64(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -402,6 +405,7 @@ namespace com.mile.common.message {
           case 56: result.PlayerID = input.ReadInt64(); break;
           case 64: result.IsCurrency = input.ReadInt32(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -466,6 +470,7 @@ namespace com.mile.common.message {
           case 8: result.TaskID = input.ReadInt32(); break;
           case 16: result.Status = input.ReadInt32(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -535,6 +540,7 @@ namespace com.mile.common.message {
           case 16: result.Total = input.ReadInt32(); break;
           case 24: result.Type = input.ReadInt32(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -615,6 +621,7 @@ namespace com.mile.common.message {
           }
           case 24: result.OldTaskID = input.ReadInt32(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -644,6 +651,7 @@ namespace com.mile.common.message {
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -667,6 +675,7 @@ namespace com.mile.common.message {
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -690,6 +699,7 @@ namespace com.mile.common.message {
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -713,6 +723,7 @@ namespace com.mile.common.message {
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -769,6 +780,7 @@ namespace com.mile.common.message {
           case 8: result.WingsId = input.ReadInt32(); break;
           case 16: result.TimeLimit = input.ReadInt64(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -89,6 +89,7 @@ namespace com.mile.common.message {
           }
           case 24: result.AddCompleteTaskIDs(input.ReadInt32()); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -144,6 +145,7 @@ namespace com.mile.common.message {
           case 8: result.Type = input.ReadInt32(); break;
           case 16: result.TaskID = input.ReadInt32(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }

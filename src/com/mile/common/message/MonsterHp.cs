@@ -120,7 +120,8 @@ namespace com.mile.common.message {
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
       MonsterHp _inst = (MonsterHp) _base;
       while (true) {
-        switch (input.ReadTag()) {
+        uint tag = input.ReadTag();
+        switch (tag) {
           case 0:
             return _inst;
           case 8: {
@@ -139,6 +140,10 @@ namespace com.mile.common.message {
           }
           case 32: {
             _inst.MaxHp = input.ReadInt64();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -117,6 +117,10 @@ namespace com.mile.common.message
 						result.AddBuyList(input.ReadInt32());
 						break;
 					}
+					default: {
+						input.SkipField(tag);
+						break;
+					}
 				}
 			}
 		}
@@ -188,6 +192,10 @@ namespace com.mile.common.message
 					case 8: {
 					  result.OrderID = input.ReadInt64();
 						break;
+					}
+					default: {
+					  input.SkipField(tag);
+					  break;
 					}
 				}
 			}
@@ -275,6 +283,10 @@ namespace com.mile.common.message
 					  result.Value = input.ReadInt32();
 						break;
 					}
+					default: {
+					  input.SkipField(tag);
+					  break;
+					}
 				}
 			}
 		}
@@ -334,6 +346,10 @@ namespace com.mile.common.message
 					  result.Type = input.ReadInt32();
 						break;
 					}
+					default: {
+					  input.SkipField(tag);
+					  break;
+					}
 				}
 			}
 		}
@@ -366,6 +382,9 @@ namespace com.mile.common.message
 				switch (tag) {
 					case 0:
 						return result;
+					default:
+						input.SkipField(tag);
+						break;
 				}
 			}
 		}
@@ -450,6 +469,10 @@ namespace com.mile.common.message
 					  result.ItemSid = input.ReadInt32();
 						break;
 					}
+					default: {
+					  input.SkipField(tag);
+					  break;
+					}
 				}
 			}
 		}
@@ -533,6 +556,10 @@ namespace com.mile.common.message
 					case 16: {
 					  result.PetSid = input.ReadInt32();
 						break;
+					}
+					default: {
+					  input.SkipField(tag);
+					  break;
 					}
 				}
 			}
@@ -620,6 +647,10 @@ namespace com.mile.common.message
 					case 16: {
 					  result.ItemGuid = input.ReadInt64();
 						break;
+					}
+					default: {
+					  input.SkipField(tag);
+					  break;
 					}
 				}
 			}

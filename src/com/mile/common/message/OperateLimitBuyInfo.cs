@@ -413,6 +413,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Varint fields use field<<3: 8, 16, 48, 64, 72, 80, 96, 104 are fields 1, 2, 6, 8, 9,

@@ -41,6 +41,7 @@ namespace com.mile.common.message {
             return result;
           case 8: result.ChargeId = input.ReadInt32(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -109,6 +110,7 @@ namespace com.mile.common.message {
           case 18: result.OrderId = input.ReadString(); break;
           case 24: result.ChargeId = input.ReadInt32(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -157,6 +159,7 @@ namespace com.mile.common.message {
             return result;
           case 10: result.OrderId = input.ReadString(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -225,6 +228,7 @@ namespace com.mile.common.message {
           case 16: result.State = input.ReadInt32(); break;
           case 24: result.ChargeId = input.ReadInt32(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -300,6 +300,7 @@ namespace com.mile.common.message
                             }
                         default:
                             {
+                                input.SkipField(tag);
                                 break;
                             }
                         case 8:
@@ -571,6 +572,7 @@ namespace com.mile.common.message
                             }
                         default:
                             {
+                                input.SkipField(tag);
                                 break;
                             }
                         case 8:
@@ -729,6 +731,7 @@ namespace com.mile.common.message
                             }
                         default:
                             {
+                                input.SkipField(tag);
                                 break;
                             }
                         case 8:
@@ -862,6 +865,7 @@ namespace com.mile.common.message
                             }
                         default:
                             {
+                                input.SkipField(tag);
                                 break;
                             }
                         case 8:
@@ -1010,6 +1014,7 @@ namespace com.mile.common.message
                             }
                         default:
                             {
+                                input.SkipField(tag);
                                 break;
                             }
                         // 10 = (1 << 3) | 2. A repeated field 1 replaces Rule with the newer
@@ -1144,6 +1149,7 @@ namespace com.mile.common.message
                             }
                         default:
                             {
+                                input.SkipField(tag);
                                 break;
                             }
                         case 8:
@@ -1236,6 +1242,7 @@ namespace com.mile.common.message
                             }
                         default:
                             {
+                                input.SkipField(tag);
                                 break;
                             }
                         case 10:
@@ -1336,6 +1343,7 @@ namespace com.mile.common.message
                             }
                         default:
                             {
+                                input.SkipField(tag);
                                 break;
                             }
                         // 8 = (1 << 3) | 0 is PlayerID, and 16 = (2 << 3) | 0 below is SceneID.

@@ -72,6 +72,7 @@ namespace com.mile.common.message {
             return builder;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is (1 << 3) | 2, which is field 1 as a length-delimited sub-message.
@@ -152,6 +153,7 @@ namespace com.mile.common.message {
             return builder;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is field 1, wire type 2, so each occurrence adds one more SkillStateInfo.
@@ -255,6 +257,7 @@ namespace com.mile.common.message {
             return builder;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 as a varint. If it is repeated in the input, the last value wins.
@@ -481,6 +484,7 @@ namespace com.mile.common.message {
             return builder;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tags 8, 16 and 24 are fields 1 to 3 as varints. Each one sets its Has flag when read.
@@ -587,6 +591,7 @@ namespace com.mile.common.message {
             return builder;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -650,6 +655,7 @@ namespace com.mile.common.message {
             return builder;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -738,6 +744,7 @@ namespace com.mile.common.message {
             return builder;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is skill id (field 1), and tag 16 is state (field 2). Both are varints, and the
@@ -807,6 +814,7 @@ namespace com.mile.common.message {
             return builder;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -852,6 +860,7 @@ namespace com.mile.common.message {
             return builder;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -911,6 +920,7 @@ namespace com.mile.common.message {
             return builder;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -1018,6 +1028,7 @@ namespace com.mile.common.message {
             return builder;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tags 8, 16 and 24 map to Result, Type and Value. A field that is absent keeps its Has

@@ -498,6 +498,10 @@ namespace com.mile.common.message {
             result.AddAttributeTrain(subMessage);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -191,6 +191,10 @@ namespace com.mile.common.message {
             _b.Camp = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       

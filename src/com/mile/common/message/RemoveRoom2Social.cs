@@ -68,6 +68,7 @@ namespace com.mile.common.message {
               return result;
             }
           default: {
+              input.SkipField(tag);
               break;
             }
           // 8 = (1 << 3) | 0, which is the varint room id in field 1.

@@ -149,6 +149,7 @@ namespace com.mile.common.message {
           }
           // Unrecognised tags fall through without assigning anything.
           default: {
+            input.SkipField(tag);
             break;
           }
           // A tag is the field number shifted left 3, OR'd with the wire type. 8 = 1<<3 | 0

@@ -71,6 +71,10 @@ namespace com.mile.common.message {
             self.WarGroupId = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

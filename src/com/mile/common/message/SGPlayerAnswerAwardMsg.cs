@@ -96,6 +96,10 @@ namespace com.mile.common.message {
             self.IsFirst = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -76,6 +76,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // 10 = 1<<3 | 2, field 1 length-delimited. Every occurrence appends a new element, so

@@ -120,6 +120,10 @@ namespace com.mile.common.message {
             _this.SetServerKey(input.ReadString());
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

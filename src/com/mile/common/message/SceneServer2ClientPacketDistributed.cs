@@ -66,6 +66,11 @@ namespace com.mile.common.message
                         {
                             return tBase;
                         }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
+                        }
                 }
             }
         }
@@ -167,6 +172,11 @@ namespace com.mile.common.message
                             tBase.RewardId = input.ReadInt32();
                             break;
                         }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
+                        }
                 }
             }
         }
@@ -227,6 +237,11 @@ namespace com.mile.common.message
                     case 0:
                         {
                             return tBase;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
                         }
                 }
             }
@@ -321,6 +336,11 @@ namespace com.mile.common.message
                     case 8:
                         {
                             tBase.Result = input.ReadInt32();
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
                             break;
                         }
                 }
@@ -490,6 +510,11 @@ namespace com.mile.common.message
                             tBase.Result = input.ReadInt32();
                             break;
                         }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
+                        }
                 }
             }
         }
@@ -620,6 +645,11 @@ namespace com.mile.common.message
                     case 16:
                         {
                             tBase.Money = input.ReadInt32();
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
                             break;
                         }
                 }
@@ -829,6 +859,11 @@ namespace com.mile.common.message
                             GetRewardMsg tRewardMsg = new GetRewardMsg();
                             input.ReadMessage(tRewardMsg);
                             tBase.AddRewardMsg(tRewardMsg);
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
                             break;
                         }
                 }

@@ -115,6 +115,11 @@ namespace com.mile.common.message
                             tBase.PlayerID = input.ReadInt64();
                             break;
                         }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
+                        }
                 }
             }
         }
@@ -258,6 +263,11 @@ namespace com.mile.common.message
                             tBase.PlayerID = input.ReadInt64();
                             break;
                         }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
+                        }
                 }
             }
         }
@@ -373,6 +383,11 @@ namespace com.mile.common.message
                             // Each tag-8 entry is appended. Decoding into a non-empty instance
                             // extends its list instead of replacing it.
                             tBase.AddDelTeams(input.ReadInt64());
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
                             break;
                         }
                 }
@@ -545,6 +560,11 @@ namespace com.mile.common.message
                         {
                             // 24 = field 3, varint.
                             tBase.SceneID = input.ReadInt32();
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
                             break;
                         }
                 }
@@ -828,6 +848,11 @@ namespace com.mile.common.message
                             tBase.TeamTargetID = input.ReadInt32();
                             break;
                         }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
+                        }
                 }
             }
         }
@@ -996,6 +1021,11 @@ namespace com.mile.common.message
                     case 24:
                         {
                             tBase.Price = input.ReadInt32();
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField(tag);
                             break;
                         }
                 }

@@ -74,6 +74,7 @@ namespace com.mile.common.message {
               return result;
             }
           default: {
+              input.SkipField(tag);
               break;
             }
           // 10 = (1 << 3) | 2, which is field 1, length-delimited. Each occurrence adds one item.

@@ -293,6 +293,10 @@ namespace com.mile.common.message {
                         result.Profession = input.ReadInt32();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }

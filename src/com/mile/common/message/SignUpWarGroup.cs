@@ -95,7 +95,8 @@ namespace com.mile.common.message {
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
       SignUpWarGroup _inst = (SignUpWarGroup) _base;
       while (true) {
-        switch (input.ReadTag()) {
+        uint tag = input.ReadTag();
+        switch (tag) {
           case 0:
             return _inst;
           case 8: {
@@ -108,6 +109,10 @@ namespace com.mile.common.message {
           }
           case 26: {
             _inst.Name = input.ReadString();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -152,6 +152,11 @@ namespace com.mile.common.message
 							builder.Flagnormal = input.ReadInt32();
 							break;
 						}
+                    default:
+						{
+							input.SkipField(tag);
+							break;
+						}
 				}
 			}
 			return builder;

@@ -100,6 +100,7 @@ namespace com.mile.common.message {
               return _res;
             }
           default: {
+              input.SkipField(tag);
               break;
             }
           // Field 1 as a varint: 1 << 3 | 0 = 8.

@@ -246,6 +246,10 @@ namespace com.mile.common.message {
             result.UseObjectId = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -373,6 +377,10 @@ namespace com.mile.common.message {
             global::com.mile.common.message.SkillInfo subBuilder = new global::com.mile.common.message.SkillInfo();
             input.ReadMessage(subBuilder);
             result.AddSkillInfos(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -514,6 +522,10 @@ namespace com.mile.common.message {
           // 24 = (3 << 3) | 0: field 3 as a varint.
           case 24: {
             result.ObjectId = input.ReadInt64();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -707,6 +719,10 @@ namespace com.mile.common.message {
             result.Immuno = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -818,6 +834,10 @@ namespace com.mile.common.message {
           }
           case 16: {
             result.UseTime = input.ReadInt64();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -958,6 +978,10 @@ namespace com.mile.common.message {
           }
           case 24: {
             result.IsUsed = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

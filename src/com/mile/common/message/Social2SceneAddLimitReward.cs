@@ -71,6 +71,10 @@ namespace com.mile.common.message {
                 base_.RewardId = input.ReadInt32();
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }

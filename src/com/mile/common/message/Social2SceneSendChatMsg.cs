@@ -90,6 +90,10 @@ namespace com.mile.common.message {
             _this.ChatInfo = subBuilder;
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -188,6 +188,10 @@ namespace com.mile.common.message {
             result.Horn = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -323,6 +327,10 @@ namespace com.mile.common.message {
             result.PlayerID = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -439,6 +447,10 @@ namespace com.mile.common.message {
             result.SessionID = input.ReadString();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -522,6 +534,10 @@ namespace com.mile.common.message {
           
           case 8: {
             result.Param = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -129,6 +129,10 @@ namespace com.mile.common.message {
             result.PageNum = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -232,6 +236,10 @@ namespace com.mile.common.message {
             result.AddNumInfo(subBuilder);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -304,6 +312,10 @@ namespace com.mile.common.message {
             StallItemDetailInfo subBuilder = new StallItemDetailInfo();
             input.ReadMessage(subBuilder);
             result.AddDetailInfo(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -403,6 +415,10 @@ namespace com.mile.common.message {
             result.StallID = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -465,6 +481,10 @@ namespace com.mile.common.message {
           // Tag 8 is field 1, which here holds the 64-bit StallID.
           case 8: {
             result.StallID = input.ReadInt64();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -568,6 +588,10 @@ namespace com.mile.common.message {
             StallItemDetailInfo subBuilder = new StallItemDetailInfo();
             input.ReadMessage(subBuilder);
             result.DetailInfo = subBuilder;
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -983,6 +1007,10 @@ namespace com.mile.common.message {
             result.MakeType = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -1079,6 +1107,10 @@ namespace com.mile.common.message {
             result.Num = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -1142,6 +1174,10 @@ namespace com.mile.common.message {
             result.Page = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -1180,6 +1216,7 @@ namespace com.mile.common.message {
         if (tag == 0) {
           return result;
         }
+        input.SkipField(tag);
       }
     }
 

@@ -58,6 +58,7 @@ namespace com.mile.common.message {
           case 8: result.Channel = input.ReadInt32(); break;
           case 18: result.AddContent(input.ReadString()); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -103,6 +104,7 @@ namespace com.mile.common.message {
             return result;
           case 8: result.PlayerGuid = input.ReadInt64(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -159,6 +161,7 @@ namespace com.mile.common.message {
           case 8: result.PlayerGuid = input.ReadInt64(); break;
           case 16: result.Position = input.ReadInt32(); break;
           default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -158,6 +158,11 @@ namespace com.mile.common.message
                             builder.AddItems(subBuilder);
                             break;
                         }
+                    default:
+                        {
+                            input.SkipField(tag);
+                            break;
+                        }
                 }
             }
             return builder;

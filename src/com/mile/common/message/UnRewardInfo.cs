@@ -98,6 +98,10 @@ namespace com.mile.common.message {
                 base_.Num = input.ReadInt32();
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }

@@ -174,6 +174,10 @@ namespace com.mile.common.message {
             _this.SetIp(input.ReadString());
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }

@@ -148,6 +148,7 @@ namespace com.mile.common.message
                     // An unknown tag is passed over without reading its value, so the next ReadTag
                     // starts inside that value.
                     default: {
+                        input.SkipField(tag);
                         break;
                     }
                     case 8:

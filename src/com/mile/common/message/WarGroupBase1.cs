@@ -297,6 +297,7 @@ namespace com.mile.common.message {
               return _res;
             }
           default: {
+              input.SkipField(tag);
               break;
             }
           case 8: {

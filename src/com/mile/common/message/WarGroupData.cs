@@ -258,6 +258,7 @@ namespace com.mile.common.message
 						return result;
 					}
 					default: {
+						input.SkipField(tag);
 						break;
 					}
 					case 10: {

@@ -74,6 +74,10 @@ namespace com.mile.common.message {
             _this.Result = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -178,6 +182,10 @@ namespace com.mile.common.message {
           // order follows the stream.
           case 16: {
             _this.AddWarGroupId(input.ReadInt64());
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -315,6 +323,10 @@ namespace com.mile.common.message {
             _this.AddResultData(subBuilder);
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -384,6 +396,10 @@ namespace com.mile.common.message {
             _this.Result = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -447,6 +463,10 @@ namespace com.mile.common.message {
             return _this;
           case 8: {
             _this.Result = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -539,6 +559,10 @@ namespace com.mile.common.message {
           // 16 = field 2 << 3 | varint, read as 64-bit to match WriteInt64.
           case 16: {
             _this.PlayerGuid = input.ReadInt64();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -636,6 +660,10 @@ namespace com.mile.common.message {
             ApplyMemberData subBuilder = new ApplyMemberData();
             input.ReadMessage(subBuilder);
             _this.AddApplyMembers(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -736,6 +764,10 @@ namespace com.mile.common.message {
             PositionData subBuilder = new PositionData();
             input.ReadMessage(subBuilder);
             _this.AddPositionData(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -843,6 +875,10 @@ namespace com.mile.common.message {
             WarGroupData subBuilder = new WarGroupData();
             input.ReadMessage(subBuilder);
             _this.WarGroup = subBuilder;
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -992,6 +1028,10 @@ namespace com.mile.common.message {
             _this.Money = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
     }
@@ -1088,6 +1128,10 @@ namespace com.mile.common.message {
           // 18 = field 2 << 3 | length-delimited. The bytes are decoded as UTF-8.
           case 18: {
             _this.Notice = input.ReadString();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -1252,6 +1296,10 @@ namespace com.mile.common.message {
             MemberData subBuilder = new MemberData();
             input.ReadMessage(subBuilder);
             _this.AddMembers(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -242,7 +242,9 @@ namespace com.mile.common.message
                 if (tag == 24)
                 {
                     result.CostType = input.ReadInt32();
+                    continue;
                 }
+                input.SkipField(tag);
             }
         }
 
@@ -370,7 +372,9 @@ namespace com.mile.common.message
                     global::com.mile.common.message.RollInfo rollInfo = new global::com.mile.common.message.RollInfo();
                     input.ReadMessage(rollInfo);
                     result.RollInfo = rollInfo;
+                    continue;
                 }
+                input.SkipField(tag);
             }
         }
 
@@ -505,7 +509,9 @@ namespace com.mile.common.message
                     global::com.mile.common.message.MonopolyConfig monopolyConfig = new global::com.mile.common.message.MonopolyConfig();
                     input.ReadMessage(monopolyConfig);
                     result.AddConfigInfos(monopolyConfig);
+                    continue;
                 }
+                input.SkipField(tag);
             }
         }
 
@@ -633,7 +639,9 @@ namespace com.mile.common.message
                     global::com.mile.common.message.MonopolyGrid monopolyGrid = new global::com.mile.common.message.MonopolyGrid();
                     input.ReadMessage(monopolyGrid);
                     result.AddGridInfos(monopolyGrid);
+                    continue;
                 }
+                input.SkipField(tag);
             }
         }
 
@@ -963,6 +971,7 @@ namespace com.mile.common.message
                     result.Point = input.ReadInt32();
                     continue;
                 }
+                input.SkipField(tag);
             }
             return result;
         }

@@ -47,6 +47,7 @@ namespace com.mile.common.message {
               return _base;
             }
             default: {        
+              input.SkipField(tag);
               continue;
             }
           }
@@ -122,6 +123,7 @@ namespace com.mile.common.message {
               return _base;
             }
             default: {        
+              input.SkipField(tag);
               continue;
             }
             // 8 = field 1 << 3 | wire type 0 (varint). The setter also marks HasPathId, so a
@@ -452,6 +454,7 @@ namespace com.mile.common.message {
               return _base;
             }
             default: {        
+              input.SkipField(tag);
               continue;
             }
             case 8: {
@@ -710,6 +713,7 @@ namespace com.mile.common.message {
               return _base;
             }
             default: {        
+              input.SkipField(tag);
               continue;
             }
             case 8: {
@@ -833,6 +837,7 @@ namespace com.mile.common.message {
               return _base;
             }
             default: {        
+              input.SkipField(tag);
               continue;
             }
             case 8: {
@@ -967,6 +972,7 @@ namespace com.mile.common.message {
               return _base;
             }
             default: {        
+              input.SkipField(tag);
               continue;
             }
             // 10 = field 1 length-delimited. Each entry is decoded into a fresh CommodityInfo and
@@ -1107,6 +1113,7 @@ namespace com.mile.common.message {
               return _base;
             }
             default: {        
+              input.SkipField(tag);
               continue;
             }
             case 8: {

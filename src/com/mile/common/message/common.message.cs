@@ -127,6 +127,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // 8 = (1 << 3) | 0, a varint for field 1. If the same tag appears more than once, the
@@ -263,6 +264,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 (RewardId) and tag 16 is field 2 (FindNum), both varints.
@@ -394,6 +396,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -461,6 +464,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -517,6 +521,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -708,6 +713,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -850,6 +856,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 here is Exp, read as a 64-bit varint.
@@ -1043,6 +1050,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -1181,6 +1189,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -1305,6 +1314,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // 10 = (1 << 3) | 2, field 1 with length-delimited wire type. Each occurrence of this
@@ -1444,6 +1454,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -1563,6 +1574,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is field 1, length-delimited. Each occurrence adds one new CommodityInfo.
@@ -1632,6 +1644,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -1688,6 +1701,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -1777,6 +1791,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // 16 = (2 << 3) | 0. CarId is read as a 64-bit varint.
@@ -1877,6 +1892,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 (PathId).

@@ -93,6 +93,7 @@ GCJoinFollow result = (GCJoinFollow)_base;
             return result;
           // Other tags fall through here, and the loop goes on reading the next tag.
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is field 1 as length-delimited (1 << 3 | 2). A repeated field 1 replaces the
@@ -198,6 +199,7 @@ GCJoinTeam result = (GCJoinTeam)_base;
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10: field 1, length-delimited. The decoded member replaces any earlier one.
@@ -316,6 +318,7 @@ GCLeaveTeam result = (GCLeaveTeam)_base;
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8 is field 1 as a varint (1 << 3 | 0).
@@ -426,6 +429,7 @@ GCNearTeamList result = (GCNearTeamList)_base;
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
           // Each tag-10 record appends one team. Decoding into an instance that already holds
@@ -503,6 +507,7 @@ GCPlayerAutoMatch result = (GCPlayerAutoMatch)_base;
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 8: field 1 as a varint.
@@ -593,6 +598,7 @@ GCRefuseAskPlayer result = (GCRefuseAskPlayer)_base;
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -661,6 +667,7 @@ GCRefuseInvite result = (GCRefuseInvite)_base;
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 here is a string, not a sub-message, since field 1 of this type is the player
@@ -797,6 +804,7 @@ GCSelfTeamInfo result = (GCSelfTeamInfo)_base;
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
           case 10: {
@@ -900,6 +908,7 @@ GCSendEnterDungeonAsk result = (GCSendEnterDungeonAsk)_base;
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -1011,6 +1020,7 @@ GCSwapCaptain result = (GCSwapCaptain)_base;
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
           // Read as a signed 64-bit value, so ids above the int range keep their full value.
@@ -1084,6 +1094,7 @@ GCTeamAutoMatch result = (GCTeamAutoMatch)_base;
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -1214,6 +1225,7 @@ GCUpdateTeam result = (GCUpdateTeam)_base;
           case 0:
             return result;
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {

@@ -143,7 +143,8 @@ namespace com.mile.common.message {
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
       GCPushHeartHurtMsg _inst = (GCPushHeartHurtMsg) _base;
       while (true) {
-        switch (input.ReadTag()) {
+        uint tag = input.ReadTag();
+        switch (tag) {
           case 0:
             return _inst;
           case 8: {
@@ -166,6 +167,10 @@ namespace com.mile.common.message {
             global::com.mile.common.message.WarGroupHurtInfo subBuilder = new global::com.mile.common.message.WarGroupHurtInfo();
             input.ReadMessage(subBuilder);
             _inst.AddHurtInfo(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

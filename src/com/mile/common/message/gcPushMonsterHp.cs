@@ -55,13 +55,18 @@ namespace com.mile.common.message {
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
       GCPushMonsterHp _inst = (GCPushMonsterHp) _base;
       while (true) {
-        switch (input.ReadTag()) {
+        uint tag = input.ReadTag();
+        switch (tag) {
           case 0:
             return _inst;
           case 10: {
             global::com.mile.common.message.MonsterHp subBuilder = new global::com.mile.common.message.MonsterHp();
             input.ReadMessage(subBuilder);
             _inst.AddMonsterHp(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

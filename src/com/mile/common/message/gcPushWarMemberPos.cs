@@ -55,13 +55,18 @@ namespace com.mile.common.message {
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
       GCPushWarMemberPos _inst = (GCPushWarMemberPos) _base;
       while (true) {
-        switch (input.ReadTag()) {
+        uint tag = input.ReadTag();
+        switch (tag) {
           case 0:
             return _inst;
           case 10: {
             global::com.mile.common.message.WarMemberPos subBuilder = new global::com.mile.common.message.WarMemberPos();
             input.ReadMessage(subBuilder);
             _inst.AddMemberPos(subBuilder);
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

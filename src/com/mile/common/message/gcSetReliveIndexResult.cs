@@ -95,7 +95,8 @@ namespace com.mile.common.message {
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
       GCSetReliveIndexResult _inst = (GCSetReliveIndexResult) _base;
       while (true) {
-        switch (input.ReadTag()) {
+        uint tag = input.ReadTag();
+        switch (tag) {
           case 0:
             return _inst;
           case 8: {
@@ -108,6 +109,10 @@ namespace com.mile.common.message {
           }
           case 24: {
             _inst.Index = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

@@ -127,6 +127,10 @@ namespace com.mile.common.message {
                 base_.ChangeType = input.ReadInt32();
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }
@@ -200,6 +204,10 @@ namespace com.mile.common.message {
                 base_.AccountID = input.ReadInt64();
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }
@@ -240,6 +248,10 @@ namespace com.mile.common.message {
             switch (tag) {
             case 0: {
                 return base_;
+            }
+            default: {
+                input.SkipField(tag);
+                break;
             }
             }
         }
@@ -371,6 +383,10 @@ namespace com.mile.common.message {
                 base_.Type = input.ReadInt32();
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }
@@ -470,6 +486,10 @@ namespace com.mile.common.message {
                 base_.PlayerID = input.ReadInt64();
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }
@@ -571,6 +591,10 @@ namespace com.mile.common.message {
                 base_.RoleName = input.ReadString();
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }
@@ -683,6 +707,10 @@ namespace com.mile.common.message {
                 base_.Roles = subMessage;
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }
@@ -760,6 +788,10 @@ namespace com.mile.common.message {
                 base_.RoleID = input.ReadInt64();
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }
@@ -915,6 +947,10 @@ namespace com.mile.common.message {
                 base_.DeviceID = input.ReadString();
                 break;
                 }
+            default: {
+                input.SkipField(tag);
+                break;
+            }
             }
         }
       }
@@ -954,6 +990,10 @@ namespace com.mile.common.message {
             switch (tag) {
             case 0: {
                 return base_;
+            }
+            default: {
+                input.SkipField(tag);
+                break;
             }
             }
         }

@@ -85,6 +85,10 @@ namespace com.mile.common.message {
                     _this.Operate = input.ReadInt32();
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
               }
               break;
             }
@@ -161,6 +165,10 @@ namespace com.mile.common.message {
                     _this.Guid = input.ReadInt64();
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
               }
               break;
             }
@@ -230,6 +238,10 @@ namespace com.mile.common.message {
               switch (tag) {
                 case 0x8: {
                     _this.Type = input.ReadInt32();
+                    break;
+                }
+                default: {
+                    input.SkipField(tag);
                     break;
                 }
               }
@@ -361,6 +373,10 @@ namespace com.mile.common.message {
                     _this.Guid = input.ReadInt64();
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
               }
               break;
             }
@@ -430,6 +446,10 @@ namespace com.mile.common.message {
               switch (tag) {
                 case 0x8: {
                     _this.Guid = input.ReadInt64();
+                    break;
+                }
+                default: {
+                    input.SkipField(tag);
                     break;
                 }
               }
@@ -503,6 +523,10 @@ namespace com.mile.common.message {
                     _this.Guid = input.ReadInt64();
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
               }
               break;
             }
@@ -554,6 +578,10 @@ namespace com.mile.common.message {
           default: {
               // No field tags are defined here, so any tag other than 0 is ignored.
               switch (tag) {
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
               }
               break;
             }
@@ -605,6 +633,10 @@ namespace com.mile.common.message {
           default: {
               // No field tags are defined here, so any tag other than 0 is ignored.
               switch (tag) {
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
               }
               break;
             }
@@ -674,6 +706,10 @@ namespace com.mile.common.message {
               switch (tag) {
                 case 0x8: {
                     _this.Result = input.ReadInt32();
+                    break;
+                }
+                default: {
+                    input.SkipField(tag);
                     break;
                 }
               }
@@ -773,6 +809,10 @@ namespace com.mile.common.message {
                 }
                 case 0x10: {
                     _this.CdTime = input.ReadInt64();
+                    break;
+                }
+                default: {
+                    input.SkipField(tag);
                     break;
                 }
 
@@ -901,6 +941,10 @@ namespace com.mile.common.message {
                     _this.CdTime = input.ReadInt64();
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
               }
               break;
             }
@@ -1000,6 +1044,10 @@ namespace com.mile.common.message {
                     _this.AddInfos(objs);
                     break;
                 }
+                default: {
+                    input.SkipField(tag);
+                    break;
+                }
               }
               break;
             }
@@ -1094,6 +1142,10 @@ namespace com.mile.common.message {
                     NovitiateInfo objs = new NovitiateInfo();
                     input.ReadMessage(objs);
                     _this.AddInfos(objs);
+                    break;
+                }
+                default: {
+                    input.SkipField(tag);
                     break;
                 }
               }
@@ -1225,6 +1277,10 @@ namespace com.mile.common.message {
                   _this.Auto = input.ReadInt32();
                   break;
                 }
+                default: {
+                  input.SkipField(tag);
+                  break;
+                }
 
               }
               break;
@@ -1350,6 +1406,10 @@ namespace com.mile.common.message {
                 }
                 case 0x18: {
                     _this.Guid = input.ReadInt64();
+                    break;
+                }
+                default: {
+                    input.SkipField(tag);
                     break;
                 }
               }

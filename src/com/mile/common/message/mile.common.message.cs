@@ -131,6 +131,10 @@ namespace com.mile.common.message {
                         result.Param = input.ReadString();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }
@@ -307,6 +311,10 @@ namespace com.mile.common.message {
                         result.Param = input.ReadString();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }
@@ -412,6 +420,10 @@ namespace com.mile.common.message {
                     }
                     case 16: {
                         result.Result = input.ReadInt32();
+                        break;
+                    }
+                    default: {
+                        input.SkipField(tag);
                         break;
                     }
                 }
@@ -533,6 +545,10 @@ namespace com.mile.common.message {
                         result.Param = input.ReadString();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }
@@ -618,6 +634,10 @@ namespace com.mile.common.message {
                         result.IsAgree = input.ReadInt32();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }
@@ -701,6 +721,10 @@ namespace com.mile.common.message {
                         result.IsAgree = input.ReadInt32();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }
@@ -736,6 +760,9 @@ namespace com.mile.common.message {
                 switch (tag) {
                     case 0: 
                         return result;
+                    default:
+                        input.SkipField(tag);
+                        break;
                 }
             }
         }
@@ -794,6 +821,10 @@ namespace com.mile.common.message {
                         result.Result = input.ReadInt32();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }
@@ -826,6 +857,9 @@ namespace com.mile.common.message {
                 switch (tag) {
                     case 0: 
                         return result;
+                    default:
+                        input.SkipField(tag);
+                        break;
                 }
             }
         }
@@ -858,6 +892,9 @@ namespace com.mile.common.message {
                 switch (tag) {
                     case 0: 
                         return result;
+                    default:
+                        input.SkipField(tag);
+                        break;
                 }
             }
         }
@@ -916,6 +953,10 @@ namespace com.mile.common.message {
                         result.TargetId = input.ReadInt32();
                         break;
                     }
+                    default: {
+                        input.SkipField(tag);
+                        break;
+                    }
                 }
             }
         }
@@ -948,6 +989,9 @@ namespace com.mile.common.message {
                 switch (tag) {
                     case 0: 
                         return result;
+                    default:
+                        input.SkipField(tag);
+                        break;
                 }
             }
         }

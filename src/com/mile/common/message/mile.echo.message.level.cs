@@ -167,6 +167,10 @@ namespace com.mile.common.message {
             _ret__.Dir = subMessage;
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       
@@ -295,6 +299,10 @@ namespace com.mile.common.message {
             _ret__.Z = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       
@@ -353,6 +361,10 @@ namespace com.mile.common.message {
         switch (tag) {
           case 8: {
             _ret__.LevelGiftId = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -438,6 +450,10 @@ namespace com.mile.common.message {
           }
           case 16: {
             _ret__.Result = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -550,6 +566,10 @@ namespace com.mile.common.message {
             _ret__.AddLevelGiftId(input.ReadInt32());
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       
@@ -635,6 +655,10 @@ namespace com.mile.common.message {
             _ret__.Platform = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       
@@ -718,6 +742,10 @@ namespace com.mile.common.message {
           }
           case 16: {
             _ret__.Result = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -832,6 +860,10 @@ namespace com.mile.common.message {
             _ret__.State = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       
@@ -890,6 +922,10 @@ namespace com.mile.common.message {
         switch (tag) {
           case 8: {
             _ret__.Id = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -977,6 +1013,10 @@ namespace com.mile.common.message {
             _ret__.RewardId = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       
@@ -1035,6 +1075,10 @@ namespace com.mile.common.message {
         switch (tag) {
           case 8: {
             _ret__.Type = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -1147,6 +1191,10 @@ namespace com.mile.common.message {
             _ret__.Type = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField(tag);
+            break;
+          }
         }
       }
       
@@ -1239,6 +1287,10 @@ namespace com.mile.common.message {
           // Each occurrence appends, so repeated decoding into the same instance grows the list.
           case 16: {
             _ret__.AddRewardId(input.ReadInt32());
+            break;
+          }
+          default: {
+            input.SkipField(tag);
             break;
           }
         }

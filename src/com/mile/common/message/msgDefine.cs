@@ -222,6 +222,7 @@ public class NovitiateInfo : PacketDistributed {
           return packet;
         }
         default: {
+          input.SkipField(tag);
           break;
         }
         // Tag values are field number << 3 | wire type. Varint fields (type 0) give 8, 24, 32, 40,
@@ -361,6 +362,7 @@ public class ReciveReward : PacketDistributed {
                     return packet;
                 }
                 default: {
+                    input.SkipField(tag);
                     break;
                 }
                 case 8: {
@@ -450,6 +452,7 @@ public class Scene2SocialAddHorno : PacketDistributed {
           return packet;
         }
         default: {
+          input.SkipField(tag);
           break;
         }
         case 8: {
@@ -498,6 +501,7 @@ public class Scene2SocialGetNovitiateCache : PacketDistributed {
           return packet;
         }
         default: {
+          input.SkipField(tag);
           break;
         }
       }
@@ -534,6 +538,7 @@ public class Scene2SocialNoviiateAddlevel : PacketDistributed {
           return packet;
         }
         default: {
+          input.SkipField(tag);
           break;
         }
       }
@@ -612,6 +617,7 @@ public class Scene2SocialUpdateAchive : PacketDistributed {
           return packet;
         }
         default: {
+          input.SkipField(tag);
           break;
         }
         case 8: {
@@ -699,6 +705,7 @@ public class Scene2SocialUpdateTitle : PacketDistributed {
           return packet;
         }
         default: {
+          input.SkipField(tag);
           break;
         }
         case 8: {
@@ -774,6 +781,7 @@ public class Social2SceneAddReward : PacketDistributed {
         return packet;
       }
       default: {
+        input.SkipField(tag);
         break;
       }
       // Tag 10 is field 1 with wire type 2 (1 << 3 | 2): a length-prefixed embedded Iteminfo.
@@ -918,6 +926,7 @@ public class Social2SceneUpdateNovitiate : PacketDistributed {
           return packet;
         }
         default: {
+          input.SkipField(tag);
           break;
         }
         case 8: {
@@ -1003,6 +1012,7 @@ public class CGGetOnlineGiftMsg : PacketDistributed {
           return packet;
         }
         default: {
+          input.SkipField(tag);
           break;
         }
         case 8: {
@@ -1086,6 +1096,7 @@ public class GCGetOnlineGiftResult : PacketDistributed {
           return packet;
         }
         default: {
+          input.SkipField(tag);
           break;
         }
         case 8: {
@@ -1203,6 +1214,7 @@ public class GCOnlineGiftInfo : PacketDistributed {
           return packet;
         }
         default: {
+          input.SkipField(tag);
           break;
         }
         case 8: {

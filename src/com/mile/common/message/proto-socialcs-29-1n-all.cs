@@ -118,6 +118,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is (field 1 << 3) | wire type 2, which is length-delimited.
@@ -260,6 +261,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tag 10 is field 1, length-delimited. Each occurrence replaces the previous ItemData.
@@ -507,6 +509,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           // Tags 8 through 64 in steps of 8 are fields 1 to 8 carried as varints, except 26 and
@@ -630,6 +633,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 10: {
@@ -729,6 +733,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 10: {
@@ -858,6 +863,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -954,6 +960,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {
@@ -1009,6 +1016,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
         }
@@ -1164,6 +1172,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 10: {
@@ -1261,6 +1270,7 @@ namespace com.mile.common.message {
             return _this;
           }
           default: {
+            input.SkipField(tag);
             break;
           }
           case 8: {

@@ -69,6 +69,10 @@ namespace com.mile.common.message {
 					return _this;
 				}
 
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}
@@ -391,6 +395,10 @@ namespace com.mile.common.message {
 				}
 
 
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}
@@ -496,6 +504,10 @@ namespace com.mile.common.message {
 				}
 
 
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}
@@ -574,6 +586,10 @@ namespace com.mile.common.message {
 				}
 
 
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}
@@ -648,6 +664,10 @@ namespace com.mile.common.message {
 				}
 
 
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}
@@ -966,6 +986,10 @@ namespace com.mile.common.message {
 					_this.AddSacrificeBoxS(input.ReadInt32());
 					break;
 				}
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}
@@ -1075,6 +1099,10 @@ namespace com.mile.common.message {
 				}
 
 
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}
@@ -1177,6 +1205,10 @@ namespace com.mile.common.message {
 				}
 
 
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}
@@ -1279,6 +1311,10 @@ namespace com.mile.common.message {
 				}
 
 
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}
@@ -1353,6 +1389,10 @@ namespace com.mile.common.message {
 				}
 
 
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}
@@ -1402,6 +1442,10 @@ namespace com.mile.common.message {
 					return _this;
 				}
 
+				default: {
+					input.SkipField(tag);
+					break;
+				}
 				}
 			}
 		}
