@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -30,9 +31,9 @@ public class DungeonSignalNPCMoveAffect : DungeonSignalAffectHandle
         string[] strs = null;
         // Index 5 holds the target as "x,y,z" text. For example "12,0,3.5" gives (12, 0, 3.5).
         XmlUtil.ParseString<string>((string)signalParams[5], new char[] { ',' }, ref strs);
-        distPosition.x = float.Parse(strs[0]);
-        distPosition.y = float.Parse(strs[1]);
-        distPosition.z = float.Parse(strs[2]);
+        distPosition.x = float.Parse(strs[0], CultureInfo.InvariantCulture);
+        distPosition.y = float.Parse(strs[1], CultureInfo.InvariantCulture);
+        distPosition.z = float.Parse(strs[2], CultureInfo.InvariantCulture);
         return true;
     }
 

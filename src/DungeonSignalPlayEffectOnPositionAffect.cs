@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -31,15 +32,15 @@ public class DungeonSignalPlayEffectOnPositionAffect : DungeonSignalAffectHandle
 
         string[] strs = null;
         XmlUtil.ParseString<string>((string)signalParams[5], new char[] { ',' }, ref strs);
-        position.x = float.Parse(strs[0]);
-        position.y = float.Parse(strs[1]);
-        position.z = float.Parse(strs[2]);
+        position.x = float.Parse(strs[0], CultureInfo.InvariantCulture);
+        position.y = float.Parse(strs[1], CultureInfo.InvariantCulture);
+        position.z = float.Parse(strs[2], CultureInfo.InvariantCulture);
 
         string[] strs2 = null;
         XmlUtil.ParseString<string>((string)signalParams[6], new char[] { ',' }, ref strs2);
-        orientation.x = float.Parse(strs2[0]);
-        orientation.y = float.Parse(strs2[1]);
-        orientation.z = float.Parse(strs2[2]);
+        orientation.x = float.Parse(strs2[0], CultureInfo.InvariantCulture);
+        orientation.y = float.Parse(strs2[1], CultureInfo.InvariantCulture);
+        orientation.z = float.Parse(strs2[2], CultureInfo.InvariantCulture);
         return true;
     }
 

@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -27,9 +28,9 @@ public class DungeonSignalPlayerWalkAffect : DungeonSignalAffectHandle
         string[] strs = null;
         // Index 4 holds the target as "x,y,z" text.
         XmlUtil.ParseString<string>((string)signalParams[4], new char[] { ',' }, ref strs);
-        distPosition.x = float.Parse(strs[0]);
-        distPosition.y = float.Parse(strs[1]);
-        distPosition.z = float.Parse(strs[2]);
+        distPosition.x = float.Parse(strs[0], CultureInfo.InvariantCulture);
+        distPosition.y = float.Parse(strs[1], CultureInfo.InvariantCulture);
+        distPosition.z = float.Parse(strs[2], CultureInfo.InvariantCulture);
         return true;
     }
 

@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -26,7 +27,7 @@ public class DungeonSignalSequenceFrameAffect : DungeonSignalAffectHandle
         }
 
         int.TryParse(GetParam<string>(4), out sequenceFrameId);
-        float.TryParse(GetParam<string>(5), out durationTime);
+        float.TryParse(GetParam<string>(5), NumberStyles.Float, CultureInfo.InvariantCulture, out durationTime);
         return true;
     }
 
