@@ -8,7 +8,8 @@ using MelreBex.Common.Load;
 public class EntityCreator
 {
     /// <summary>
-    /// Kind of instance a creator builds; named by the Lua bridge (XLua/DelegateBridge.8.cs).
+    /// Kind of instance a creator builds; named by the Lua bridge
+    /// (XLua/DelegateBridge.Imp1445To1477.cs).
     /// </summary>
     public enum EInstanceType
     {

@@ -40,7 +40,8 @@ public class SystemOpenLimitPrototype : BasePrototype
         return Singleton<PrototypeManager>.Instance.GetTableList<SystemOpenLimitPrototype>().Find(p => p.UI == ui);
     }
 
-    // Named by the Lua bridge (XLua/DelegateBridge.6.cs, .7.cs); no row reads them yet.
+    // Named by the Lua bridge (XLua/DelegateBridge.Imp1135To1169.cs, .Imp1170To1204.cs); no row
+    // reads them yet.
     public enum EnumBtnType { }
     public enum EnumLimitType { }
     public enum EnumPosition { }
