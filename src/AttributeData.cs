@@ -176,7 +176,7 @@ public class AttributeData
 		// displayRules 2 scales stored values down by 100; example: 1234 becomes 12.
 		if (prototype != null && prototype.displayRules == 2)
 		{
-			value = Mathf.FloorToInt((float)value / 100f);
+			value = Mathf.FloorToInt(value / 100f);
 		}
 		return value;
 	}

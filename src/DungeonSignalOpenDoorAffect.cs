@@ -33,7 +33,7 @@ public class DungeonSignalOpenDoorAffect : DungeonSignalAffectHandle
     public void DoAction()
     {
         GameLog.LogCtrl.Debug("DungeonSignal Action: 取消空气墙 npcid:"+npcid);
-        NPCEntity npc = EntityManager.Instance.GetEntity<NPCEntity>((long)npcid);
+        NPCEntity npc = EntityManager.Instance.GetEntity<NPCEntity>(npcid);
         if (npc == null)
         {
             SetComplete();

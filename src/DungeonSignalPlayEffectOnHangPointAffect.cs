@@ -42,13 +42,13 @@ public class DungeonSignalPlayEffectOnHangPointAffect : DungeonSignalAffectHandl
         // removes it.
         if (sw == 1)
         {
-            BaseEntity entity = EntityManager.Instance.GetEntity<BaseEntity>((long)(npcId));
+            BaseEntity entity = EntityManager.Instance.GetEntity<BaseEntity>(npcId);
             if (entity != null)
-                ParticelAttachManager.Instance.AddAttachFxByEffectID((int)effectId, entity.entityId, null, 0, 0, 0, 0, 0, 0, 0, 0, false);
+                ParticelAttachManager.Instance.AddAttachFxByEffectID(effectId, entity.entityId, null, 0, 0, 0, 0, 0, 0, 0, 0, false);
         }
         else
         {
-            BaseEntity entity = EntityManager.Instance.GetEntity<BaseEntity>((long)(npcId));
+            BaseEntity entity = EntityManager.Instance.GetEntity<BaseEntity>(npcId);
             if (entity != null)
                 ParticelAttachManager.Instance.DestoryAttachedFxByEntityId(entity.entityId, effectId, 0);
         }

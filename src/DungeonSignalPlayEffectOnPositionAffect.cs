@@ -47,7 +47,7 @@ public class DungeonSignalPlayEffectOnPositionAffect : DungeonSignalAffectHandle
     public void PlayEffect()
     {
         GameLog.LogCtrl.Debug("DungeonSignal Action:播放特效! effectId= " + effectId + " position = " + position + " orientation = " + orientation);
-        ParticelAttachManager.Instance.AddAttachFxByEffectID((int)effectId, 0L, null, 0, 0, position.x, position.y, position.z, 
+        ParticelAttachManager.Instance.AddAttachFxByEffectID(effectId, 0L, null, 0, 0, position.x, position.y, position.z, 
             orientation.x, orientation.y, orientation.z, false);
         SetComplete();
     }

@@ -135,7 +135,7 @@ public class GiftNodeOnline : CustomUIBase
 
                 // E.g. 4 rewards, index 1, a quarter of the time left: 90 + 90 * 0.75 = 157.5
                 // degrees.
-                rotaNow = circle * index + (float)circle * zbfb;
+                rotaNow = circle * index + circle * zbfb;
 
             }
             else

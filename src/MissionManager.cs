@@ -271,7 +271,7 @@ public partial class MissionManager : Singleton<MissionManager>
 
     public void CompleteMission(int missionId)
     {
-        if((object)dic_Mission == null || dic_Mission.Count<=0)
+        if(dic_Mission == null || dic_Mission.Count<=0)
         {
             return;
         }
@@ -304,7 +304,7 @@ public partial class MissionManager : Singleton<MissionManager>
     /// <param name="missionId">Mission identifier.</param>
     public void RefreshMission(int missionId, params object[] param)
     {
-        if ((object)dic_Mission == null || dic_Mission.Count <= 0)
+        if (dic_Mission == null || dic_Mission.Count <= 0)
         {
             return;
         }
@@ -423,7 +423,7 @@ public partial class MissionManager : Singleton<MissionManager>
         }
         GameLog.LogCtrl.Debug("  StopMissionLogic  " + isPause);
         //暂停所有任务
-        if ((object)this.dic_Mission == null || this.dic_Mission.Count <= 0)
+        if (this.dic_Mission == null || this.dic_Mission.Count <= 0)
         {
             return;
         }
@@ -492,7 +492,7 @@ public partial class MissionManager : Singleton<MissionManager>
     /// </summary>
     public void ReceiveMainMission()
     {
-        if ((object)dic_Mission == null || dic_Mission.Count <= 0)
+        if (dic_Mission == null || dic_Mission.Count <= 0)
         {
             return;
         }
@@ -573,7 +573,7 @@ public partial class MissionManager : Singleton<MissionManager>
 
     public bool ContainMissionType(int type)
     {
-        if ((object)dic_Mission == null || dic_Mission.Count <= 0)
+        if (dic_Mission == null || dic_Mission.Count <= 0)
         {
             return false;
         }
@@ -593,7 +593,7 @@ public partial class MissionManager : Singleton<MissionManager>
 
     public MissionInfo GetMissionInfo(int missionId)
     {
-        if ((object)dic_Mission == null || dic_Mission.Count <= 0)
+        if (dic_Mission == null || dic_Mission.Count <= 0)
         {
             return null;
         }
@@ -702,7 +702,7 @@ public partial class MissionManager : Singleton<MissionManager>
 
     public MissionInfo GetTargetMissionInfo(BaseEntity obj, bool isSelect = false)
     {
-        if ((object)dic_Mission == null || dic_Mission.Count <= 0)
+        if (dic_Mission == null || dic_Mission.Count <= 0)
         {
             return null;
         }

@@ -115,7 +115,7 @@ public class NPCEntity : CharacterEntity
             {
                 return true;
             }
-            TeamModule teamModule = ModuleManager.Instance.GetModule<TeamModule>() as TeamModule;
+            TeamModule teamModule = ModuleManager.Instance.GetModule<TeamModule>();
             if (teamModule != null && teamModule.IsInTeam && teamModule.CaptainInfo != null)
             {
                 userId = teamModule.CaptainInfo.PlayerID;

@@ -191,7 +191,7 @@ public class SurfaceManager : Singleton<SurfaceManager>
             string str = LangStringDefine.GetString(LangStringDefine.Transform_Left_Time);
             if (time > 0)
             {
-                str += Singleton<TimeManager>.Instance.GetLeftTime((long)time, true, true);
+                str += Singleton<TimeManager>.Instance.GetLeftTime(time, true, true);
             }
             return str;
 #else

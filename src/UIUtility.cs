@@ -63,7 +63,7 @@ public class UIUtility
         if (initItem == null)
         {
             GameLog.LogCtrl.Error(" item Is null  Parent : " + parent + "   Name " + name);
-            return (T)null;
+            return null;
         }
 
         if (isTop)
@@ -86,11 +86,11 @@ public class UIUtility
         if (parent == null)
         {
             GameLog.LogCtrl.Error(" Parent Is null  " + parent);
-            return (T)null;
+            return null;
         }
         if (prefab == null)
         {
-            return (T)null;
+            return null;
         }
         // AddChild instantiates the prefab under parent. AddMissingComponent reuses an existing T
         // or adds one.

@@ -53,7 +53,7 @@ namespace com.mile.common.message {
         foreach (int element in exteriorIdList) {
           // Each element is written with its own tag 8, matching the per-element tag count in
           // SerializedSize.
-          output.WriteInt32(exteriorIdFieldNumber, (int) element);
+          output.WriteInt32(exteriorIdFieldNumber, element);
         }
       }
     }

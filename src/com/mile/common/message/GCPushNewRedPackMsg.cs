@@ -74,7 +74,7 @@ namespace com.mile.common.message {
                     // Tag 8 is field 1 with wire type 0 (varint): (1 << 3) | 0.
                     case 8:
                         {
-                            _this.Uid = (long)input.ReadInt64 ();
+                            _this.Uid = input.ReadInt64 ();
                             break;
                         }
                 }

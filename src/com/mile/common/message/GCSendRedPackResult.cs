@@ -69,7 +69,7 @@ namespace com.mile.common.message {
                     // Tag 8 is field 1 as a varint: (1 << 3) | 0.
                     case 8:
                         {
-                            _this.Result = (int)input.ReadInt32 ();
+                            _this.Result = input.ReadInt32 ();
                             break;
                         }
                 }

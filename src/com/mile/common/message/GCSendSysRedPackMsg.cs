@@ -90,13 +90,13 @@ namespace com.mile.common.message {
                     return _this;
                     case 8:
                         {
-                            _this.Uid = (long)input.ReadInt64 ();
+                            _this.Uid = input.ReadInt64 ();
                             break;
                         }
                     // Tag 16 is field 2 as a varint: (2 << 3) | 0.
                     case 16:
                         {
-                            _this.GloryId = (int)input.ReadInt32 ();
+                            _this.GloryId = input.ReadInt32 ();
                             break;
                         }
                 }

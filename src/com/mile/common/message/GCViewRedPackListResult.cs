@@ -202,17 +202,17 @@ namespace com.mile.common.message {
                     return _this;
                     case 8:
                         {
-                            _this.HadNum = (int)input.ReadInt32 ();
+                            _this.HadNum = input.ReadInt32 ();
                             break;
                         }
                     case 16:
                         {
-                            _this.YuanBaoNum = (int)input.ReadInt32 ();
+                            _this.YuanBaoNum = input.ReadInt32 ();
                             break;
                         }
                     case 24:
                         {
-                            _this.JinBiNum = (int)input.ReadInt32 ();
+                            _this.JinBiNum = input.ReadInt32 ();
                             break;
                         }
                     // Tag 34 is field 4, length-delimited: (4 << 3) | 2. Each occurrence appends

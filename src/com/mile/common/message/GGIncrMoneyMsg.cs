@@ -91,13 +91,13 @@ namespace com.mile.common.message {
                     return _this;
                     case 8:
                         {
-                            _this.MoneyType = (int)input.ReadInt32 ();
+                            _this.MoneyType = input.ReadInt32 ();
                             break;
                         }
                     // Tag 16 is field 2 as a varint: (2 << 3) | 0.
                     case 16:
                         {
-                            _this.Money = (int)input.ReadInt32 ();
+                            _this.Money = input.ReadInt32 ();
                             break;
                         }
                 }

@@ -296,7 +296,7 @@ namespace com.mile.common.message
                     {
                         case 0:
                             {
-                                return (PacketDistributed)local_this;
+                                return local_this;
                             }
                         default:
                             {
@@ -568,7 +568,7 @@ namespace com.mile.common.message
                     {
                         case 0:
                             {
-                                return (PacketDistributed)local_this;
+                                return local_this;
                             }
                         default:
                             {
@@ -727,7 +727,7 @@ namespace com.mile.common.message
                     {
                         case 0:
                             {
-                                return (PacketDistributed)local_this;
+                                return local_this;
                             }
                         default:
                             {
@@ -861,7 +861,7 @@ namespace com.mile.common.message
                     {
                         case 0:
                             {
-                                return (PacketDistributed)local_this;
+                                return local_this;
                             }
                         default:
                             {
@@ -1010,7 +1010,7 @@ namespace com.mile.common.message
                     {
                         case 0:
                             {
-                                return (PacketDistributed)local_this;
+                                return local_this;
                             }
                         default:
                             {
@@ -1145,7 +1145,7 @@ namespace com.mile.common.message
                     {
                         case 0:
                             {
-                                return (PacketDistributed)local_this;
+                                return local_this;
                             }
                         default:
                             {
@@ -1238,7 +1238,7 @@ namespace com.mile.common.message
                     {
                         case 0:
                             {
-                                return (PacketDistributed)local_this;
+                                return local_this;
                             }
                         default:
                             {
@@ -1339,7 +1339,7 @@ namespace com.mile.common.message
                     {
                         case 0:
                             {
-                                return (PacketDistributed)local_this;
+                                return local_this;
                             }
                         default:
                             {

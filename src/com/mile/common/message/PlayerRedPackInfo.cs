@@ -268,12 +268,12 @@ namespace com.mile.common.message {
                     return _this;
                     case 8:
                         {
-                            _this.Uid = (long)input.ReadInt64 ();
+                            _this.Uid = input.ReadInt64 ();
                             break;
                         }
                     case 16:
                         {
-                            _this.OperaType = (int)input.ReadInt32 ();
+                            _this.OperaType = input.ReadInt32 ();
                             break;
                         }
                     // Tag 26 is field 3, length-delimited: (3 << 3) | 2. Tag 34 below is field 4,
@@ -290,33 +290,33 @@ namespace com.mile.common.message {
                         }
                     case 40:
                         {
-                            _this.MoneyType = (int)input.ReadInt32 ();
+                            _this.MoneyType = input.ReadInt32 ();
                             break;
                         }
                     case 48:
                         {
-                            _this.Money = (int)input.ReadInt32 ();
+                            _this.Money = input.ReadInt32 ();
                             break;
                         }
                     case 56:
                         {
-                            _this.IsSend = (int)input.ReadInt32 ();
+                            _this.IsSend = input.ReadInt32 ();
                             break;
                         }
                     case 64:
                         {
-                            _this.State = (int)input.ReadInt32 ();
+                            _this.State = input.ReadInt32 ();
                             break;
                         }
                     // Tag 72 is field 9 as a varint: (9 << 3) | 0. Tag 80 is field 10.
                     case 72:
                         {
-                            _this.OutTime = (long)input.ReadInt64 ();
+                            _this.OutTime = input.ReadInt64 ();
                             break;
                         }
                     case 80:
                         {
-                            _this.IsTake = (int)input.ReadInt32 ();
+                            _this.IsTake = input.ReadInt32 ();
                             break;
                         }
                 }

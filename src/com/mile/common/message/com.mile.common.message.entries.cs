@@ -129,7 +129,7 @@ namespace com.mile.common.message {
             // 8 = field 1 << 3 | wire type 0 (varint). The setter also marks HasPathId, so a
             // decoded 0 is still reported as present.
             case 8: {
-              _base.PathId = (int)input.ReadInt32();
+              _base.PathId = input.ReadInt32();
               continue;
             }
           }
@@ -458,11 +458,11 @@ namespace com.mile.common.message {
               continue;
             }
             case 8: {
-              _base.Id = (long)input.ReadInt64();
+              _base.Id = input.ReadInt64();
               continue;
             }
             case 16: {
-              _base.MasterId = (long)input.ReadInt64();
+              _base.MasterId = input.ReadInt64();
               continue;
             }
             // 26 = field 3 with wire type 2 (length-delimited). Each occurrence adds one PBAttr,
@@ -474,11 +474,11 @@ namespace com.mile.common.message {
               continue;
             }
             case 32: {
-              _base.CarryCapacityMax = (int)input.ReadInt32();
+              _base.CarryCapacityMax = input.ReadInt32();
               continue;
             }
             case 40: {
-              _base.IsDamage = (int)input.ReadInt32();
+              _base.IsDamage = input.ReadInt32();
               continue;
             }
             case 50: {
@@ -488,13 +488,13 @@ namespace com.mile.common.message {
               continue;
             }
             case 56: {
-              _base.Timeout = (long)input.ReadInt64();
+              _base.Timeout = input.ReadInt64();
               continue;
             }
             // 64 = field 8 with wire type 0. Each tag carries a single id, matching the
             // one-tag-per-element form that WriteTo uses.
             case 64: {
-              _base.AddPlayerIds((long)input.ReadInt64());
+              _base.AddPlayerIds(input.ReadInt64());
               continue;
             }
             // 74 = 9<<3|2. These entries use CharacterAttr, while field 3 uses PBAttr.
@@ -506,11 +506,11 @@ namespace com.mile.common.message {
             }
             // 80 and 88 are fields 10 and 11 as varints.
             case 80: {
-              _base.ShieldVal = (int)input.ReadInt32();
+              _base.ShieldVal = input.ReadInt32();
               continue;
             }
             case 88: {
-              _base.BottomRate = (int)input.ReadInt32();
+              _base.BottomRate = input.ReadInt32();
               continue;
             }
           }
@@ -717,27 +717,27 @@ namespace com.mile.common.message {
               continue;
             }
             case 8: {
-              _base.CommodityId = (int)input.ReadInt32();
+              _base.CommodityId = input.ReadInt32();
               continue;
             }
             case 16: {
-              _base.MaxNum = (int)input.ReadInt32();
+              _base.MaxNum = input.ReadInt32();
               continue;
             }
             case 24: {
-              _base.BuyNum = (int)input.ReadInt32();
+              _base.BuyNum = input.ReadInt32();
               continue;
             }
             case 32: {
-              _base.NowNum = (int)input.ReadInt32();
+              _base.NowNum = input.ReadInt32();
               continue;
             }
             case 40: {
-              _base.Price = (int)input.ReadInt32();
+              _base.Price = input.ReadInt32();
               continue;
             }
             case 48: {
-              _base.PathId = (int)input.ReadInt32();
+              _base.PathId = input.ReadInt32();
               continue;
             }
           }
@@ -841,7 +841,7 @@ namespace com.mile.common.message {
               continue;
             }
             case 8: {
-              _base.Result = (int)input.ReadInt32();
+              _base.Result = input.ReadInt32();
               continue;
             }
             case 18: {
@@ -984,11 +984,11 @@ namespace com.mile.common.message {
               continue;
             }
             case 16: {
-              _base.CarryCapacityMax = (int)input.ReadInt32();
+              _base.CarryCapacityMax = input.ReadInt32();
               continue;
             }
             case 24: {
-              _base.Result = (int)input.ReadInt32();
+              _base.Result = input.ReadInt32();
               continue;
             }
           }
@@ -1117,7 +1117,7 @@ namespace com.mile.common.message {
               continue;
             }
             case 8: {
-              _base.Result = (int)input.ReadInt32();
+              _base.Result = input.ReadInt32();
               continue;
             }
             case 18: {
@@ -1127,7 +1127,7 @@ namespace com.mile.common.message {
               continue;
             }
             case 24: {
-              _base.CarryCapacityMax = (int)input.ReadInt32();
+              _base.CarryCapacityMax = input.ReadInt32();
               continue;
             }
           }
