@@ -51,7 +51,7 @@ public class PetBasisPrototype : BasePrototype
         AttackType = XmlUtil.GetAttribute<int>(data, "attType");
         BornSkill = XmlUtil.GetAttribute<int>(data, "bornSkill");
         PetDesc = XmlUtil.GetAttribute<string>(data, "explain");
-        CombatLevel = XmlUtil.GetAttribute<int>(data, "bornSkill");
+        CombatLevel = XmlUtil.GetAttribute<int>(data, "combatLevel");
         Height = XmlUtil.GetAttribute<float>(data, "height");
         Scale = XmlUtil.GetAttribute<int>(data, "scale");
         HuanhuaItem = GetPrototypeListInt(data, "lllusionItem");

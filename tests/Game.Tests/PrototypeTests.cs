@@ -84,6 +84,7 @@ public class PrototypeTests
         AssetBundleBatch[] model = Tables.GetPrototype<ProfessionChoicePrototype>(1).GetModelPath();
         Assert.Equal(new[] { "role_jiandun_low", "weapon_sword_01", "weapon_shield_01" }, System.Array.ConvertAll(model, b => b.AssetName));
         Assert.Equal(ResourceAssetbundleDefine.PKG_ROLE_WEAPON, model[2].AssetBundleName);
+        Assert.Equal(12, Tables.GetPrototype<PetBasisPrototype>(1).CombatLevel);
     }
 
     [Fact]
