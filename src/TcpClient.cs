@@ -71,12 +71,13 @@ public sealed class TcpClient : INetworkSupport
             _socket = new Socket(addrFamily, SocketType.Stream, ProtocolType.Tcp);
             _status = ConnectionStatus.TRY_CONNECTING;
             _connectingResultNotified = false;
-            _socket.BeginConnect(ip, port, new AsyncCallback(OnConnected), this);
+            _socket.BeginConnect(ip, port, new AsyncCallback(OnConnected), _socket);
             GameLog.LogCtrl.Debug("BeginConnect");
         }
         catch (Exception e)
         {
             Debug.LogError(e);
+            _status = ConnectionStatus.CONNECT_FAILED;
         }              
     }
 
@@ -141,9 +142,13 @@ public sealed class TcpClient : INetworkSupport
 
     void OnConnected(IAsyncResult result)
     {   
-        // A connect still in flight when Close drops its socket ends here in an exception: log it.
+        // A connect whose socket Close dropped, or a later Connect replaced, reports nothing.
         try
         {
+            if (result.AsyncState != _socket)
+            {
+                return;
+            }
             if (_socket.Connected)
             {
                 _socket.EndConnect(result);
@@ -253,10 +258,11 @@ public sealed class TcpClient : INetworkSupport
                 GameLog.LogCtrl.Error("TcpClient 未知id的线程 id改变了 " + currentId);
                 continue; 
             }
-            if ((socket != null && socket.Connected && socket.Available > 0))
+            if ((socket != null && socket.Connected && socket.Poll(0, SelectMode.SelectRead)))
             {
                 Array.Clear(buffer, 0, buffer.Length);
-                int revLen = socket.Receive(buffer);
+                SocketError error;
+                int revLen = socket.Receive(buffer, 0, buffer.Length, SocketFlags.None, out error);
                 int len = IPAddress.HostToNetworkOrder(BitConverter.ToInt32(buffer, 0));
                 GameLog.LogCtrl.Warn("接受消息 " + revLen + " " + len);
                 try
@@ -267,6 +273,13 @@ public sealed class TcpClient : INetworkSupport
                     {
                         if (threadEndDict[currentId])
                         {
+                            break;
+                        }
+                        // Nothing read from a readable socket: the server closed or reset the
+                        // connection.
+                        if (revLen == 0)
+                        {
+                            this.Close();
                             break;
                         }
                         ParseReceiveData(buffer, revLen);
@@ -398,7 +411,7 @@ public sealed class TcpClient : INetworkSupport
         try {
             GameLog.LogCtrl.Warn("发送消息 {0}", messageID);
 
-            _socket.BeginSend(buf, 0, buf.Length, SocketFlags.None, new AsyncCallback(SendCallback), _socket);
+            _socket.BeginSend(buf, 0, dataSize, SocketFlags.None, new AsyncCallback(SendCallback), _socket);
         }
         catch (Exception ex) {
             Debug.LogError(ex.Message);

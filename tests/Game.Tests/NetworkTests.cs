@@ -51,7 +51,7 @@ public class NetworkTests : IDisposable
     }
 
     [Fact]
-    public void PortWithNoListenerReportsFalse()
+    public void AFailedConnectReportsFalseAndAReplacedOneNothing()
     {
         TcpListener free = new TcpListener(IPAddress.Loopback, 0);
         free.Start();
@@ -61,6 +61,38 @@ public class NetworkTests : IDisposable
         Singleton<NetManager>.Instance.Connect("127.0.0.1", port, ok => connected = ok);
         Frames.Until(() => connected.HasValue);
         Assert.False(connected.Value);
+
+        // a port out of range fails before the connect starts
+        connected = null;
+        Singleton<NetManager>.Instance.Connect("127.0.0.1", 70000, ok => connected = ok);
+        Frames.Until(() => connected.HasValue);
+        Assert.False(connected.Value);
+
+        // A connect replaced by the next one before its result came: only the next one reports.
+        // The first goes to a listener whose queue is full, so it is still in flight.
+        TcpListener full = new TcpListener(IPAddress.Loopback, 0);
+        full.Start(1);
+        int busy = ((IPEndPoint)full.LocalEndpoint).Port;
+        List<Socket> queued = new List<Socket>();
+        for (int i = 0; i < 3; i++)
+        {
+            queued.Add(new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp));
+            queued[i].BeginConnect(IPAddress.Loopback, busy, null, null);
+        }
+        for (int i = 0; i < 3; i++)
+        {
+            System.Threading.Thread.Sleep(50);
+            connected = null;
+            Singleton<NetManager>.Instance.Connect("127.0.0.1", busy, ok => connected = ok);
+            System.Threading.Thread.Sleep(50);
+            Singleton<NetManager>.Instance.Connect("127.0.0.1", m_Server.Port, ok => connected = ok);
+            Frames.Until(() => connected.HasValue && m_Server.ClientCount == 1);
+            Assert.True(connected.Value);
+            NetManager.Instance.DisConnect();
+            Frames.Until(() => m_Server.ClientCount == 0);
+        }
+        full.Stop();
+        queued.ForEach(socket => socket.Close());
     }
 
     [Fact]
@@ -117,6 +149,16 @@ public class NetworkTests : IDisposable
         m_Server.Push(error);
         Frames.Until(() => m_Frames.Logged("错误消息ID"));
         Assert.True(m_Frames.Logged("[Error] 错误消息ID：5  参数 ： a , b , "));
+    }
+
+    [Fact]
+    public void AConnectionTheServerClosesIsReportedClosed()
+    {
+        Connect();
+        bool closed = false;
+        NetManager.Instance.RegisterDisconnectDelegate(() => closed = true);
+        m_Server.Stop();
+        Frames.Until(() => closed);
     }
 
     [Fact]
