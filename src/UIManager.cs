@@ -556,8 +556,8 @@ public class UIManager
             {
                 pos.z = -(zDepth + 300);
                 listDepthUI[i].transform.localPosition = pos;
-                zDepth = Mathf.Abs(pos.z);
             }
+            zDepth = Mathf.Abs(pos.z);
         }
     }
 

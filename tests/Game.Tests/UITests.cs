@@ -49,6 +49,23 @@ public class UITests : ScreenTest
     }
 
     [Fact]
+    public void ScreensSetToTheTopStandEachInFrontOfTheLast()
+    {
+        GameObject[] screens = new GameObject[4];
+        for (int i = 0; i < screens.Length; i++)
+        {
+            screens[i] = new GameObject("screen" + i);
+            Screens.SetDepthToTop(screens[i]);
+        }
+        for (int i = 1; i < screens.Length; i++)
+        {
+            Assert.True(screens[i].transform.localPosition.z < screens[i - 1].transform.localPosition.z);
+            Object.Destroy(screens[i - 1]);
+        }
+        Object.Destroy(screens[3]);
+    }
+
+    [Fact]
     public void HelpNoteShowsItsTextsAndTheMaskClosesIt()
     {
         Screens.OpenMutexUI(false, EnumUIType.Panel_Helpnote, false, "how to play", "Help");
