@@ -150,11 +150,11 @@ public class AssetBundleManager : MonoBehaviourSingleton<AssetBundleManager>
     /// <param name="abName"></param>
     public void UnloadAssetBundle(string abName)
     {
-        // The bundle's own count is released before its dependencies. Once a dependency is gone,
-        // GetLoadedAssetBundle would return null for the parent and the parent could no longer be
-        // found.
+        // The bundle's own count is released first; its dependencies are released only when it
+        // is unloaded, as they hold one reference for each loaded parent. Once a dependency is
+        // gone, GetLoadedAssetBundle would return null for the parent and the parent could no
+        // longer be found.
         unloadAssetBundle(abName);
-        unloadDependencies(abName);
     }
 
     //加载UI面板(不卸载)
@@ -799,6 +799,7 @@ public class AssetBundleManager : MonoBehaviourSingleton<AssetBundleManager>
                 dictLoadedBundles.Remove(abName);
                 Debug.Log("成功移除了AB：" + abName);
             }
+            unloadDependencies(abName);
         }
     }
 

@@ -35,6 +35,26 @@ public class ResourceTests
     }
 
     [Fact]
+    public void ABundleStillADependencyKeepsItsOwnUntilItIsUnloaded()
+    {
+        Frames.UseGame(EnumLanguageType.CN);
+        // The atlas loaded by name holds the shader; the controls then hold the atlas.
+        Bundles.LoadAssetBundle("pkg_atlas_common.slr");
+        int held = Bundles.GetLoadedAssetBundle("pkg_atlas_common.slr").ReferenceCount;
+        Bundles.LoadAssetBundle("pkg_ui_control.slr");
+        int shader = Bundles.GetLoadedAssetBundle("pkg_shader.slr").ReferenceCount;
+        Bundles.UnloadAssetBundle("pkg_atlas_common.slr");
+        Assert.Equal(held, Bundles.GetLoadedAssetBundle("pkg_atlas_common.slr").ReferenceCount);
+        Assert.Equal(shader, Bundles.GetLoadedAssetBundle("pkg_shader.slr").ReferenceCount);
+
+        Bundles.UnloadAssetBundle("pkg_ui_control.slr");
+        Assert.Equal(held > 1, Bundles.IsContainsAssetBundle("pkg_atlas_common.slr"));
+        LoadedAssetBundle left = Bundles.GetLoadedAssetBundle("pkg_shader.slr");
+        Assert.Equal(held > 1 ? shader : shader - 1, left == null ? 0 : left.ReferenceCount);
+        Bundles.LoadAssetBundle("pkg_atlas_common.slr");
+    }
+
+    [Fact]
     public void AsyncLoadsCallBackOnLaterFramesInRequestOrder()
     {
         Frames.UseGame(EnumLanguageType.CN);
