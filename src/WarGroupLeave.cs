@@ -23,11 +23,7 @@ public  class WarGroupLeave :ButtonFunctionBase
 	protected override void OnDoFunction()
 	{
 		base.OnDoFunction();
-		if (null != buttonFunctionParams && buttonFunctionParams.Length != 0) 
-		{
-			long playerId = (long)buttonFunctionParams[0];
-			// It opens the position settings panel with the player ID.
-			UIControlCenter.UIManager.OpenMutexUI (false, EnumUIType.WarGroupPosSettingPanel, false, new object[]{playerId});
-		}
+		//退出军团
+		WarGroupModule.SendWarGroupExitRequest();
 	}
 }

@@ -56,4 +56,9 @@ public class WarGroupModule : BaseObject, IServerMessage
         request.PlayerGuid = playerId;
         Singleton<NetManager>.Instance.Send(request);
     }
+
+    public static void SendWarGroupExitRequest()
+    {
+        Singleton<NetManager>.Instance.Send(PacketDistributed.CreatePacket(MessageID.CGExitWarGroupMsg));
+    }
 }

@@ -59,10 +59,10 @@ public class WarGroupTests : ScreenTest
         Received("CGChangePositionMsg {PlayerGuid=" + Other + ", Position=1}");
         Frames.Until(() => Singleton<WarGroupManager>.Instance.chairmanId == Other);
 
-        // Now a plain member: only leaving is left, through the position screen.
+        // Now a plain member: only leaving is left.
         PopMenuTests.Show(7, Other);
         Assert.False(Shown("转让帮主") || Shown("职位调整") || Shown("踢出帮派"));
         PopMenuTests.ShowAndClick(7, Other, "退出帮派");
-        PositionScreenOpenedFor(Other);
+        Received("CGExitWarGroupMsg {}");
     }
 }
